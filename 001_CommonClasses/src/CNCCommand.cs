@@ -14,7 +14,13 @@ namespace CommonClasses
         public bool InParenthesis;
         public bool SearchOutsideComments;
         public bool SearchInsideComments;
+        [System.Xml.Serialization.XmlIgnore]
         public Regex rx;
+        // A control's command definition (cncControl.Commands) also says how its value is written.
+        public bool AllowSpaces;
+        public bool ValueInBrackets;
+        public bool AllowNegative;
+        public bool AllowDecimals;
     }
 
     public class CNCComment

@@ -18,6 +18,8 @@ namespace CommonClasses
         private int Step;
         public double R;
         public int Dir;
+        // Dir takes cContourElement's Movement values.
+        public const int TDE_CW = cContourElement.CW;
 
         private bool mDefined;
 

@@ -115,7 +115,7 @@ namespace CommonClasses
         /// ID is independent of the list index, and CommandIndexFromID maps between them. Patterns
         /// are compiled and case-insensitive.
         /// </summary>
-        public void LoadCommand(int ID, string Command, int FixedSigns, bool InParenthesis, bool bOutSideComments, bool bInsideComments)
+        public void LoadCommand(int ID, string Command, int FixedSigns, bool InParenthesis = false, bool bOutSideComments = true, bool bInsideComments = false)
         {
             CNCCommand mComm = new CNCCommand();
             mComm.ID = ID;

@@ -32,6 +32,10 @@ namespace CommonClasses
         public double  Angle1            ;
         public double  Angle2            ; // Ovi kutevi su za mjerenje kuta luka izmedu njih i odredjivanja na luku
 
+        // Values of Movement and ToolComp.
+        public const int LIN_RAPID = 0, LIN_MACH = 1, CW = 2, CCW = 3;
+        public const int TRC_NONE = 40, TRC_L = 41, TRC_R = 42;
+
         public cContourElement()
         {
             StartPoint      = new Point3d();

@@ -16,6 +16,11 @@ namespace CommonClasses
         public double AxialFeedrate;
         public bool Rapid;
 
+        // Values of AxialStrategy, in the order of frmEditZLevels' list.
+        public const int AXIAL_STRAT_RETSUR = 0;
+        public const int AXIAL_STRAT_SAMESTARTZ = 1;
+        public const int AXIAL_STRAT_ABSSETTING = 2;
+
         public cZLevels()
         {
             Multilevel = false;

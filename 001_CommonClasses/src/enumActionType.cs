@@ -21,12 +21,21 @@ namespace CommonClasses
         Rotate = 8,
         Mirror = 9,
         PickUpFromBackground = 10,
+        MOVE = Move,
+        COPY = Copy,
+        SCALE = Scale,
+        OFFSET = Offset,
+        FILLET = Fillet,
+        ROTATE = Rotate,
+        MIRROR = Mirror,
+        COPY_ELEMENT_FROM_BACKGROUND = PickUpFromBackground,
     }
     public enum ApproachType
     {
         None = 0,
         Linear_Tangent = 1,
         Linear_Normal = 2,
-        Arc_Tangent = 3
+        Arc_Tangent = 3,
+        NoApproach = None
     }
 }

@@ -58,7 +58,20 @@ namespace CommonClasses
         ValidFilename = 1,
         Integer = 2,
         DecimalNo = 3,
-        OnlyLetters = 4
+        OnlyLetters = 4,
+        // Names callers use for the members above.
+        FloatNums = DecimalNo,
+        Decimal = DecimalNo,
+        Decimalni_broj = DecimalNo,
+        SignedInteger = Integer,
+        Number = Integer,
+        Text = ValidFilename,
+        TEXT = ValidFilename,
+        IDT_String = ValidFilename,
+        AlphaNumeric = ValidFilename,
+        Alphanumeric = ValidFilename,
+        Ide_samo_slova_i_brojevi = ValidFilename,
+        NaziviSVMzGPoAlphabetu = ValidFilename
     }
     /// <summary>
     /// Tip elementa editovanja masine
@@ -79,7 +92,8 @@ namespace CommonClasses
         EndPoint = 0,
         MidPoint = 1,
         CenterPoint = 2,
-        Quadrant = 3
+        Quadrant = 3,
+        None = -1
     }
     /// <summary>
     /// Operacija
@@ -89,7 +103,8 @@ namespace CommonClasses
         Add = 0,
         Subtract = 1,
         Multiply = 2,
-        Divide = 3
+        Divide = 3,
+        Multi = Multiply
     }
     /// <summary>
     /// Lista poruka za edit kontrole
@@ -98,7 +113,10 @@ namespace CommonClasses
     {
         Select = 0,
         Pan = 1,
-        Zoom = 2
+        Zoom = 2,
+        SELECTING = Select,
+        PANNING = Pan,
+        ZOOMING = Zoom
     }
     /// <summary>
     /// Tipovi eksportovanih foramtiranja
@@ -126,7 +144,10 @@ namespace CommonClasses
         CoordinateSystem = 14,
         ToolPath = 15,
         Tool = 16,
-        SimpleCoordinateSystem = 17
+        SimpleCoordinateSystem = 17,
+        TruncatedCone = Truncated_Cone,
+        STLobj = STL_File,
+        DXFobj = DXF_File
     }
     /// <summary>
     /// Tip ravni
@@ -172,7 +193,16 @@ namespace CommonClasses
     {
         SmartTemplate = 0,
         ToolExTemplate = 1,
-        LineTemplate = 2
+        LineTemplate = 2,
+        Custom = 3,
+        SMART_TEMPLATE = SmartTemplate,
+        SmartTemplates = SmartTemplate,
+        TOOL_CHANGE_TEMPLATE = ToolExTemplate,
+        ToolExchangeTemplate = ToolExTemplate,
+        ToolTemplates = ToolExTemplate,
+        LINE_TEMPLATE = LineTemplate,
+        Line_template = LineTemplate,
+        LineTemplates = LineTemplate
     }
     /// <summary>
     /// Status toolpath korekcije
@@ -185,7 +215,10 @@ namespace CommonClasses
         Iskljuceno = 0,
         UkljucujeSe = 1,
         Ukljuceno = 2,
-        IskljucujeSe = 3
+        IskljucujeSe = 3,
+        None = Iskljuceno,
+        Left = UkljucujeSe,
+        Undef = IskljucujeSe
     }
     /// <summary>
     /// Tipovi privremenih elemenata
@@ -198,7 +231,12 @@ namespace CommonClasses
         Arc_Start_Center = 3,
         Circle_Center_Radius = 4,
         Circle_Start_Center = 5,
-        Zero_Point = 6
+        Zero_Point = 6,
+        LINETOPOINT = Line_2_Points,
+        ARCTOPOINTANDRADIUS = Arc,
+        ARCTOPOINTANDCENTER = Arc_Start_Center,
+        CIRCLE3 = Circle_Center_Radius,
+        CIRCLE2 = Circle_Start_Center
     }
     /// <summary>
     /// Tipovi elemenata dxfa
@@ -219,6 +257,9 @@ namespace CommonClasses
         /// Zero is the default, so unset units read as millimetres.
         /// </summary>
         mm = 0,
-        inch = 1
+        inch = 1,
+        Metric = mm,
+        Milimeters = mm,
+        Inches = inch
     }
 }
