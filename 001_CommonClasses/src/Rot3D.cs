@@ -40,6 +40,7 @@ namespace CommonClasses
             a = na;
             b = nb;
             c = nc;
+            Q = new Quaternion(1, 0, 0, 0);
             IzracunajQ();
         }
 
