@@ -1070,6 +1070,53 @@ namespace CommonClasses
             return null;
         }
 
+        /// <summary>
+        /// Renumbers the number between Before and After (e.g. "(" and ")") in every line: Start, Start+Step...
+        /// AddIfMissing appends Before+number+After to non-empty lines without one; SkipCommentedLines skips
+        /// lines starting with a comment start of the control. Counter returns the number of changed brackets.
+        /// </summary>
+        public static String RenumberBrackets(String Code, double Start, double Step, String Before, String After, bool AddIfMissing, bool SkipCommentedLines, cncControl Control, ref int Counter)
+        {
+            Regex Zagrada = new Regex(Regex.Escape(Before) + @"[0-9.]+" + Regex.Escape(After), RegexOptions.Compiled);
+            List<Regex> Komentari = new List<Regex>();
+            if (SkipCommentedLines)
+            {
+                foreach (String ListItem in Control.CommentStarts)
+                {
+                    Komentari.Add(new Regex(@"^" + Regex.Escape(ListItem), RegexOptions.Compiled));
+                }
+            }
+
+            double Broj = Start;
+            int K = 0;
+            String[] Lines = Regex.Split(Code, "\n");
+            for (int i = 0; i < Lines.Length; i++)
+            {
+                String Red = TrimTabsAndSpaces(Lines[i]);
+                if (String.IsNullOrEmpty(Red) || MatchInList(Komentari, Red) != null)
+                    continue;
+
+                if (Zagrada.IsMatch(Lines[i]))
+                {
+                    Lines[i] = Zagrada.Replace(Lines[i], m =>
+                    {
+                        String Novo = Before + DoubleToString(Zaokruzi(Broj)) + After;
+                        Broj += Step;
+                        K++;
+                        return Novo;
+                    });
+                }
+                else if (AddIfMissing)
+                {
+                    Lines[i] = Lines[i] + " " + Before + DoubleToString(Zaokruzi(Broj)) + After;
+                    Broj += Step;
+                    K++;
+                }
+            }
+            Counter = K;
+            return String.Join("\n", Lines);
+        }
+
         public static NumberFormat VratiTrenutniNumberFormat(cncControl Control)
         {
             NumberFormat f = new NumberFormat();
