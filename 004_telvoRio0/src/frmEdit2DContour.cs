@@ -106,7 +106,7 @@ namespace telvoRio._0
         private System.Windows.Forms.ToolStripMenuItem mnuDeleteBackground;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private quadeBex_Syntax3_control tksCode;
+        private tkCNC_Syntax3_control tksCode;
         private System.Windows.Forms.ToolStripMenuItem mnuNew;
         private System.Windows.Forms.ToolStripMenuItem mnuQuit;
         private System.Windows.Forms.ToolStripMenuItem mnuReorderContours;
@@ -183,7 +183,7 @@ namespace telvoRio._0
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.tksCode = new quadeBex_Syntax3_control();
+            this.tksCode = new tkCNC_Syntax3_control();
             this.GLView = new CommonClasses.OpenGL_2D_control();
             this.staStatusBar = new System.Windows.Forms.StatusStrip();
             this.lblStatus_Corrds = new System.Windows.Forms.ToolStripStatusLabel();

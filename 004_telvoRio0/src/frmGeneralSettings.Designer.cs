@@ -64,7 +64,7 @@ namespace telvoRio._0
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.label11 = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.tkSC_Preview = new torteTec.quadeBex_Syntax3_control();
+            this.tkSC_Preview = new torteTec.tkCNC_Syntax3_control();
             this.chkHighlighted = new System.Windows.Forms.CheckBox();
             this.chkUnderline = new System.Windows.Forms.CheckBox();
             this.chkItalic = new System.Windows.Forms.CheckBox();
@@ -1132,7 +1132,7 @@ namespace telvoRio._0
         private LaMarvin.Windows.Forms.ColorPicker colText;
         private System.Windows.Forms.ListBox lstLetters;
         private System.Windows.Forms.Panel panel1;
-        private torteTec.quadeBex_Syntax3_control tkSC_Preview;
+        private torteTec.tkCNC_Syntax3_control tkSC_Preview;
         private System.Windows.Forms.Button cmdSaveConf;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Button cmdBrowseDB;

@@ -41,7 +41,7 @@ namespace telvoRio._0
             this.ltbTemplates = new System.Windows.Forms.ListBox();
             this.cmdClose = new System.Windows.Forms.Button();
             this.cmdInsert = new System.Windows.Forms.Button();
-            this.cncTemplate = new torteTec.quadeBex_Syntax3_control();
+            this.cncTemplate = new torteTec.tkCNC_Syntax3_control();
             this.cmdNew = new System.Windows.Forms.Button();
             this.cmdDelete = new System.Windows.Forms.Button();
             this.cmdSave = new System.Windows.Forms.Button();
@@ -419,7 +419,7 @@ namespace telvoRio._0
 
         }
 
-        private torteTec.quadeBex_Syntax3_control cncTemplate;
+        private torteTec.tkCNC_Syntax3_control cncTemplate;
         private SplitContainer splitContainer1;
         private Button cmdClose;
         private Button cmdInsert;

@@ -18,9 +18,9 @@ namespace torteTec
         bool IgnoreIndexChange;
         int LastActive;
 
-        private quadeBex_Syntax3_control mMainForm;
+        private tkCNC_Syntax3_control mMainForm;
 
-        public FindReplace(quadeBex_Syntax3_control MainForm)
+        public FindReplace(tkCNC_Syntax3_control MainForm)
         {
             InitializeComponent();
             mMainForm = MainForm;
