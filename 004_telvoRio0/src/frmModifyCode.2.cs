@@ -347,7 +347,7 @@ namespace telvoRio._0
             UpdateView(true);
         }
 
-        private void UpdateView(bool Reframe)
+        private void UpdateView(bool Reframe = false)
         {
             tkView.DeleteToolPaths();
             tkView.AddToolPath(OriginalPath, false);

@@ -29,12 +29,12 @@ namespace telvoRio._0
             cboCorrPoints.Items.Clear();
             // With no rows the array stays empty and the combo has no selection. UpdateTool checks
             // the empty array before it indexes it.
-            PodaciZaKorekcije = new KorPodaci[0];
+            PodaciZaKorekcije = new CorrData[0];
             if (Podaci.Count > 0)
             {
                 // Rows and combo items are added in the same loop, so a combo index is also the
                 // index into PodaciZaKorekcije. SimpleSim_ToolSelCorr relies on this match.
-                PodaciZaKorekcije = new KorPodaci[Podaci.Count];
+                PodaciZaKorekcije = new CorrData[Podaci.Count];
                 for (int i = 0; i < Podaci.Count; ++i)
                 {
                     // Fields follow the SELECT order: 1 is D_number, 2 is Radius, 3 is Length1.
@@ -43,7 +43,7 @@ namespace telvoRio._0
                     ComboboxItem it = new ComboboxItem();
                     it.Text = "D" + polje[1];
                     cboCorrPoints.Items.Add(it);
-                    PodaciZaKorekcije[i].Radius = Funkcije.StringToDouble(polje[2]);
+                    PodaciZaKorekcije[i].R = Funkcije.StringToDouble(polje[2]);
                     PodaciZaKorekcije[i].L1 = Funkcije.StringToDouble(polje[3]);
 
                 }
@@ -90,7 +90,7 @@ namespace telvoRio._0
             tkView.SetObjectType(1, 16, ChildForm.CNC_Prog_SimData.SimpleSim_ToolID.ToString());
             if (PodaciZaKorekcije.Count() > 0)
             {
-                OriginalPath.ToolRadius = PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].Radius;
+                OriginalPath.ToolRadius = PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].R;
                 OriginalPath.DisplayTool = ChildForm.CNC_Prog_SimData.SimpleSim_DisplayToolpath;
                 OriginalPath.DisplayToolDiam = ChildForm.CNC_Prog_SimData.SimpleSim_DisplayToolDiameter;
                 // In jog mode the copies keep their own tool radius and display flags. Only the
@@ -99,7 +99,7 @@ namespace telvoRio._0
                 {
                     foreach (SimpleToolPath it in CopiesOfPaths)
                     {
-                        it.ToolRadius = PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].Radius;
+                        it.ToolRadius = PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].R;
                         it.DisplayTool = ChildForm.CNC_Prog_SimData.SimpleSim_DisplayToolpath;
                         it.DisplayToolDiam = ChildForm.CNC_Prog_SimData.SimpleSim_DisplayToolDiameter;
                     }
@@ -827,6 +827,77 @@ namespace telvoRio._0
         private void num3DRot_InterpolationValue_ValueChanged(object sender, EventArgs e)
         {
             if (!ControlsLocked) Izracunaj3DRotation();
+        }
+
+        private void num3DRot_NoOfCopies_ValueChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) Izracunaj3DRotation();
+        }
+
+        private void chk3DRot_LeaveOriginal_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) Izracunaj3DRotation();
+        }
+
+        private void picVector_Click(object sender, EventArgs e)
+        {
+            frmVectorDefinition dlg = new frmVectorDefinition(txtVector.Text);
+            if (dlg.ShowDialog() == DialogResult.OK)
+                txtVector.Text = dlg.Result;
+        }
+
+        private void optFromZeros_CheckedChanged(object sender, EventArgs e)
+        {
+            if (mOpcija == 4) IzracunajAbs2Inc(); else IzracunajInc2Abs();
+        }
+
+        private void optFromFirstBlockCoords_CheckedChanged(object sender, EventArgs e)
+        {
+            if (mOpcija == 4) IzracunajAbs2Inc(); else IzracunajInc2Abs();
+        }
+
+        private void cboC2PPlane_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void txtTableCenterX_TextChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void txtTableCenterY_TextChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void numC2PTolerance_ValueChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void chkConverFtoPolar_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void cboConversionType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void chkStartFromAngleZero_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!ControlsLocked) CartesianToPolar();
+        }
+
+        private void cmdFromClip_Mirror_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cmdHelp_Click(object sender, EventArgs e)
+        {
+            Funkcije.OpenWebPage(HelpURL);
         }
     }
 }

@@ -272,7 +272,7 @@ namespace telvoRio._0
         /// <summary>
         /// Manage distances for Correction points
         /// </summary>
-        KorPodaci[] PodaciZaKorekcije; 
+        CorrData[] PodaciZaKorekcije; 
 
         /// <summary>
         /// Clean up any resources being used.
