@@ -215,14 +215,16 @@ namespace telvoRio._0
                                     DateTime TrialDate = new DateTime(Funkcije.StringToInt(Parts[2]), Funkcije.StringToInt(Parts[1]), Funkcije.StringToInt(Parts[0]));
                                     TimeSpan Days2 = CurrDate.Subtract(TrialDate);
                                     int days2 = (int)Days2.TotalDays + 1;
-                                    if (days1 > 29 || days2 < 0)
+                                    if (days2 > 29 || days2 < 0)
                                     {
                                         Msg = "Trial licence expired!";
+                                        AccessGranted = false;
                                     }
                                 }
                                 catch (Exception)
                                 {
                                     Msg = "Trial licence expired!";
+                                    AccessGranted = false;
                                 }
                             }
                             break;
