@@ -17,6 +17,12 @@ namespace CommonClasses
 {
     public static class Funkcije
     {
+        // Object kinds for tkOpenGL.LoadObject(int), as in ObjectType.
+        public static class _3dObject
+        {
+            public const int ToolPath = (int)ObjectType.ToolPath;
+        }
+
         public const int WM_SETREDRAW = 0x000B;
         public const int WM_USER = 0x400;
         public const int EM_GETEVENTMASK = (WM_USER + 59);
