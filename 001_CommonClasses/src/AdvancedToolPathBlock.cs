@@ -309,8 +309,9 @@ namespace CommonClasses
         /// when the block has no moves. E.g. segments of 10 and 30 mm at 0.5: the target is 20 mm,
         /// the walk stops on the second segment with 10 mm done, so Vrijednost = 10 / 30.
         /// </summary>
-        public bool VratiPolozajAlataPremaPostotku(double Postotak, ref Point3d TC_Tocka, ref double Kut, ref CoordDisplayValue WKS_Tocka)
+        public bool VratiPolozajAlataPremaPostotku(double Postotak, ref Point3d TC_Tocka, out double Kut, out CoordDisplayValue WKS_Tocka)
         {
+            Kut = 0; WKS_Tocka = new CoordDisplayValue();
             if (ToolPathMoves.Count == 0)
                 return false;
 
