@@ -102,9 +102,12 @@ namespace CommonClasses
                     if (cb.Contains("M", CNCControl.Simple_M03)) { spindle = 3; }
                     if (cb.Contains("M", CNCControl.Simple_M04)) { spindle = 4; }
                     if (cb.Contains("M", CNCControl.Simple_M05)) { spindle = 5; }
+                    // The spindle limit comes with G50 S, G92 S or LIMS=, as the control defines it.
+                    bool Ogranicenje = cb.Contains("G", (CNCControl.MaxSpeedDefinedWith == 0) ? "50" : "92");
                     if (CNCControl.MaxSpeedDefinedWith == 2) { cb.ContainsWithExpression("LIMS", ref maxSpeed); }
+                    else if (Ogranicenje) { cb.Contains("S", ref maxSpeed); }
                     double s = 0;
-                    if (cb.Contains("S", ref s)) { speed = s * CNCControl.S_factor; }
+                    if (!(Ogranicenje && CNCControl.MaxSpeedDefinedWith < 2) && cb.Contains("S", ref s)) { speed = s * CNCControl.S_factor; }
                     cb.Contains("F", ref feedrate);
                     cb.Contains("D", ref d);
                     tb.Movement = movement;

@@ -28,14 +28,6 @@ namespace CommonClasses
         public const int EM_GETEVENTMASK = (WM_USER + 59);
         public const int EM_SETEVENTMASK = (WM_USER + 69);
 
-        /// <summary>
-        /// Object types for the 3D view's LoadObject; the values are ObjectType's.
-        /// </summary>
-        public static class _3dObject
-        {
-            public const int ToolPath = (int)ObjectType.ToolPath;
-        }
-
         [DllImport("user32.dll")]
         public static extern bool LockWindowUpdate(IntPtr hWndLock);
 
