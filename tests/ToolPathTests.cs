@@ -201,7 +201,7 @@ namespace Tests
         [Fact]
         public void Advanced_TwoTools_PositionsAndTimes()
         {
-            string Kod = "T1 M6\nG54 G0 X0 Y0 Z10 S1000 M3\nG1 Z0 F600\nG1 X60\nT2 M6\nG0 Z10\nG1 X0 F1200";
+            string Kod = "T1 M6\nG54 G0 X0 Y0 Z10 S1000 M3\nG1 Z0 F600\nG1 X60\nG4 X2\nT2 M6\nG0 Z10\nG1 X0 F1200";
             Parser P = new Parser(Kod);
             P.PripremiAdvancedToolpathCode(Kontrola());
             AdvancedToolPath A = new AdvancedToolPath(P);
@@ -210,15 +210,17 @@ namespace Tests
             A.IzracunajPolozajeAlata();
 
             Assert.Equal(new[] { 1, 2 }, A.ToolList.Select(t => t.ToolNo));
-            Assert.Equal(2, A.ToolPathBlock(5).ToolNo);
-            A.ActiveBlock = 4;
-            Tocka(160, 0, 0, A.GetLastToolPosition());
+            Assert.Equal(2, A.ToolPathBlock(6).ToolNo);
+            A.ActiveBlock = 5;                               // after the dwell, X is still 60
+            Tocka(160, 0, 0, A.GetLastToolPosition());       // with the G54 shift of X100
             Assert.Equal(60, A.GetLastWKSPos().X, 3);
-            Assert.Equal(1, A.ToolPathBlock(2).BlockTime, 3);
+            Assert.Equal(1, A.ToolPathBlock(2).BlockTime, 3); // 10 mm at 600 mm/min
             Assert.Equal(6, A.ToolPathBlock(3).BlockTime, 3);
-            Assert.Equal(10, A.TotalBlockMoveLength(5), 3);
-            Assert.Equal(5 + 1 + 6 + 5 + 0.12 + 3, A.ToolPathBlock(6).UpToTime, 3);
-            Assert.Equal(6, A.GetLastMovingBlockIndex());
+            Assert.Equal(2, A.ToolPathBlock(4).BlockTime, 3); // G4 X2
+            Assert.Equal(10, A.TotalBlockMoveLength(6), 3);
+            // Two tool changes of 5 s, the moves, the dwell and a 10 mm rapid at 5000 mm/min.
+            Assert.Equal(5 + 1 + 6 + 2 + 5 + 0.12 + 3, A.ToolPathBlock(7).UpToTime, 3);
+            Assert.Equal(7, A.GetLastMovingBlockIndex());
         }
 
         [Fact]

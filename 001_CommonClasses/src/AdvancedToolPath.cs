@@ -102,13 +102,15 @@ namespace CommonClasses
                     if (cb.Contains("M", CNCControl.Simple_M03)) { spindle = 3; }
                     if (cb.Contains("M", CNCControl.Simple_M04)) { spindle = 4; }
                     if (cb.Contains("M", CNCControl.Simple_M05)) { spindle = 5; }
-                    // The spindle limit comes with G50 S, G92 S or LIMS=, as the control defines it.
-                    bool Ogranicenje = cb.Contains("G", (CNCControl.MaxSpeedDefinedWith == 0) ? "50" : "92");
+                    // The spindle limit comes with G50 S, G92 S or LIMS=, as the control defines it;
+                    // the S of a G50/G92 block is then no speed.
+                    bool Ogranicenje = CNCControl.MaxSpeedDefinedWith < 2 && cb.Contains("G", (CNCControl.MaxSpeedDefinedWith == 0) ? "50" : "92");
+                    if (Ogranicenje) { cb.Contains("S", ref maxSpeed); }
                     if (CNCControl.MaxSpeedDefinedWith == 2) { cb.ContainsWithExpression("LIMS", ref maxSpeed); }
-                    else if (Ogranicenje) { cb.Contains("S", ref maxSpeed); }
                     double s = 0;
-                    if (!(Ogranicenje && CNCControl.MaxSpeedDefinedWith < 2) && cb.Contains("S", ref s)) { speed = s * CNCControl.S_factor; }
-                    cb.Contains("F", ref feedrate);
+                    if (!Ogranicenje && cb.Contains("S", ref s)) { speed = s * CNCControl.S_factor; }
+                    // In a G4 block F is the dwell time, not a feed.
+                    if (!dwell) { cb.Contains("F", ref feedrate); }
                     cb.Contains("D", ref d);
                     tb.Movement = movement;
                     tb.ActiveBlockPlane = plane;
@@ -142,7 +144,7 @@ namespace CommonClasses
                         Dodatno += CNCControl.ToolChangeTime;
                     }
 
-                    double xx = 0, yy = 0, zz = 0, ww = 0, bb = 0;
+                    double xx = 0, yy = 0, zz = 0, ww = 0, bb = 0, ff = 0;
                     bool hasX = cb.Contains(CNCControl.Simple_X, ref xx);
                     bool hasY = cb.Contains(CNCControl.Simple_Y, ref yy);
                     bool hasZ = cb.Contains(CNCControl.Simple_Z, ref zz);
@@ -151,7 +153,8 @@ namespace CommonClasses
                     if (dwell)
                     {
                         // The dwell time is the X or F word of the G4 block, in seconds.
-                        if (!CNCControl.Simple_IgnoreG4) { Dodatno += hasX ? xx : feedrate; }
+                        cb.Contains("F", ref ff);
+                        if (!CNCControl.Simple_IgnoreG4) { Dodatno += hasX ? xx : ff; }
                     }
                     else if (hasX || hasY || hasZ || hasW || hasB)
                     {
