@@ -190,7 +190,7 @@ namespace CommonClasses
         //Vraca samo putanju bez imena fajla
         public static String SamoPutanja(String put)
         {
-            int pos = put.LastIndexOf(@"\");
+            int pos = put.LastIndexOfAny(new char[] { '\\', '/' });
             if (pos > -1)
                 return put.Substring(0, pos);
             else
@@ -200,7 +200,7 @@ namespace CommonClasses
         //Vraca samo naziv fajla s ekstenzijom
         public static String SamoFilename(String put)
         {
-            int pos = put.LastIndexOf(@"\");
+            int pos = put.LastIndexOfAny(new char[] { '\\', '/' });
             if (pos > -1)
                 return put.Substring(pos + 1, put.Length - pos - 1);
             else
@@ -211,7 +211,7 @@ namespace CommonClasses
         public static String BezEkstenzije(String put)
         {
             int pos = put.LastIndexOf(".");
-            int pos1 = put.LastIndexOf(@"\");
+            int pos1 = put.LastIndexOfAny(new char[] { '\\', '/' });
             if ((pos > -1) && (pos1 < pos))
                 return put.Substring(0, pos);
             else
