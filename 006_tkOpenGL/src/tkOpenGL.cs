@@ -495,55 +495,35 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// LINE, ARC and CIRCLE entities as pairs of segment end points; arcs are split every 10
-        /// degrees. A file that cannot be read gives no segments.
+        /// The lines, arcs and circles of a DXF file as pairs of segment end points; arcs are split
+        /// every 10 degrees.
         /// </summary>
         private static List<Point3d> UcitajDXF(string FileName)
         {
+            DXFObjekt DXF = new DXFObjekt(FileName);
             List<Point3d> Linije = new List<Point3d>();
-            string[] Linije_dat;
-            try { Linije_dat = File.ReadAllLines(FileName); }
-            catch { return Linije; }
-            string Entitet = "";
-            double[] v = new double[52];
-            for (int i = 0; i + 1 < Linije_dat.Length; i += 2)
+            for (int i = 0; i < DXF.NumberOfElements; i++)
             {
-                int Kod = Funkcije.StringToInt(Linije_dat[i].Trim());
-                string Vrijednost = Linije_dat[i + 1].Trim();
-                if (Kod == 0)
+                DXFElement E = DXF.Element(i);
+                if (E.Tip == (int)Tip_DXF_elementa.Line)
                 {
-                    DodajDXFEntitet(Linije, Entitet, v);
-                    Entitet = Vrijednost;
-                    v = new double[52];
-                    v[51] = 360;
+                    Linije.Add(E.P1);
+                    Linije.Add(E.P2);
+                    continue;
                 }
-                else if (Kod >= 10 && Kod <= 51)
+                double a1 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle1 : 0;
+                double a2 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle2 : 2 * Math.PI;
+                if (a2 <= a1) a2 += 2 * Math.PI;
+                int n = Math.Max(1, (int)Math.Ceiling((a2 - a1) * 18 / Math.PI));
+                for (int k = 0; k < n; k++)
                 {
-                    v[Kod] = Funkcije.StringToDouble(Vrijednost);
+                    double t1 = a1 + (a2 - a1) * k / n, t2 = a1 + (a2 - a1) * (k + 1) / n;
+                    Point3d C = E.ArcCenter;
+                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t1), C.Y + E.R * Math.Sin(t1), C.Z));
+                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t2), C.Y + E.R * Math.Sin(t2), C.Z));
                 }
             }
             return Linije;
-        }
-
-        private static void DodajDXFEntitet(List<Point3d> Linije, string Entitet, double[] v)
-        {
-            if (Entitet == "LINE")
-            {
-                Linije.Add(new Point3d(v[10], v[20], v[30]));
-                Linije.Add(new Point3d(v[11], v[21], v[31]));
-            }
-            else if (Entitet == "ARC" || Entitet == "CIRCLE")
-            {
-                double Kraj = v[51] > v[50] ? v[51] : v[51] + 360;
-                int n = Math.Max(1, (int)Math.Ceiling((Kraj - v[50]) / 10));
-                for (int k = 0; k < n; k++)
-                {
-                    double a1 = (v[50] + (Kraj - v[50]) * k / n) * Math.PI / 180;
-                    double a2 = (v[50] + (Kraj - v[50]) * (k + 1) / n) * Math.PI / 180;
-                    Linije.Add(new Point3d(v[10] + v[40] * Math.Cos(a1), v[20] + v[40] * Math.Sin(a1), v[30]));
-                    Linije.Add(new Point3d(v[10] + v[40] * Math.Cos(a2), v[20] + v[40] * Math.Sin(a2), v[30]));
-                }
-            }
         }
 
         /// <summary>
