@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using OpenTK.Graphics.OpenGL;
 using CommonClasses;
@@ -50,9 +48,8 @@ namespace tkOpenGL
         private cSTLstorage STLstorage = new cSTLstorage();
         private bool Loaded = false;
 
-        private double mAzimuth, mElevation, mDistance, mZoom, mPanX, mPanY;
+        private double mZoom;
         private Point3d Fokus;
-        private bool mPerspective;
         private int VerticalAxis = 2, TopViewOrientation = 0;
         private float[][] SvjetloPoz = new float[8][];
         private float[] SvjetloInt = new float[8];
@@ -80,7 +77,6 @@ namespace tkOpenGL
         {
             InitializeComponent();
             ResetScene();
-            DBPath = null;
             SelectedObjectColor = Color.Blue;
             SelectedObjectTransparency = 1;
             ViewCoordSystems = true;
@@ -92,14 +88,14 @@ namespace tkOpenGL
         /// </summary>
         private void ResetScene()
         {
-            mAzimuth = 45;
-            mElevation = 45;
-            mDistance = 10000;
+            Azimuth = 45;
+            Elevation = 45;
+            Distance = 10000;
             mZoom = 90;
-            mPanX = 0;
-            mPanY = 0;
+            PanX = 0;
+            PanY = 0;
             Fokus = new Point3d();
-            mPerspective = false;
+            Perspective = false;
             for (int i = 0; i < 8; i++)
             {
                 SvjetloPoz[i] = new float[] { 0, 0, i == 1 ? -5000 : 5000, 1 };
@@ -114,11 +110,11 @@ namespace tkOpenGL
         }
 
         #region Camera
-        public double Azimuth { get { return mAzimuth; } set { mAzimuth = value; } }
-        public double Elevation { get { return mElevation; } set { mElevation = value; } }
-        public double Distance { get { return mDistance; } set { mDistance = value; } }
-        public double PanX { get { return mPanX; } set { mPanX = value; } }
-        public double PanY { get { return mPanY; } set { mPanY = value; } }
+        public double Azimuth { get; set; }
+        public double Elevation { get; set; }
+        public double Distance { get; set; }
+        public double PanX { get; set; }
+        public double PanY { get; set; }
 
         /// <summary>
         /// Half the height of the view in drawing units at the focus point. Setting it redraws.
@@ -129,8 +125,8 @@ namespace tkOpenGL
             set { mZoom = value; ReDraw(); }
         }
 
-        public bool Perspective { get { return mPerspective; } set { mPerspective = value; } }
-        public bool Parallel { get { return !mPerspective; } set { mPerspective = !value; } }
+        public bool Perspective { get; set; }
+        public bool Parallel { get { return !Perspective; } set { Perspective = !value; } }
 
         /// <summary>
         /// While set, turning with the mouse keeps the elevation within -90..90.
@@ -169,11 +165,11 @@ namespace tkOpenGL
                 Azim = Pogledi[Index, 1];
             }
             int Koraka = Animate ? 10 : 1;
-            double E0 = mElevation, A0 = mAzimuth;
+            double E0 = Elevation, A0 = Azimuth;
             for (int k = 1; k <= Koraka; k++)
             {
-                mElevation = E0 + (Elev - E0) * k / Koraka;
-                mAzimuth = A0 + (Azim - A0) * k / Koraka;
+                Elevation = E0 + (Elev - E0) * k / Koraka;
+                Azimuth = A0 + (Azim - A0) * k / Koraka;
                 if (Animate) ReDraw();
             }
         }
@@ -217,12 +213,12 @@ namespace tkOpenGL
         public void PrepareToolView(bool Metric)
         {
             SetVerticalAxisAndTVO(2, 0);
-            mElevation = 20;
-            mAzimuth = 30;
+            Elevation = 20;
+            Azimuth = 30;
             Parallel = true;
             Fokus = new Point3d();
-            mPanX = 0;
-            mPanY = 0;
+            PanX = 0;
+            PanY = 0;
             mZoom = Metric ? 100 : 4;
             CanSelectObjects = true;
         }
@@ -340,13 +336,8 @@ namespace tkOpenGL
         /// </summary>
         public bool ReloadToolTypeObject(int Index, string ToolNo)
         {
-            GLObjekt o = new GLObjekt();
-            if (!UcitajAlatIzBaze(o, Funkcije.StringToInt(ToolNo))) return false;
+            if (!UcitajAlatIzBaze(Objekti[Index], Funkcije.StringToInt(ToolNo))) return false;
             Objekti[Index].Tip = ObjectType.Tool;
-            Objekti[Index].Alat = o.Alat;
-            Objekti[Index].AlatZ0 = o.AlatZ0;
-            Objekti[Index].Poligoni = o.Poligoni;
-            Objekti[Index].Linije = o.Linije;
             Objekti[Index].ListaOK = false;
             return true;
         }
@@ -434,6 +425,8 @@ namespace tkOpenGL
             for (int i = 3; i < Params.Count; i += 4) Duljina += Params[i];
             o.Alat = Params;
             o.AlatZ0 = -Duljina;
+            o.Poligoni = new List<sPoligon>();
+            o.Linije = new List<Point3d>();
         }
 
         /// <summary>
@@ -533,9 +526,8 @@ namespace tkOpenGL
         /// </summary>
         public void LoadToolObjects(List<double> Params, int SelIndex)
         {
-            GLObjekt Cijeli = new GLObjekt();
-            PostaviAlat(Cijeli, Params);
-            double z = Cijeli.AlatZ0;
+            double z = 0;
+            for (int i = 3; i < Params.Count; i += 4) z -= Params[i];
             int Prvi = Objekti.Count;
             for (int i = 0; i + 3 < Params.Count; i += 4)
             {
@@ -751,7 +743,6 @@ namespace tkOpenGL
             if ((int)Ravnina.Type < 9) n = Normale[(int)Ravnina.Type];
             else if (Ravnina.Vector != null) n = new double[] { Ravnina.Vector.X, Ravnina.Vector.Y, Ravnina.Vector.Z };
             double d = Math.Sqrt(n[0] * n[0] + n[1] * n[1] + n[2] * n[2]);
-            if (d == 0) return;
             n = new double[] { n[0] / d, n[1] / d, n[2] / d };
             double Pomak = Ravnina.FollowTooltip ? 0 : Ravnina.DistanceFromCenter;
             Point3d P = new Point3d(Point.X + n[0] * Pomak, Point.Y + n[1] * Pomak, Point.Z + n[2] * Pomak);
@@ -790,29 +781,28 @@ namespace tkOpenGL
             double Omjer = (double)glView.Width / Math.Max(1, glView.Height);
             GL.MatrixMode(MatrixMode.Projection);
             GL.LoadIdentity();
-            if (mPerspective)
+            if (Perspective)
             {
-                double Blizu = mDistance / 100;
-                double h = mZoom / mDistance * Blizu;
-                GL.Frustum(-h * Omjer, h * Omjer, -h, h, Blizu, mDistance * 100);
+                double Blizu = Distance / 100;
+                double h = mZoom / Distance * Blizu;
+                GL.Frustum(-h * Omjer, h * Omjer, -h, h, Blizu, Distance * 100);
             }
             else
             {
-                GL.Ortho(-mZoom * Omjer, mZoom * Omjer, -mZoom, mZoom, -mDistance * 100, mDistance * 100);
+                GL.Ortho(-mZoom * Omjer, mZoom * Omjer, -mZoom, mZoom, -Distance * 100, Distance * 100);
             }
             GL.MatrixMode(MatrixMode.Modelview);
             GL.LoadIdentity();
-            if (mPerspective) GL.Translate(0, 0, -mDistance);
-            GL.Translate(mPanX, -mPanY, 0);
-            GL.Rotate(mElevation - 90, 1, 0, 0);
-            GL.Rotate(-mAzimuth, 0, 0, 1);
+            if (Perspective) GL.Translate(0, 0, -Distance);
+            GL.Translate(PanX, -PanY, 0);
+            GL.Rotate(Elevation - 90, 1, 0, 0);
+            GL.Rotate(-Azimuth, 0, 0, 1);
             Rotiraj(Funkcije.OdrediQuaternion(VerticalAxis, TopViewOrientation, 0));
             GL.Translate(-Fokus.X, -Fokus.Y, -Fokus.Z);
         }
 
         private static void Rotiraj(Quaternion Q)
         {
-            if (Q == null) return;
             double s = Math.Sqrt(Q.X * Q.X + Q.Y * Q.Y + Q.Z * Q.Z);
             if (s < 1e-12) return;
             GL.Rotate(2 * Math.Atan2(s, Q.W) * 180 / Math.PI, Q.X / s, Q.Y / s, Q.Z / s);
@@ -825,8 +815,7 @@ namespace tkOpenGL
         /// </summary>
         private void Crtaj(bool Odabir)
         {
-            Color Pozadina = Odabir ? Color.Black : BackColor;
-            GL.ClearColor(Pozadina);
+            GL.ClearColor(Odabir ? Color.Black : BackColor);
             GL.Clear(ClearBufferMask.ColorBufferBit | ClearBufferMask.DepthBufferBit);
             PostaviKameru();
             GL.Enable(EnableCap.DepthTest);
@@ -887,7 +876,7 @@ namespace tkOpenGL
             GLObjekt o = Objekti[i];
             GL.PushMatrix();
             GL.Translate(o.Pos.X, o.Pos.Y, o.Pos.Z);
-            if (o.Rot != null) Rotiraj(o.Rot.Q);
+            Rotiraj(o.Rot.Q);
             switch (o.Tip)
             {
                 case ObjectType.CoordinateSystem:
@@ -946,16 +935,16 @@ namespace tkOpenGL
             {
                 case ObjectType.Cuboid:
                     Kvadar(p[0], p[1], p[2]);
-                    break;
+                    return;
                 case ObjectType.Cylinder:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, p[0] / 2, p[1], 0, p[1] });
-                    break;
+                    return;
                 case ObjectType.Cone:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, 0, p[1] });
-                    break;
+                    return;
                 case ObjectType.Truncated_Cone:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, p[1] / 2, p[2], 0, p[2] });
-                    break;
+                    return;
                 case ObjectType.Sphere:
                     List<double> Krug = new List<double>();
                     for (int k = 0; k <= 16; k++)
@@ -964,7 +953,7 @@ namespace tkOpenGL
                         Krug.Add(-p[0] / 2 * Math.Cos(Math.PI * k / 16));
                     }
                     Rotacija(Krug.ToArray());
-                    break;
+                    return;
             }
             double z = o.AlatZ0;
             for (int i = 0; i + 3 < o.Alat.Count; i += 4)
@@ -1170,15 +1159,15 @@ namespace tkOpenGL
             double dx = e.X - MouseLoc.X, dy = e.Y - MouseLoc.Y;
             if (e.Button == MouseButtons.Left)
             {
-                mAzimuth += dx / 2;
-                mElevation += dy / 2;
-                if (LimitElevation) mElevation = Math.Max(-90, Math.Min(90, mElevation));
+                Azimuth += dx / 2;
+                Elevation += dy / 2;
+                if (LimitElevation) Elevation = Math.Max(-90, Math.Min(90, Elevation));
             }
             else if (e.Button == MouseButtons.Middle)
             {
                 double S = 2 * mZoom / Math.Max(1, glView.Height);
-                mPanX += dx * S;
-                mPanY += dy * S;
+                PanX += dx * S;
+                PanY += dy * S;
             }
             else if (e.Button == MouseButtons.Right)
             {
