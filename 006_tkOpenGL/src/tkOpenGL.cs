@@ -310,15 +310,15 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// Types 5, 6 and 7 read FileName as STL, DXF or TOL file; type 16 reads it as a tool
-        /// number from the database or as any of those files. Other types keep their dimensions.
+        /// Types 5, 6, 7 and 16 read FileName as STL, DXF or TOL file, the tool types 7 and 16 also
+        /// as a tool number from the database. Other types keep their dimensions.
         /// </summary>
         public void SetObjectType(int Index, int Type, string FileName)
         {
             GLObjekt o = Objekti[Index];
             o.Tip = (ObjectType)Type;
             int ToolNo;
-            if (o.Tip == ObjectType.Tool && int.TryParse(FileName, out ToolNo))
+            if ((o.Tip == ObjectType.Tool || o.Tip == ObjectType.TOL_File) && int.TryParse(FileName, out ToolNo))
                 UcitajAlatIzBaze(o, ToolNo);
             else if (o.Tip == ObjectType.STL_File || o.Tip == ObjectType.DXF_File || o.Tip == ObjectType.TOL_File || o.Tip == ObjectType.Tool)
                 UcitajDatoteku(o, FileName);
@@ -868,7 +868,7 @@ namespace tkOpenGL
             GL.Disable(EnableCap.Lighting);
             foreach (SimpleToolPath P in SimplePaths) CrtajSimplePath(P);
             foreach (CommonClasses.AdvancedToolPath P in AdvPaths) CrtajAdvancedPath(P);
-            if (ViewCoordSystems) KoordinatniSustav(true);
+            if (ViewCoordSystems) KoordinatniSustav(true, 1);
         }
 
         private void CrtajObjekt(int i, bool Odabir)
@@ -880,12 +880,9 @@ namespace tkOpenGL
             switch (o.Tip)
             {
                 case ObjectType.CoordinateSystem:
-                    GL.Disable(EnableCap.Lighting);
-                    KoordinatniSustav(!Odabir);
-                    break;
                 case ObjectType.SimpleCoordinateSystem:
                     GL.Disable(EnableCap.Lighting);
-                    KoordinatniSustav(false);
+                    KoordinatniSustav(false, o.Tip == ObjectType.CoordinateSystem ? 1 : 0.5);
                     break;
                 case ObjectType.Point:
                     GL.Disable(EnableCap.Lighting);
@@ -910,12 +907,13 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// Axes X, Y and Z in red, green and blue (Boje) or in the current colour, a sixth of the
-        /// view high.
+        /// Axes X, Y and Z in red, green and blue (Boje) or in the current colour, Velicina times a
+        /// sixth of the view high: the view's own axes and coordinate system objects are full size,
+        /// simple coordinate systems half.
         /// </summary>
-        private void KoordinatniSustav(bool Boje)
+        private void KoordinatniSustav(bool Boje, double Velicina)
         {
-            float d = (float)(mZoom / 3);
+            float d = (float)(mZoom / 3 * Velicina);
             GL.LineWidth(2);
             GL.Begin(PrimitiveType.Lines);
             for (int k = 0; k < 3; k++)
