@@ -1356,8 +1356,9 @@ namespace CommonClasses
 			UndoObject.SetUndo(ContoursToStore, p);
 		}
 		
-		public bool CanUndo(ref string ActionText)
+		public bool CanUndo(out string ActionText)
 		{
+			ActionText = "";
 			if (UndoObject.CanUndo()) {
 				ActionText = UndoObject.GetActionText();
 				return true;
