@@ -1,0 +1,157 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CommonClasses;
+using Xunit;
+
+namespace Tests
+{
+    // The tool database editor (007) driven as a user would, on a fresh database built from ToolDatabase.sql.
+    public class ToolEditorTests
+    {
+        readonly string Db;
+        readonly ToolEditorControl.ToolEditorControl Editor = new ToolEditorControl.ToolEditorControl();
+
+        public ToolEditorTests()
+        {
+            string f = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(f);
+            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(f, "ToolDatabase.sql"));
+            Db = f + "\\ToolDatabase.accdb";
+            Sql("INSERT INTO Tools VALUES(3,'Drill D5',1,'',1,1,1)");
+            Sql("INSERT INTO Tools VALUES(12,'Mill D10',1,'',1,1,1)");
+            Sql("INSERT INTO Tools VALUES(112,'Insert',2,'',2,3,1)");
+            Form host = new Form();
+            host.Controls.Add(Editor);
+            host.Show();
+            Editor.DatabasePath = Db;
+            Editor.CNCControl = new cncControl();
+            Editor.Init();
+            Editor.Refresh();
+        }
+
+        void Sql(string sql)
+        {
+            string err;
+            Funkcije.Upit(Db, sql, out err);
+            Assert.Equal("", err);
+        }
+
+        string[] Rows(string sql)
+        {
+            return Funkcije.Upit(Db, sql).Cast<string[]>().Select(r => string.Join(" ", r)).ToArray();
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Click(object o, string button)
+        {
+            Get<Button>(o, button).PerformClick();
+        }
+
+        string[] Listed()
+        {
+            return Get<ListView>(Editor, "ltvAlati").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        void Select(string toolId)
+        {
+            ListView l = Get<ListView>(Editor, "ltvAlati");
+            l.Items[Funkcije.IndexOfListViewItemWithText(l, toolId)].Selected = true;
+        }
+
+        // Runs the user's action; each step answers the next modal dialog (by form type name) once it is on top.
+        static void Answer(Action user, params Tuple<string, Action<Form>>[] steps)
+        {
+            Queue<Tuple<string, Action<Form>>> queue = new Queue<Tuple<string, Action<Form>>>(steps);
+            Exception failure = null;
+            DateTime start = DateTime.Now;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form top = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (!top.Modal || !top.Visible) return;
+                if (queue.Count > 0 && top.GetType().Name == queue.Peek().Item1)
+                {
+                    Action<Form> step = queue.Dequeue().Item2;
+                    start = DateTime.Now;
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        try { step(top); }
+                        catch (Exception x) { failure = failure ?? x; top.Close(); }
+                    }));
+                }
+                else if ((DateTime.Now - start).TotalSeconds > 15)
+                {
+                    failure = failure ?? new Exception("Unanswered " + top.GetType().Name + ": " + top.Text);
+                    top.Close();
+                }
+            };
+            t.Start();
+            try { user(); }
+            finally { t.Dispose(); }
+            if (failure != null) throw failure;
+            Assert.Empty(queue);
+        }
+
+        static Tuple<string, Action<Form>> On(string form, Action<Form> act)
+        {
+            return Tuple.Create(form, act);
+        }
+
+        // frmEnterOneStringData answered with the text and OK.
+        static Tuple<string, Action<Form>> Enter(string answer)
+        {
+            return On("frmEnterOneStringData", f => { ((frmEnterOneStringData)f).Answer = answer; f.AcceptButton.PerformClick(); });
+        }
+
+        static Tuple<string, Action<Form>> MessageBoxAnswer(string button)
+        {
+            return On("MessageBoxForm", f => AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick());
+        }
+
+        static IEnumerable<Control> AllControls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+        }
+
+        [Fact]
+        public void ListFiltersByIdNameAndCategoryAndSortsByColumn()
+        {
+            Assert.Equal(new[] { "3", "12", "112" }, Listed());
+            Get<TextBox>(Editor, "txtToolIDFilter").Text = "12";
+            Assert.Equal(new[] { "12", "112" }, Listed());
+            Get<TextBox>(Editor, "txtToolIDFilter").Text = "";
+            Get<TextBox>(Editor, "txtToolNameFilter").Text = "d";
+            Assert.Equal(new[] { "3", "12" }, Listed());
+            Get<TextBox>(Editor, "txtToolNameFilter").Text = "";
+            ComboBox cat = Get<ComboBox>(Editor, "cboCategory");
+            cat.SelectedIndex = cat.FindStringExact("Turning");
+            Assert.Equal(new[] { "112" }, Listed());
+            cat.SelectedIndex = 0;
+            MethodInfo columnClick = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
+            Assert.Equal(new[] { "3", "112", "12" }, Listed());
+            columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
+            Assert.Equal(new[] { "12", "112", "3" }, Listed());
+        }
+
+        [Fact]
+        public void NewToolGoesIntoTheSelectedCategoryAndANumberInUseIsRefused()
+        {
+            ComboBox cat = Get<ComboBox>(Editor, "cboCategory");
+            cat.SelectedIndex = cat.FindStringExact("Turning");
+            Answer(() => Click(Editor, "cmdNew"), Enter("7"));
+            Assert.Equal(new[] { "7 New Tool 2 1 1 1" }, Rows("Select TOOL_ID,ToolName,Category_ID,ToolType_ID,ToolRepresentation_ID,CoolingType_ID from Tools WHERE TOOL_ID=7"));
+            Assert.Equal(7, Editor.SelectedToolID);
+            Answer(() => Click(Editor, "cmdNew"), Enter("12"), MessageBoxAnswer("OK"));
+            Assert.Equal(new[] { "12 Mill D10" }, Rows("Select TOOL_ID,ToolName from Tools WHERE TOOL_ID=12"));
+        }
+    }
+}
