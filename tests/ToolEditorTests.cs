@@ -153,5 +153,48 @@ namespace Tests
             Answer(() => Click(Editor, "cmdNew"), Enter("12"), MessageBoxAnswer("OK"));
             Assert.Equal(new[] { "12 Mill D10" }, Rows("Select TOOL_ID,ToolName from Tools WHERE TOOL_ID=12"));
         }
+
+        // Tool 12 with an element, a correction, cutting data and both drawings where frmEditTool puts them.
+        string[] FillTool12()
+        {
+            Sql("INSERT INTO Materials (MaterialName) VALUES('Steel')");
+            Sql("INSERT INTO RotatingToolParameters (TOOL_ID,SortNo,ToolElementType_ID,D1,D2,Length) VALUES(12,1,1,10,0,30.5)");
+            Sql("INSERT INTO CorrectionData (TOOL_ID,D_number,Radius,Length1,Length2,Length3,P) VALUES(12,1,5,80,0,0,0)");
+            Sql("INSERT INTO CuttingData (TOOL_ID,Material_ID,S,F) VALUES(12,1,3183,318.3)");
+            string[] files = { Funkcije.SamoPutanja(Db) + "\\dxf\\", Funkcije.SamoPutanja(Db) + "\\stl\\" };
+            File.WriteAllText(files[0] + "12.dxf", "0\nEOF\n");
+            File.WriteAllText(files[1] + "12.stl", "solid\nendsolid\n");
+            return files;
+        }
+
+        string[] ToolRows(int id)
+        {
+            string w = " WHERE TOOL_ID=" + id;
+            return Rows("Select TOOL_ID,ToolName,Category_ID FROM Tools" + w).Concat(Rows("Select SortNo,ToolElementType_ID,D1,D2,Length FROM RotatingToolParameters" + w))
+                .Concat(Rows("Select D_number,Radius,Length1 FROM CorrectionData" + w)).Concat(Rows("Select Material_ID,S,F FROM CuttingData" + w)).ToArray();
+        }
+
+        [Fact]
+        public void CopyTakesTheRowsAndDrawingsOfTheTool()
+        {
+            string[] files = FillTool12();
+            Select("12");
+            Answer(() => Click(Editor, "cmdCopy"), Enter("20"));
+            Assert.Equal(new[] { "20 Mill D10 1", "1 1 10 0 30.5", "1 5 80", "1 3183 318.3" }, ToolRows(20));
+            Assert.True(File.Exists(files[0] + "20.dxf") && File.Exists(files[1] + "20.stl"));
+            Assert.Equal(20, Editor.SelectedToolID);
+        }
+
+        [Fact]
+        public void DeleteRemovesTheRowsAndDrawingsOfTheTool()
+        {
+            string[] files = FillTool12();
+            Select("12");
+            Answer(() => Click(Editor, "cmdDelete"), MessageBoxAnswer("Yes"));
+            Assert.Empty(ToolRows(12));
+            Assert.False(File.Exists(files[0] + "12.dxf") || File.Exists(files[1] + "12.stl"));
+            Assert.Equal(new[] { "3", "112" }, Listed());
+            Assert.Equal(112, Editor.SelectedToolID);
+        }
     }
 }

@@ -376,8 +376,8 @@ namespace ToolEditorControl
             ObrisiSve("CorrectionData", ToolID);
             ObrisiSve("CuttingData", ToolID);
             ObrisiSve("Tools", ToolID);
-            string DXF = Funkcije.SamoPutanja(DatabasePath) + "\\DXF\\" + ToolID.ToString() + ".dxf";
-            string STL = Funkcije.SamoPutanja(DatabasePath) + "\\STL\\" + ToolID.ToString() + ".stl";
+            string DXF = Funkcije.SamoPutanja(DatabasePath) + "\\dxf\\" + ToolID.ToString() + ".dxf";
+            string STL = Funkcije.SamoPutanja(DatabasePath) + "\\stl\\" + ToolID.ToString() + ".stl";
             Funkcije.ObrisiDatoteku(DXF);
             Funkcije.ObrisiDatoteku(STL);
         }
@@ -520,10 +520,10 @@ namespace ToolEditorControl
         }
         private void CopyDXFandSTL(int StariBroj, int NoviBroj)
         {
-            string DXF1 = Funkcije.SamoPutanja(DatabasePath) + "\\DXF\\" + StariBroj.ToString() + ".dxf";
-            string STL1 = Funkcije.SamoPutanja(DatabasePath) + "\\STL\\" + StariBroj.ToString() + ".stl";
-            string DXF2 = Funkcije.SamoPutanja(DatabasePath) + "\\DXF\\" + NoviBroj.ToString() + ".dxf";
-            string STL2 = Funkcije.SamoPutanja(DatabasePath) + "\\STL\\" + NoviBroj.ToString() + ".stl";
+            string DXF1 = Funkcije.SamoPutanja(DatabasePath) + "\\dxf\\" + StariBroj.ToString() + ".dxf";
+            string STL1 = Funkcije.SamoPutanja(DatabasePath) + "\\stl\\" + StariBroj.ToString() + ".stl";
+            string DXF2 = Funkcije.SamoPutanja(DatabasePath) + "\\dxf\\" + NoviBroj.ToString() + ".dxf";
+            string STL2 = Funkcije.SamoPutanja(DatabasePath) + "\\stl\\" + NoviBroj.ToString() + ".stl";
             // Drawings are optional, so each file is copied only if the source tool has one.
             if (File.Exists(DXF1))
             {
