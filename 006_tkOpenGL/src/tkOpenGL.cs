@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using OpenTK.Graphics.OpenGL;
 using CommonClasses;
@@ -50,9 +48,8 @@ namespace tkOpenGL
         private cSTLstorage STLstorage = new cSTLstorage();
         private bool Loaded = false;
 
-        private double mAzimuth, mElevation, mDistance, mZoom, mPanX, mPanY;
+        private double mZoom;
         private Point3d Fokus;
-        private bool mPerspective;
         private int VerticalAxis = 2, TopViewOrientation = 0;
         private float[][] SvjetloPoz = new float[8][];
         private float[] SvjetloInt = new float[8];
@@ -80,7 +77,6 @@ namespace tkOpenGL
         {
             InitializeComponent();
             ResetScene();
-            DBPath = null;
             SelectedObjectColor = Color.Blue;
             SelectedObjectTransparency = 1;
             ViewCoordSystems = true;
@@ -92,14 +88,14 @@ namespace tkOpenGL
         /// </summary>
         private void ResetScene()
         {
-            mAzimuth = 45;
-            mElevation = 45;
-            mDistance = 10000;
+            Azimuth = 45;
+            Elevation = 45;
+            Distance = 10000;
             mZoom = 90;
-            mPanX = 0;
-            mPanY = 0;
+            PanX = 0;
+            PanY = 0;
             Fokus = new Point3d();
-            mPerspective = false;
+            Perspective = false;
             for (int i = 0; i < 8; i++)
             {
                 SvjetloPoz[i] = new float[] { 0, 0, i == 1 ? -5000 : 5000, 1 };
@@ -114,11 +110,11 @@ namespace tkOpenGL
         }
 
         #region Camera
-        public double Azimuth { get { return mAzimuth; } set { mAzimuth = value; } }
-        public double Elevation { get { return mElevation; } set { mElevation = value; } }
-        public double Distance { get { return mDistance; } set { mDistance = value; } }
-        public double PanX { get { return mPanX; } set { mPanX = value; } }
-        public double PanY { get { return mPanY; } set { mPanY = value; } }
+        public double Azimuth { get; set; }
+        public double Elevation { get; set; }
+        public double Distance { get; set; }
+        public double PanX { get; set; }
+        public double PanY { get; set; }
 
         /// <summary>
         /// Half the height of the view in drawing units at the focus point. Setting it redraws.
@@ -129,8 +125,8 @@ namespace tkOpenGL
             set { mZoom = value; ReDraw(); }
         }
 
-        public bool Perspective { get { return mPerspective; } set { mPerspective = value; } }
-        public bool Parallel { get { return !mPerspective; } set { mPerspective = !value; } }
+        public bool Perspective { get; set; }
+        public bool Parallel { get { return !Perspective; } set { Perspective = !value; } }
 
         /// <summary>
         /// While set, turning with the mouse keeps the elevation within -90..90.
@@ -169,11 +165,11 @@ namespace tkOpenGL
                 Azim = Pogledi[Index, 1];
             }
             int Koraka = Animate ? 10 : 1;
-            double E0 = mElevation, A0 = mAzimuth;
+            double E0 = Elevation, A0 = Azimuth;
             for (int k = 1; k <= Koraka; k++)
             {
-                mElevation = E0 + (Elev - E0) * k / Koraka;
-                mAzimuth = A0 + (Azim - A0) * k / Koraka;
+                Elevation = E0 + (Elev - E0) * k / Koraka;
+                Azimuth = A0 + (Azim - A0) * k / Koraka;
                 if (Animate) ReDraw();
             }
         }
@@ -217,12 +213,12 @@ namespace tkOpenGL
         public void PrepareToolView(bool Metric)
         {
             SetVerticalAxisAndTVO(2, 0);
-            mElevation = 20;
-            mAzimuth = 30;
+            Elevation = 20;
+            Azimuth = 30;
             Parallel = true;
             Fokus = new Point3d();
-            mPanX = 0;
-            mPanY = 0;
+            PanX = 0;
+            PanY = 0;
             mZoom = Metric ? 100 : 4;
             CanSelectObjects = true;
         }
@@ -314,15 +310,15 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// Types 5, 6 and 7 read FileName as STL, DXF or TOL file; type 16 reads it as a tool
-        /// number from the database or as any of those files. Other types keep their dimensions.
+        /// Types 5, 6, 7 and 16 read FileName as STL, DXF or TOL file, the tool types 7 and 16 also
+        /// as a tool number from the database. Other types keep their dimensions.
         /// </summary>
         public void SetObjectType(int Index, int Type, string FileName)
         {
             GLObjekt o = Objekti[Index];
             o.Tip = (ObjectType)Type;
             int ToolNo;
-            if (o.Tip == ObjectType.Tool && int.TryParse(FileName, out ToolNo))
+            if ((o.Tip == ObjectType.Tool || o.Tip == ObjectType.TOL_File) && int.TryParse(FileName, out ToolNo))
                 UcitajAlatIzBaze(o, ToolNo);
             else if (o.Tip == ObjectType.STL_File || o.Tip == ObjectType.DXF_File || o.Tip == ObjectType.TOL_File || o.Tip == ObjectType.Tool)
                 UcitajDatoteku(o, FileName);
@@ -340,13 +336,8 @@ namespace tkOpenGL
         /// </summary>
         public bool ReloadToolTypeObject(int Index, string ToolNo)
         {
-            GLObjekt o = new GLObjekt();
-            if (!UcitajAlatIzBaze(o, Funkcije.StringToInt(ToolNo))) return false;
+            if (!UcitajAlatIzBaze(Objekti[Index], Funkcije.StringToInt(ToolNo))) return false;
             Objekti[Index].Tip = ObjectType.Tool;
-            Objekti[Index].Alat = o.Alat;
-            Objekti[Index].AlatZ0 = o.AlatZ0;
-            Objekti[Index].Poligoni = o.Poligoni;
-            Objekti[Index].Linije = o.Linije;
             Objekti[Index].ListaOK = false;
             return true;
         }
@@ -434,6 +425,8 @@ namespace tkOpenGL
             for (int i = 3; i < Params.Count; i += 4) Duljina += Params[i];
             o.Alat = Params;
             o.AlatZ0 = -Duljina;
+            o.Poligoni = new List<sPoligon>();
+            o.Linije = new List<Point3d>();
         }
 
         /// <summary>
@@ -495,55 +488,35 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// LINE, ARC and CIRCLE entities as pairs of segment end points; arcs are split every 10
-        /// degrees. A file that cannot be read gives no segments.
+        /// The lines, arcs and circles of a DXF file as pairs of segment end points; arcs are split
+        /// every 10 degrees.
         /// </summary>
         private static List<Point3d> UcitajDXF(string FileName)
         {
+            DXFObjekt DXF = new DXFObjekt(FileName);
             List<Point3d> Linije = new List<Point3d>();
-            string[] Linije_dat;
-            try { Linije_dat = File.ReadAllLines(FileName); }
-            catch { return Linije; }
-            string Entitet = "";
-            double[] v = new double[52];
-            for (int i = 0; i + 1 < Linije_dat.Length; i += 2)
+            for (int i = 0; i < DXF.NumberOfElements; i++)
             {
-                int Kod = Funkcije.StringToInt(Linije_dat[i].Trim());
-                string Vrijednost = Linije_dat[i + 1].Trim();
-                if (Kod == 0)
+                DXFElement E = DXF.Element(i);
+                if (E.Tip == (int)Tip_DXF_elementa.Line)
                 {
-                    DodajDXFEntitet(Linije, Entitet, v);
-                    Entitet = Vrijednost;
-                    v = new double[52];
-                    v[51] = 360;
+                    Linije.Add(E.P1);
+                    Linije.Add(E.P2);
+                    continue;
                 }
-                else if (Kod >= 10 && Kod <= 51)
+                double a1 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle1 : 0;
+                double a2 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle2 : 2 * Math.PI;
+                if (a2 <= a1) a2 += 2 * Math.PI;
+                int n = Math.Max(1, (int)Math.Ceiling((a2 - a1) * 18 / Math.PI));
+                for (int k = 0; k < n; k++)
                 {
-                    v[Kod] = Funkcije.StringToDouble(Vrijednost);
+                    double t1 = a1 + (a2 - a1) * k / n, t2 = a1 + (a2 - a1) * (k + 1) / n;
+                    Point3d C = E.ArcCenter;
+                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t1), C.Y + E.R * Math.Sin(t1), C.Z));
+                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t2), C.Y + E.R * Math.Sin(t2), C.Z));
                 }
             }
             return Linije;
-        }
-
-        private static void DodajDXFEntitet(List<Point3d> Linije, string Entitet, double[] v)
-        {
-            if (Entitet == "LINE")
-            {
-                Linije.Add(new Point3d(v[10], v[20], v[30]));
-                Linije.Add(new Point3d(v[11], v[21], v[31]));
-            }
-            else if (Entitet == "ARC" || Entitet == "CIRCLE")
-            {
-                double Kraj = v[51] > v[50] ? v[51] : v[51] + 360;
-                int n = Math.Max(1, (int)Math.Ceiling((Kraj - v[50]) / 10));
-                for (int k = 0; k < n; k++)
-                {
-                    double a1 = (v[50] + (Kraj - v[50]) * k / n) * Math.PI / 180;
-                    double a2 = (v[50] + (Kraj - v[50]) * (k + 1) / n) * Math.PI / 180;
-                    Linije.Add(new Point3d(v[10] + v[40] * Math.Cos(a1), v[20] + v[40] * Math.Sin(a1), v[30]));
-                    Linije.Add(new Point3d(v[10] + v[40] * Math.Cos(a2), v[20] + v[40] * Math.Sin(a2), v[30]));
-                }
-            }
         }
 
         /// <summary>
@@ -553,9 +526,8 @@ namespace tkOpenGL
         /// </summary>
         public void LoadToolObjects(List<double> Params, int SelIndex)
         {
-            GLObjekt Cijeli = new GLObjekt();
-            PostaviAlat(Cijeli, Params);
-            double z = Cijeli.AlatZ0;
+            double z = 0;
+            for (int i = 3; i < Params.Count; i += 4) z -= Params[i];
             int Prvi = Objekti.Count;
             for (int i = 0; i + 3 < Params.Count; i += 4)
             {
@@ -771,7 +743,6 @@ namespace tkOpenGL
             if ((int)Ravnina.Type < 9) n = Normale[(int)Ravnina.Type];
             else if (Ravnina.Vector != null) n = new double[] { Ravnina.Vector.X, Ravnina.Vector.Y, Ravnina.Vector.Z };
             double d = Math.Sqrt(n[0] * n[0] + n[1] * n[1] + n[2] * n[2]);
-            if (d == 0) return;
             n = new double[] { n[0] / d, n[1] / d, n[2] / d };
             double Pomak = Ravnina.FollowTooltip ? 0 : Ravnina.DistanceFromCenter;
             Point3d P = new Point3d(Point.X + n[0] * Pomak, Point.Y + n[1] * Pomak, Point.Z + n[2] * Pomak);
@@ -810,29 +781,28 @@ namespace tkOpenGL
             double Omjer = (double)glView.Width / Math.Max(1, glView.Height);
             GL.MatrixMode(MatrixMode.Projection);
             GL.LoadIdentity();
-            if (mPerspective)
+            if (Perspective)
             {
-                double Blizu = mDistance / 100;
-                double h = mZoom / mDistance * Blizu;
-                GL.Frustum(-h * Omjer, h * Omjer, -h, h, Blizu, mDistance * 100);
+                double Blizu = Distance / 100;
+                double h = mZoom / Distance * Blizu;
+                GL.Frustum(-h * Omjer, h * Omjer, -h, h, Blizu, Distance * 100);
             }
             else
             {
-                GL.Ortho(-mZoom * Omjer, mZoom * Omjer, -mZoom, mZoom, -mDistance * 100, mDistance * 100);
+                GL.Ortho(-mZoom * Omjer, mZoom * Omjer, -mZoom, mZoom, -Distance * 100, Distance * 100);
             }
             GL.MatrixMode(MatrixMode.Modelview);
             GL.LoadIdentity();
-            if (mPerspective) GL.Translate(0, 0, -mDistance);
-            GL.Translate(mPanX, -mPanY, 0);
-            GL.Rotate(mElevation - 90, 1, 0, 0);
-            GL.Rotate(-mAzimuth, 0, 0, 1);
+            if (Perspective) GL.Translate(0, 0, -Distance);
+            GL.Translate(PanX, -PanY, 0);
+            GL.Rotate(Elevation - 90, 1, 0, 0);
+            GL.Rotate(-Azimuth, 0, 0, 1);
             Rotiraj(Funkcije.OdrediQuaternion(VerticalAxis, TopViewOrientation, 0));
             GL.Translate(-Fokus.X, -Fokus.Y, -Fokus.Z);
         }
 
         private static void Rotiraj(Quaternion Q)
         {
-            if (Q == null) return;
             double s = Math.Sqrt(Q.X * Q.X + Q.Y * Q.Y + Q.Z * Q.Z);
             if (s < 1e-12) return;
             GL.Rotate(2 * Math.Atan2(s, Q.W) * 180 / Math.PI, Q.X / s, Q.Y / s, Q.Z / s);
@@ -845,8 +815,7 @@ namespace tkOpenGL
         /// </summary>
         private void Crtaj(bool Odabir)
         {
-            Color Pozadina = Odabir ? Color.Black : BackColor;
-            GL.ClearColor(Pozadina);
+            GL.ClearColor(Odabir ? Color.Black : BackColor);
             GL.Clear(ClearBufferMask.ColorBufferBit | ClearBufferMask.DepthBufferBit);
             PostaviKameru();
             GL.Enable(EnableCap.DepthTest);
@@ -899,7 +868,7 @@ namespace tkOpenGL
             GL.Disable(EnableCap.Lighting);
             foreach (SimpleToolPath P in SimplePaths) CrtajSimplePath(P);
             foreach (CommonClasses.AdvancedToolPath P in AdvPaths) CrtajAdvancedPath(P);
-            if (ViewCoordSystems) KoordinatniSustav(true);
+            if (ViewCoordSystems) KoordinatniSustav(true, 1);
         }
 
         private void CrtajObjekt(int i, bool Odabir)
@@ -907,16 +876,13 @@ namespace tkOpenGL
             GLObjekt o = Objekti[i];
             GL.PushMatrix();
             GL.Translate(o.Pos.X, o.Pos.Y, o.Pos.Z);
-            if (o.Rot != null) Rotiraj(o.Rot.Q);
+            Rotiraj(o.Rot.Q);
             switch (o.Tip)
             {
                 case ObjectType.CoordinateSystem:
-                    GL.Disable(EnableCap.Lighting);
-                    KoordinatniSustav(!Odabir);
-                    break;
                 case ObjectType.SimpleCoordinateSystem:
                     GL.Disable(EnableCap.Lighting);
-                    KoordinatniSustav(false);
+                    KoordinatniSustav(false, o.Tip == ObjectType.CoordinateSystem ? 1 : 0.5);
                     break;
                 case ObjectType.Point:
                     GL.Disable(EnableCap.Lighting);
@@ -941,12 +907,13 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// Axes X, Y and Z in red, green and blue (Boje) or in the current colour, a sixth of the
-        /// view high.
+        /// Axes X, Y and Z in red, green and blue (Boje) or in the current colour, Velicina times a
+        /// sixth of the view high: the view's own axes and coordinate system objects are full size,
+        /// simple coordinate systems half.
         /// </summary>
-        private void KoordinatniSustav(bool Boje)
+        private void KoordinatniSustav(bool Boje, double Velicina)
         {
-            float d = (float)(mZoom / 3);
+            float d = (float)(mZoom / 3 * Velicina);
             GL.LineWidth(2);
             GL.Begin(PrimitiveType.Lines);
             for (int k = 0; k < 3; k++)
@@ -966,16 +933,16 @@ namespace tkOpenGL
             {
                 case ObjectType.Cuboid:
                     Kvadar(p[0], p[1], p[2]);
-                    break;
+                    return;
                 case ObjectType.Cylinder:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, p[0] / 2, p[1], 0, p[1] });
-                    break;
+                    return;
                 case ObjectType.Cone:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, 0, p[1] });
-                    break;
+                    return;
                 case ObjectType.Truncated_Cone:
                     Rotacija(new double[] { 0, 0, p[0] / 2, 0, p[1] / 2, p[2], 0, p[2] });
-                    break;
+                    return;
                 case ObjectType.Sphere:
                     List<double> Krug = new List<double>();
                     for (int k = 0; k <= 16; k++)
@@ -984,7 +951,7 @@ namespace tkOpenGL
                         Krug.Add(-p[0] / 2 * Math.Cos(Math.PI * k / 16));
                     }
                     Rotacija(Krug.ToArray());
-                    break;
+                    return;
             }
             double z = o.AlatZ0;
             for (int i = 0; i + 3 < o.Alat.Count; i += 4)
@@ -1190,15 +1157,15 @@ namespace tkOpenGL
             double dx = e.X - MouseLoc.X, dy = e.Y - MouseLoc.Y;
             if (e.Button == MouseButtons.Left)
             {
-                mAzimuth += dx / 2;
-                mElevation += dy / 2;
-                if (LimitElevation) mElevation = Math.Max(-90, Math.Min(90, mElevation));
+                Azimuth += dx / 2;
+                Elevation += dy / 2;
+                if (LimitElevation) Elevation = Math.Max(-90, Math.Min(90, Elevation));
             }
             else if (e.Button == MouseButtons.Middle)
             {
                 double S = 2 * mZoom / Math.Max(1, glView.Height);
-                mPanX += dx * S;
-                mPanY += dy * S;
+                PanX += dx * S;
+                PanY += dy * S;
             }
             else if (e.Button == MouseButtons.Right)
             {
