@@ -10,9 +10,10 @@ using Xunit;
 namespace Tests
 {
     // The tool database editor (007) driven as a user would, on a fresh database built from ToolDatabase.sql.
-    public class ToolEditorTests
+    public class ToolEditorTests : IDisposable
     {
         readonly string Db;
+        readonly Form Host = new Form();
         readonly ToolEditorControl.ToolEditorControl Editor = new ToolEditorControl.ToolEditorControl();
 
         public ToolEditorTests()
@@ -24,13 +25,17 @@ namespace Tests
             Sql("INSERT INTO Tools VALUES(3,'Drill D5',1,'',1,1,1)");
             Sql("INSERT INTO Tools VALUES(12,'Mill D10',1,'',1,1,1)");
             Sql("INSERT INTO Tools VALUES(112,'Insert',2,'',2,3,1)");
-            Form host = new Form();
-            host.Controls.Add(Editor);
-            host.Show();
+            Host.Controls.Add(Editor);
+            Host.Show();
             Editor.DatabasePath = Db;
             Editor.CNCControl = new cncControl();
             Editor.Init();
             Editor.Refresh();
+        }
+
+        public void Dispose()
+        {
+            Host.Dispose();
         }
 
         void Sql(string sql)
@@ -89,7 +94,7 @@ namespace Tests
                 }
                 else if ((DateTime.Now - start).TotalSeconds > 15)
                 {
-                    failure = failure ?? new Exception("Unanswered " + top.GetType().Name + ": " + top.Text);
+                    failure = failure ?? new Exception("Unanswered " + top.GetType().Name + ": " + top.Text + (top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top)));
                     top.Close();
                 }
             };
@@ -152,6 +157,77 @@ namespace Tests
             Assert.Equal(7, Editor.SelectedToolID);
             Answer(() => Click(Editor, "cmdNew"), Enter("12"), MessageBoxAnswer("OK"));
             Assert.Equal(new[] { "12 Mill D10" }, Rows("Select TOOL_ID,ToolName from Tools WHERE TOOL_ID=12"));
+        }
+
+        [Fact]
+        public void EditSavesElementsCorrectionsAndCuttingDataWithANewCategoryAndMaterial()
+        {
+            Select("12");
+            Answer(() => Click(Editor, "cmdEdit"),
+                On("frmEditTool", f =>
+                {
+                    Get<TextBox>(f, "txtToolName").Text = "Mill D10 long";
+                    Get<ComboBox>(f, "cboCoolingType").SelectedIndex = 2;
+                    Get<ComboBox>(f, "cboElemType").SelectedIndex = 1;
+                    Get<NumericUpDown>(f, "numD1").Value = 10;
+                    Get<NumericUpDown>(f, "numD2").Value = 6;
+                    Get<NumericUpDown>(f, "numL").Value = 20;
+                    Click(f, "cmdInsertElem");
+                    Get<NumericUpDown>(f, "numD1").Value = 6;
+                    Get<NumericUpDown>(f, "numL").Value = 30.5m;
+                    Click(f, "cmdInsertElem");
+                    Click(f, "cmdInsertElem");
+                    Get<ListView>(f, "lstParameters").Items[2].Selected = true;
+                    Click(f, "cmdDeleteElem");
+                    Assert.Equal("50.5", Get<Label>(f, "lblToolLength").Text);
+                    Get<NumericUpDown>(f, "numR").Value = 5;
+                    Get<NumericUpDown>(f, "numL1").Value = 50;
+                    Click(f, "cmdInsertCorr");
+                    Click(f, "cmdInsertCorr");
+                    Get<ListView>(f, "lstCorrections").Items[1].Selected = true;
+                    Click(f, "cmdDeleteCorr");
+                    Click(f, "button1");
+                    Click(f, "cmdInsertSF");
+                    f.AcceptButton.PerformClick();
+                }),
+                On("frmEditCategories", f => { Click(f, "cmdNew"); f.Close(); }),
+                Enter("Drills"),
+                On("frmAddCuttingData", f => { Click(f, "cmdEditMaterials"); Click(f, "cmdCalculate"); f.AcceptButton.PerformClick(); }),
+                On("frmEditMaterials", f => { Click(f, "cmdNew"); f.Close(); }),
+                Enter("Steel"),
+                On("frmCalculateCuttingData", f =>
+                {
+                    Get<MyTextBox>(f, "txtCuttingSpeed").Text = "100";
+                    Get<MyTextBox>(f, "txtUnitFeedrate").Text = "0.1";
+                    f.AcceptButton.PerformClick();
+                }));
+            Assert.Equal(new[] { "12 Mill D10 long 3", "1 2 10 6 20", "2 1 6 0 30.5", "1 5 50", "1 3180 318" }, ToolRows(12));
+            Assert.Equal(new[] { "Drills Steel 1 1 3" }, Rows("Select Category_Name,MaterialName,ToolType_ID,ToolRepresentation_ID,CoolingType_ID " +
+                "from Tools,ToolCategories,CuttingData,Materials WHERE Tools.Category_ID=ToolCategories.Category_ID AND CuttingData.TOOL_ID=12 AND Material_ID=Materials.ID AND Tools.TOOL_ID=12"));
+            Assert.Equal(new[] { "3", "12", "112" }, Listed());
+        }
+
+        [Fact]
+        public void EditTakesADxfDrawingAsTheRepresentation()
+        {
+            string dxf = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".dxf");
+            File.WriteAllText(dxf, "0\nSECTION\n2\nENTITIES\n0\nLINE\n8\n0\n10\n0\n20\n0\n11\n5\n21\n40\n0\nENDSEC\n0\nEOF\n");
+            Select("12");
+            Answer(() => Click(Editor, "cmdEdit"),
+                On("frmEditTool", f =>
+                {
+                    Get<ComboBox>(f, "cboToolRepresentation").SelectedIndex = 2;
+                    Click(f, "cmdBrowse");
+                    f.AcceptButton.PerformClick();
+                }),
+                MessageBoxAnswer("OK"),
+                On("DialogForm", f =>
+                {
+                    AllControls(f).OfType<ComboBox>().First(c => c.Text == "").Text = dxf;
+                    AllControls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }));
+            Assert.Equal(File.ReadAllText(dxf), File.ReadAllText(Funkcije.SamoPutanja(Db) + "\\dxf\\12.dxf"));
+            Assert.Equal(new[] { "3" }, Rows("Select ToolRepresentation_ID from Tools WHERE TOOL_ID=12"));
         }
 
         // Tool 12 with an element, a correction, cutting data and both drawings where frmEditTool puts them.
