@@ -251,6 +251,32 @@ namespace Tests
         }
 
         [Fact]
+        public void CategoriesAndMaterialsInUseAreRenamedNotDeletedAndCancelSavesNothing()
+        {
+            FillTool12();
+            Select("12");
+            Answer(() => Click(Editor, "cmdEdit"),
+                On("frmEditTool", f => { Get<TextBox>(f, "txtToolName").Text = "X"; Click(f, "button1"); Click(f, "cmdInsertSF"); f.CancelButton.PerformClick(); }),
+                On("frmEditCategories", f =>
+                {
+                    Get<ListBox>(f, "lstCategories").SelectedIndex = 1;
+                    Click(f, "cmdDelete");
+                    Get<ListBox>(f, "lstCategories").SelectedIndex = 0;
+                    Click(f, "cmdRename");
+                    f.Close();
+                }),
+                MessageBoxAnswer("OK"),
+                Enter("Milling"),
+                On("frmAddCuttingData", f => { Click(f, "cmdEditMaterials"); f.CancelButton.PerformClick(); }),
+                On("frmEditMaterials", f => { Click(f, "cmdDelete"); Click(f, "cmdRename"); f.Close(); }),
+                MessageBoxAnswer("OK"),
+                Enter("Steel C45"));
+            Assert.Equal(new[] { "Milling", "Turning" }, Rows("Select Category_Name from ToolCategories"));
+            Assert.Equal(new[] { "Steel C45" }, Rows("Select MaterialName from Materials"));
+            Assert.Equal(new[] { "12 Mill D10 1", "1 1 10 0 30.5", "1 5 80", "1 3183 318.3" }, ToolRows(12));
+        }
+
+        [Fact]
         public void CopyTakesTheRowsAndDrawingsOfTheTool()
         {
             string[] files = FillTool12();
