@@ -368,7 +368,7 @@ namespace ToolEditorControl
         /// <summary>
         /// Child tables are emptied before the Tools row, so no child rows are left pointing to a
         /// missing tool. The drawing files follow the same ID naming, for example tool 7 uses
-        /// DXF\7.dxf and STL\7.stl next to the database file.
+        /// dxf\7.dxf and stl\7.stl next to the database file.
         /// </summary>
         private void ObrisiAlat(int ToolID)
         {
