@@ -19,7 +19,8 @@ namespace Tests
         public ToolEditorTests()
         {
             string f = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(f);
+            Directory.CreateDirectory(Path.Combine(f, "dxf"));
+            Directory.CreateDirectory(Path.Combine(f, "stl"));
             File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(f, "ToolDatabase.sql"));
             Db = f + "\\ToolDatabase.accdb";
             Sql("INSERT INTO Tools VALUES(3,'Drill D5',1,'',1,1,1)");
