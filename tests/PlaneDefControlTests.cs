@@ -10,7 +10,7 @@ namespace Tests
     public class PlaneDefControlTests
     {
         [Fact]
-        public void VectorButtonSetsPlaneVectorFromDialog()
+        public void VectorButtonEditsPlaneVectorInDialog()
         {
             using (Form host = new Form())
             {
@@ -25,14 +25,13 @@ namespace Tests
                     if (f == null) return;
                     t.Stop();
                     f.Controls["txtY"].Text = "1";
-                    f.Controls["txtZ"].Text = "0";
                     ((Button)f.Controls["cmdOK"]).PerformClick();
                 };
                 t.Start();
                 // A PictureBox has no PerformClick; OnClick raises its Click as a mouse click does.
                 Control pic = pdc.Controls.Find("picVector", true)[0];
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pic, new object[] { EventArgs.Empty });
-                Assert.Equal(new[] { 0.0, 1.0, 0.0 }, new[] { pdc.DefinedPlane.Vector.X, pdc.DefinedPlane.Vector.Y, pdc.DefinedPlane.Vector.Z });
+                Assert.Equal(new[] { 0.0, 1.0, 1.0 }, new[] { pdc.DefinedPlane.Vector.X, pdc.DefinedPlane.Vector.Y, pdc.DefinedPlane.Vector.Z });
             }
         }
     }

@@ -27,6 +27,12 @@ namespace CommonClasses
             return new Vector3d(p.X, p.Y, p.Z);
         }
 
+        /// <summary>The text FromString reads; PlaneDefControl shows it.</summary>
+        public override string ToString()
+        {
+            return new Point3D(X, Y, Z).ToString();
+        }
+
         /// <summary>Turns the vector by the angles A, B, C (degrees) as Rot3D does.</summary>
         public void Rotate(double A, double B, double C)
         {

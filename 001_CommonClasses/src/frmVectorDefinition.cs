@@ -6,7 +6,7 @@ namespace CommonClasses
     public partial class frmVectorDefinition : Form
     {
         /// <summary>
-        /// The vector as "x,y,z", the text Vector3d.FromString reads.
+        /// The vector as Vector3d.ToString writes it.
         /// </summary>
         public string Result;
 
@@ -22,7 +22,7 @@ namespace CommonClasses
 
         private void cmdOK_Click(object sender, EventArgs e)
         {
-            Result = new Point3D(Funkcije.StringToDouble(txtX.Text), Funkcije.StringToDouble(txtY.Text), Funkcije.StringToDouble(txtZ.Text)).ToString();
+            Result = new Vector3d(Funkcije.StringToDouble(txtX.Text), Funkcije.StringToDouble(txtY.Text), Funkcije.StringToDouble(txtZ.Text)).ToString();
         }
     }
 }
