@@ -35,7 +35,14 @@ namespace telvoRio._0
 			// Run receives the full Environment.GetCommandLineArgs array, whose element 0 is the
 			// executable path.
 			SingleInstanceController controller = new SingleInstanceController();
-			controller.Run(args);
+			try
+			{
+				controller.Run(args);
+			}
+			catch (ObjectDisposedException)
+			{
+				// Mono still shows a main window that closed while it loaded (the licence dialog left).
+			}
 		}
         
         public static string DefinirajFilter()

@@ -92,6 +92,8 @@ namespace telvoRio._0
                 this.mnuRecent.DropDownItems.Insert(0, Temp);
             }
             this.ProvjeriLicencu();
+            // Leaving the licence dialog closed the program.
+            if (this.IsDisposed) return;
             // Only the element at index 1 is opened as a file. Index 0 is never treated as one,
             // and any further arguments are ignored.
             if (Program.args.GetUpperBound(0) > 0)
