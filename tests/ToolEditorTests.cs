@@ -66,12 +66,12 @@ namespace Tests
         [Fact]
         public void ListFiltersByIdNameAndCategoryAndSortsByColumn()
         {
-            Assert.Equal(new[] { "3", "12", "112" }, Listed());
+            Assert.Equal(new[] { "1", "3", "12", "112" }, Listed());
             Get<TextBox>(Editor, "txtToolIDFilter").Text = "12";
             Assert.Equal(new[] { "12", "112" }, Listed());
             Get<TextBox>(Editor, "txtToolIDFilter").Text = "";
             Get<TextBox>(Editor, "txtToolNameFilter").Text = "d";
-            Assert.Equal(new[] { "3", "12" }, Listed());
+            Assert.Equal(new[] { "1", "3", "12" }, Listed());
             Get<TextBox>(Editor, "txtToolNameFilter").Text = "";
             ComboBox cat = Get<ComboBox>(Editor, "cboCategory");
             cat.SelectedIndex = cat.FindStringExact("Turning");
@@ -79,9 +79,9 @@ namespace Tests
             cat.SelectedIndex = 0;
             MethodInfo columnClick = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
             columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
-            Assert.Equal(new[] { "3", "112", "12" }, Listed());
+            Assert.Equal(new[] { "3", "1", "112", "12" }, Listed());
             columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
-            Assert.Equal(new[] { "12", "112", "3" }, Listed());
+            Assert.Equal(new[] { "12", "112", "1", "3" }, Listed());
         }
 
         [Fact]
@@ -141,7 +141,7 @@ namespace Tests
             Assert.Equal(new[] { "12 Mill D10 long 3", "1 2 10 6 20", "2 1 6 0 30.5", "1 5 50", "1 3180 318" }, ToolRows(12));
             Assert.Equal(new[] { "Drills Steel 1 1 3" }, Rows("Select Category_Name,MaterialName,ToolType_ID,ToolRepresentation_ID,CoolingType_ID " +
                 "from Tools,ToolCategories,CuttingData,Materials WHERE Tools.Category_ID=ToolCategories.Category_ID AND CuttingData.TOOL_ID=12 AND Material_ID=Materials.ID AND Tools.TOOL_ID=12"));
-            Assert.Equal(new[] { "3", "12", "112" }, Listed());
+            Assert.Equal(new[] { "1", "3", "12", "112" }, Listed());
         }
 
         [Fact]
@@ -232,7 +232,7 @@ namespace Tests
             Answer(() => Click(Editor, "cmdDelete"), MessageBoxAnswer("Yes"));
             Assert.Empty(ToolRows(12));
             Assert.False(File.Exists(files[0] + "12.dxf") || File.Exists(files[1] + "12.stl"));
-            Assert.Equal(new[] { "3", "112" }, Listed());
+            Assert.Equal(new[] { "1", "3", "112" }, Listed());
             Assert.Equal(112, Editor.SelectedToolID);
         }
     }

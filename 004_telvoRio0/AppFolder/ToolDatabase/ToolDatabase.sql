@@ -68,3 +68,8 @@ INSERT INTO ToolElementTypes (ID, ToolElementType) VALUES (4, 'Radius Convex');
 -- A new tool needs a category (ToolEditorControl.CreateNewTool takes the first); frmEditTool's designer lists these two.
 INSERT INTO ToolCategories (Category_Name) VALUES ('Rotating');
 INSERT INTO ToolCategories (Category_Name) VALUES ('Turning');
+
+-- Tool 1 is the default tool of the 3D simulation and the modify dialog (both load tool "1").
+INSERT INTO Tools VALUES (1, 'End mill D10', 1, '', 1, 1, 1);
+INSERT INTO RotatingToolParameters (TOOL_ID, SortNo, ToolElementType_ID, D1, D2, Length) VALUES (1, 1, 1, 10, 0, 40);
+INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (1, 1, 5, 80, 0, 0, 0);
