@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CommonClasses;
+using telvoRio._0;
 using Xunit;
 
 namespace Tests
@@ -13,7 +14,11 @@ namespace Tests
     {
         public static T Get<T>(object o, string field)
         {
-            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
         }
 
         public static void Click(object o, string button)
@@ -74,6 +79,65 @@ namespace Tests
         public static IEnumerable<Control> AllControls(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+        }
+
+        // Mono's file dialog answered with a path and its Open or Save button.
+        public static Tuple<string, Action<Form>> FileDialog(string path, string button)
+        {
+            return On("DialogForm", f =>
+            {
+                AllControls(f).OfType<ComboBox>().First(c => c.Visible && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                AllControls(f).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+            });
+        }
+
+        public static object Program(string field)
+        {
+            return typeof(frmMain).Assembly.GetType("telvoRio._0.Program").GetField(field).GetValue(null);
+        }
+
+        public static void SetProgram(string field, object value)
+        {
+            typeof(frmMain).Assembly.GetType("telvoRio._0.Program").GetField(field).SetValue(null, value);
+        }
+
+        public static void Run(object o, string method, params object[] args)
+        {
+            Type t = o.GetType();
+            while (t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Invoke(o, args);
+        }
+
+        public static void ClickMenu(object o, string item)
+        {
+            Get<ToolStripItem>(o, item).PerformClick();
+        }
+    }
+
+    // frmMain as the program starts it, behind the licence dialog: the tests begin there (README). OnLoad takes
+    // frmMain_Load's steps in its order, less the licence check, the local update check (it looks at K:\ and C:\)
+    // and the Access engine warning, with an empty program as the first child.
+    public class MainBehindLicence : frmMain
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            Ui.SetProgram("args", new[] { "telvoRio0.exe" });
+            Ui.SetProgram("GenSettings", GeneralSettings.LoadGS());
+            Ui.Run(this, "RasporediToolStrips");
+            Ui.Get<MenuStrip>(this, "mnuMain").SendToBack();
+            Ui.Get<StatusStrip>(this, "stbStatus").SendToBack();
+            foreach (string step in new[] { "PodesiViewMenuItems", "UpdateExternalToolsMenu", "UpdateInterfaceColors", "UcitajStrojeve" })
+                Ui.Run(this, step);
+            Ui.Get<MenuStrip>(this, "mnuMain").MdiWindowListItem = Ui.Get<ToolStripMenuItem>(this, "mnuWindow");
+            typeof(frmMain).GetField("UntitledCounter", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, 1);
+            Ui.Run(this, "LoadRecentList");
+            foreach (string item in Ui.Get<Queue<string>>(this, "MRUlist"))
+                Ui.Get<ToolStripMenuItem>(this, "mnuRecent").DropDownItems.Insert(0, new ToolStripMenuItem(item, null, (s, a) => Ui.Run(this, "OtvoriZadnji", s, a)));
+            OtvoriNovuChildFormu();
+            SetToolOverviewVisibility(false);
+            CircularPatternForm = new frmCircularPattern();
+            RectangularPatternForm = new frmRectangularPattern();
+            Ui.SetProgram("STLstorage", new cSTLstorage());
         }
     }
 }
