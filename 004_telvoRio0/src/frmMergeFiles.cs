@@ -48,7 +48,7 @@ namespace telvoRio._0
             List<string> Sadrzaji = new List<string>();
             foreach (string Datoteka in lstFiles.Items)
             {
-                Sadrzaji.Add(Funkcije.UcitajFileUString(Datoteka).TrimEnd('\n'));
+                Sadrzaji.Add(Funkcije.UcitajFileUString(Datoteka).TrimEnd('\r', '\n'));
             }
             ProcesiraniKod = String.Join("\n", Sadrzaji);
             DialogResult = DialogResult.OK;
