@@ -194,7 +194,7 @@ namespace CommonClasses
         SmartTemplate = 0,
         ToolExTemplate = 1,
         LineTemplate = 2,
-        Custom = 3,
+        Custom = SmartTemplate,
         SMART_TEMPLATE = SmartTemplate,
         SmartTemplates = SmartTemplate,
         TOOL_CHANGE_TEMPLATE = ToolExTemplate,
