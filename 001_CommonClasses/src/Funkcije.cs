@@ -861,7 +861,7 @@ namespace CommonClasses
             StringBuilder StrBuild = new StringBuilder();
             String[] words = Regex.Split(SelText, "\n");
             int K = 0;  //programski brojac
-            for (int i = 0; i <= words.GetUpperBound(0); i++)
+            for (int i = 0; i <= words.GetUpperBound(0) - (SelText.EndsWith("\n") ? 1 : 0); i++)
             {
                 StrBuild.Append(words[i] + "\n");
                 StrBuild.Append(TextToInsert);
