@@ -399,6 +399,7 @@ namespace CommonClasses
                     // A non-moving block is written from its original text and leaves every modal
                     // tracker unchanged.
                     CodeLine.AppendLine(Blok.OriginalCode);
+                    NewCode.Append(CodeLine);
                 }
                 else
                 {

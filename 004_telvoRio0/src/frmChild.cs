@@ -651,7 +651,7 @@ namespace telvoRio._0
                     double Step = Funkcije.StringToDouble(NewForm.txtStep.Text);
                     Parser Parser = new Parser(cncProgram.SelectedText);
                     Parser.LoadCommentsFromLists(CNC_Prog_Control.CommentStarts, CNC_Prog_Control.CommentEnds);
-                    Parser.LoadCommand(1, regex, zaBuilder.Length);
+                    Parser.LoadCommand(1, regex, NewForm.txtAddress.Text.Trim().Length);
                     Parser.ParseCode();
                     // Register id 1 must match the id given to LoadCommand above. A result of 0
                     // leaves the selection untouched.
