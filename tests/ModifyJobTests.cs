@@ -228,7 +228,6 @@ namespace Tests
             Assert.False(Get<ToolStripMenuItem>(Child, "mnu5Axis").Available);
             SetProgram("b5AxisEnabled", true);
             Main.OtvoriNovuChildFormu();
-            SelectFanuc();
             Assert.True(Get<ToolStripMenuItem>(Child, "mnu5Axis").Available);
             Assert.Equal("G90 G0 X10 Y10 Z5 A0 B0\nG1 G91 X5 A30\nG1 Y10 B-10", Job("G90 G0 X10 Y10 Z5 A0 B0\nG1 X15 A30\nG1 Y20 B-10", "mnu5AxisToInc"));
         }

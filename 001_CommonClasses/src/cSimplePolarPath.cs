@@ -398,8 +398,7 @@ namespace CommonClasses
                 {
                     // A non-moving block is written from its original text and leaves every modal
                     // tracker unchanged.
-                    CodeLine.AppendLine(Blok.OriginalCode);
-                    NewCode.Append(CodeLine);
+                    NewCode.AppendLine(Blok.OriginalCode);
                 }
                 else
                 {
