@@ -30,6 +30,7 @@ namespace Tests
         public static void Answer(Action user, params Tuple<string, Action<Form>>[] steps)
         {
             Queue<Tuple<string, Action<Form>>> queue = new Queue<Tuple<string, Action<Form>>>(steps);
+            List<Form> answered = new List<Form>();
             Exception failure = null;
             DateTime start = DateTime.Now;
             Timer t = new Timer { Interval = 50 };
@@ -40,6 +41,7 @@ namespace Tests
                 if (queue.Count > 0 && top.GetType().Name == queue.Peek().Item1)
                 {
                     Action<Form> step = queue.Dequeue().Item2;
+                    answered.Add(top);
                     start = DateTime.Now;
                     top.BeginInvoke((Action)(() =>
                     {
@@ -55,7 +57,12 @@ namespace Tests
             };
             t.Start();
             try { user(); }
-            finally { t.Dispose(); }
+            finally
+            {
+                t.Dispose();
+                // A closed dialog left to Mono's finalizer can crash the run.
+                foreach (Form f in answered) if (!f.IsDisposed && !f.Visible) f.Dispose();
+            }
             if (failure != null) throw failure;
             Assert.Empty(queue);
         }
