@@ -526,7 +526,7 @@ namespace CommonClasses
                     if (!ImaKut)
                     {
                         PrviKut = OdNultogKuta ? Kut : 0;
-                        ZadnjiKut = Kut - PrviKut;
+                        ZadnjiKut = 0;
                         ZadnjiR = R;
                         ImaKut = true;
                     }

@@ -103,6 +103,7 @@ namespace telvoRio._0
 					txt3DRot_CenterZ.Text = "0";
 					txtVector.Text = "0,0,1";
 					ControlsLocked = false;
+					Izracunaj3DRotation();
 					break;
 				case 4: //"Apsolutno<=>Inkrementalno":
 					this.Text = "Absolute to Incremental";
@@ -232,8 +233,8 @@ namespace telvoRio._0
 		        index = tkView.LoadObject("1");
 		        tkView.ObjectColor(index, Color.Red);
 		        tkView.ShowObject(index, true);
-		        txtToolNo.Text = "1";
 		        lblToolName.Text = "Default tool";
+		        txtToolNo.Text = "1";
             }
             
             //PART
@@ -482,7 +483,7 @@ namespace telvoRio._0
                     // Non-moving blocks skip all coordinate, modal and state handling.
                     if (TPBlok.MovingBlock == false)
                     {
-                        TP.AppendLine(TPBlok.OriginalCode);
+                        IzlazniKod.AppendLine(TPBlok.OriginalCode);
                         continue;
                     }
 
@@ -878,8 +879,8 @@ namespace telvoRio._0
             frmSelectTool FST = new frmSelectTool(ChildForm.CNC_Prog_Control);
         	DialogResult ukupno = FST.ShowDialog();
         	if (ukupno == DialogResult.OK) {        		
-				txtToolNo.Text = FST.ToolId.ToString();
 				lblToolName.Text = FST.ToolName;
+				txtToolNo.Text = FST.ToolId.ToString();
         	}
         }
 	}

@@ -207,6 +207,7 @@ namespace telvoRio._0
             if (!ControlsLocked && cboCorrPoints.SelectedIndex > -1)
             {
                 UpdateSimFile();
+                UpdateTool();
                 UpdateToolPathsPosition();
             }
         }

@@ -1,0 +1,123 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CommonClasses;
+using telvoRio._0;
+using Xunit;
+using static Tests.Ui;
+
+namespace Tests
+{
+    // frmModifyCode opened from frmChild's Modify menu on the selected program, with the shipped Fanuc machine.
+    public class ModifyDialogTests : IDisposable
+    {
+        readonly MainBehindLicence Main = new MainBehindLicence();
+        readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        // A square from (5,5) to (15,15) whose top side is a half circle.
+        const string Square = "G0 X5 Y5\nM8\nG1 X15 F100\nY15\nG3 X5 R5\nG1 Y5\n";
+
+        public ModifyDialogTests()
+        {
+            Main.Show();
+            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            Directory.CreateDirectory(Dir);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Main.MdiChildren) f.Dispose();
+            Main.Dispose();
+            Directory.Delete(Dir, true);
+        }
+
+        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
+
+        static tkOpenGL.tkOpenGL View(Form f) { return Get<tkOpenGL.tkOpenGL>(f, "tkView"); }
+
+        // Object i of the dialog's view (1 the tool, 2 the part): its type and position.
+        static string Obj(Form f, int i)
+        {
+            object o = Get<IList>(View(f), "Objekti")[i];
+            Point3d p = Get<Point3d>(o, "Pos");
+            return Get<object>(o, "Tip") + " " + p.X + "," + p.Y + "," + p.Z;
+        }
+
+        static void Tab(Form f, string page)
+        {
+            Get<TabControl>(f, "tabControl").SelectedTab = Get<TabPage>(f, "tabSimulation");
+            Get<TabControl>(f, "tabControl1").SelectedTab = Get<TabPage>(f, page);
+        }
+
+        // Selects the whole program and opens the dialog from the menu; the steps answer it and what it opens.
+        void Open(string menu, string code, params Tuple<string, Action<Form>>[] steps)
+        {
+            Child.cncProgram.Text = code;
+            Child.cncProgram.SelectionStart = 0;
+            Child.cncProgram.SelectionLength = Child.cncProgram.TextLength;   // Mono's SelectAll takes one more
+            Answer(() => ClickMenu(Child, menu), steps);
+        }
+
+        // Each path written back ends with the selection's last, empty line.
+        [Theory]
+        [InlineData("mnuAdvancedMirroring", 2, Square + "\nG0 X35\nM8\nG1 X25\nY15\nG2 X35 Y15 R5\nG1 Y5\n\n")]
+        [InlineData("mnuOffsetToolpath", 3, "G0 X5 Y5\nY6\nM8\nG1 X14 F100\nY15\nG3 X6 Y15 R4\nG1 Y5\n\nG0 X5 Y7\nM8\nG1 X13\nY15\nG3 X7 Y15 R3\nG1 Y5\n\n")]
+        [InlineData("mnu2DRotation", 3, "G0 X5 Y5\nX-5\nM8\nG1 Y15 F100\nX-15\nG3 X-15 Y5 R5\nG1 X-5\n\nG0 Y-5\nM8\nG1 X-15\nY-15\nG3 X-5 Y-15 R5\nG1 Y-5\n\n")]
+        [InlineData("mnu3DRotation", 3, "G0 X5 Y5\nY0 Z5\nM8\nG1 X15 F100\nZ15\nX12.5 Z19.33\nX7.5\nX5 Z15\nZ5\n\nG0 Y-5 Z0\nM8\nG1 X15\nY-15\nX12.5 Y-19.33\nX7.5\nX5 Y-15\nY-5\n\n")]
+        [InlineData("mnuAbsToInc", 1, "G0 X5 Y5\nM8\nG1 G91 X10 F100\nY10\nG3 X-10 Y0 R5\nG1 Y-10\n\n")]
+        [InlineData("mnuTranslation", 3, "G0 X105 Y5\nM8\nG1 X115 F100\nY15\nG3 X105 Y15 R5\nG1 Y5\n\nG0 X205\nM8\nG1 X215\nY15\nG3 X205 Y15 R5\nG1 Y5\n\n")]
+        [InlineData("mnuIncToAbs", 1, "G0 X5 Y5\nM8\nG1 X15 F100\nY15\nG3 X5 Y15 R5\nG1 Y5\n\n")]
+        [InlineData("menuReverseToolpath", 1, "G0 X5 Y15\nM8\nG2 X15 Y15 R5 F100\nG1 Y5\nX5\n\n")]
+        [InlineData("mnuCartToPolar", 1, "G0 X7.071 C45\nM8\nG1 X15.811 C18.435 F100\nX21.213 C45\nX15.811 C71.565\n\n")]
+        public void ModeWritesTheTransformedPathBack(string menu, int previewPaths, string expected)
+        {
+            string code = menu == "mnuIncToAbs" ? "G91 G0 X5 Y5\nM8\nG1 X10 F100\nY10\nG3 X-10 R5\nG1 Y-10\n"
+                        : menu == "menuReverseToolpath" || menu == "mnuCartToPolar" ? Square.Replace("G1 Y5\n", "") : Square;   // open: reversal starts at its end
+            Open(menu, code, On("frmModifyCode", f =>
+            {
+                switch (menu)
+                {
+                    case "mnuAdvancedMirroring":   // about the line X=20, keeping the original
+                        Get<CheckBox>(f, "chkLeaveOriginal_Mirror").Checked = true;
+                        Get<ComboBox>(f, "cboMirrorLine").SelectedIndex = 3;
+                        Get<TextBox>(f, "txtX1").Text = "20";
+                        Get<TextBox>(f, "txtX2").Text = "20";
+                        Get<TextBox>(f, "txtY2").Text = "1";
+                        break;
+                    case "mnuOffsetToolpath": Get<NumericUpDown>(f, "numOffset_NoOfCopies").Value = 2; break;
+                    case "mnu2DRotation":
+                        Get<NumericUpDown>(f, "num2DRot_Angle").Value = 90;
+                        Get<NumericUpDown>(f, "num2DRot_Copies").Value = 2;
+                        break;
+                    case "mnu3DRotation":   // the unchanged dialog already holds its copy
+                        Assert.Equal(2, View(f).NumberOfToolPaths);
+                        Get<NumericUpDown>(f, "num3DRot_InterpolationValue").Value = 2;   // the arc in three chords
+                        Get<NumericUpDown>(f, "num3DRot_Angle").Value = 90;
+                        Get<NumericUpDown>(f, "num3DRot_NoOfCopies").Value = 2;
+                        break;
+                    case "mnuTranslation": Get<NumericUpDown>(f, "numTrans_Copies").Value = 2; break;
+                    case "mnuCartToPolar": Get<ComboBox>(f, "cboConversionType").SelectedIndex = 1; break;
+                }
+                Assert.Equal(previewPaths, View(f).NumberOfToolPaths);
+                Click(f, "cmdOK");
+            }));
+            Assert.Equal(expected, Child.cncProgram.Text);
+        }
+
+        [Fact]
+        public void OffsetBeyondTheArcRadiusIsRefusedAndKeepsTheCopiesBeforeIt()
+        {
+            Open("mnuOffsetToolpath", Square, On("frmModifyCode", f =>
+            {
+                Get<NumericUpDown>(f, "numOffset_Value").Value = 3;
+                Get<NumericUpDown>(f, "numOffset_NoOfCopies").Value = 2;   // 6 would turn the arc inside out
+                Assert.Equal(2, View(f).NumberOfToolPaths);
+                Click(f, "cmdOK");
+            }), MessageBoxAnswer("OK"));
+            Assert.Equal("G0 X5 Y5\nY8\nM8\nG1 X12 F100\nY15\nG3 X8 Y15 R2\nG1 Y5\n\n", Child.cncProgram.Text);
+        }
+    }
+}
