@@ -119,5 +119,75 @@ namespace Tests
             }), MessageBoxAnswer("OK"));
             Assert.Equal("G0 X5 Y5\nY8\nM8\nG1 X12 F100\nY15\nG3 X8 Y15 R2\nG1 Y5\n\n", Child.cncProgram.Text);
         }
+
+        [Fact]
+        public void ToolFromTheDatabaseAndItsCorrectionsPlaceTheTool()
+        {
+            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(Dir, "ToolDatabase.sql"));
+            ((GeneralSettings)Program("GenSettings")).FolderPath_ToolDatabase = Dir;
+            foreach (string sql in new[] { "INSERT INTO Tools VALUES(7,'Mill D8',1,'',1,1,1)",
+                "INSERT INTO RotatingToolParameters (TOOL_ID, SortNo, ToolElementType_ID, D1, D2, Length) VALUES (7, 1, 1, 8, 0, 40)",
+                "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (7, 1, 4, 60, 0, 0, 0)",
+                "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (7, 2, 3, 70, 0, 0, 0)" })
+                Funkcije.Upit(Dir + "\\ToolDatabase.accdb", sql);
+            Open("mnuTranslation", Square, On("frmModifyCode", f =>
+            {
+                Assert.Equal("Default tool", Child.CNC_Prog_SimData.SimpleSim_ToolName);
+                Tab(f, "tabTool");
+                Click(f, "cmdSelectToolFromDB");
+                Assert.Equal("7 Mill D8", Child.CNC_Prog_SimData.SimpleSim_ToolID + " " + Child.CNC_Prog_SimData.SimpleSim_ToolName);
+                ComboBox corr = Get<ComboBox>(f, "cboCorrPoints");
+                Assert.Equal(new[] { "D1", "D2" }, corr.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal("Tool 5,5,60", Obj(f, 1));   // hangs its length L1 above the end of the path
+                Assert.Equal(4, Get<SimpleToolPath>(f, "OriginalPath").ToolRadius);
+                corr.SelectedIndex = 1;
+                Assert.Equal("Tool 5,5,70", Obj(f, 1));
+                Assert.Equal(3, Get<SimpleToolPath>(f, "OriginalPath").ToolRadius);
+                Click(f, "cmdCancel");
+            }), On("frmSelectTool", t =>
+            {
+                Get<ListView>(Get<Control>(t, "toolEditor"), "ltvAlati").Items.Cast<ListViewItem>().First(i => i.Text == "7").Selected = true;
+                Click(t, "cmdSelect");
+            }));
+        }
+
+        [Fact]
+        public void PartFileFromBrowseIsShownWhereItIsPlaced()
+        {
+            string stl = Path.Combine(Dir, "part.stl"), dxf = Path.Combine(Dir, "part.dxf");
+            File.WriteAllText(stl, "solid p\nfacet normal 0 0 1\nouter loop\nvertex 0 0 0\nvertex 10 0 0\nvertex 0 10 0\nendloop\nendfacet\nendsolid p\n");
+            File.WriteAllText(dxf, "0\nSECTION\n2\nENTITIES\n0\nLINE\n8\n0\n10\n0\n20\n0\n11\n5\n21\n40\n0\nENDSEC\n0\nEOF\n");
+            Open("mnuTranslation", Square, On("frmModifyCode", f =>
+            {
+                Tab(f, "tabPart");
+                Control part = Get<Control>(f, "Part1");
+                Click(part, "cmdBrowse");
+                Assert.Equal("STLobj 0,0,0", Obj(f, 2));
+                Get<NumericUpDown>(part, "numX").Value = 30;
+                Assert.Equal("STLobj 30,0,0", Obj(f, 2));
+                Click(part, "cmdBrowse");   // another file takes its place
+                Assert.Equal("DXFobj 30,0,0", Obj(f, 2));
+                Assert.Equal(dxf, Child.CNC_Prog_SimData.SimpleSim_Parts.Single().Filename);
+                Click(f, "cmdCancel");
+            }), FileDialog(stl, "Open"), FileDialog(dxf, "Open"));
+        }
+
+        [Fact]
+        public void JogMovesTheToolFromTheEndOfThePath()
+        {
+            Open("mnuTranslation", Square, On("frmModifyCode", f =>
+            {
+                Tab(f, "tabJog");
+                Assert.Equal("Tool 5,5,80", Obj(f, 1));   // the default tool, D1 length 80
+                Get<NumericUpDown>(f, "numJogX").Value = 10;
+                Get<NumericUpDown>(f, "numJogY").Value = -2;
+                Get<NumericUpDown>(f, "numJogAxial").Value = 5;
+                Assert.Equal("Tool 15,3,85", Obj(f, 1));
+                Get<ListBox>(f, "ltbCode").SelectedIndex = 2;   // G1 X15: back on the path, jog cleared
+                Assert.Equal("Tool 15,5,80", Obj(f, 1));
+                Assert.Equal(0, Get<NumericUpDown>(f, "numJogX").Value);
+                Click(f, "cmdCancel");
+            }));
+        }
     }
 }

@@ -62,6 +62,7 @@ namespace telvoRio._0
                 UcitajCorrData(Funkcije.StringToInt(txtToolNo.Text));
                 UpdateSimFile();
                 UpdateTool();
+                UpdateToolPathsPosition();
             }
         }
 
