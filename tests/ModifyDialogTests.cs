@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,6 +45,7 @@ namespace Tests
             return Get<object>(o, "Tip") + " " + p.X + "," + p.Y + "," + p.Z;
         }
 
+        // A page of the Setup tab; PerformClick only clicks a button on a shown page.
         static void Tab(Form f, string page)
         {
             Get<TabControl>(f, "tabControl").SelectedTab = Get<TabPage>(f, "tabSimulation");
@@ -56,8 +56,7 @@ namespace Tests
         void Open(string menu, string code, params Tuple<string, Action<Form>>[] steps)
         {
             Child.cncProgram.Text = code;
-            Child.cncProgram.SelectionStart = 0;
-            Child.cncProgram.SelectionLength = Child.cncProgram.TextLength;   // Mono's SelectAll takes one more
+            Child.cncProgram.SelectAll();
             Answer(() => ClickMenu(Child, menu), steps);
         }
 
