@@ -62,6 +62,7 @@ namespace telvoRio._0
                 UcitajCorrData(Funkcije.StringToInt(txtToolNo.Text));
                 UpdateSimFile();
                 UpdateTool();
+                UpdateToolPathsPosition();
             }
         }
 
@@ -207,6 +208,7 @@ namespace telvoRio._0
             if (!ControlsLocked && cboCorrPoints.SelectedIndex > -1)
             {
                 UpdateSimFile();
+                UpdateTool();
                 UpdateToolPathsPosition();
             }
         }
