@@ -112,6 +112,22 @@ namespace Tests
         {
             Get<ToolStripItem>(o, item).PerformClick();
         }
+
+        // Mono's colour dialog answered with a colour typed into its Red, Green and Blue boxes (they take typed text only), and OK.
+        public static Tuple<string, Action<Form>> PickColor(System.Drawing.Color c)
+        {
+            return On("DialogForm", f =>
+            {
+                TextBox[] rgb = AllControls(f).OfType<TextBox>().Skip(3).ToArray();
+                int[] v = { c.R, c.G, c.B };
+                for (int i = 0; i < 3; i++)
+                {
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rgb[i], new object[] { new KeyPressEventArgs('0') });
+                    rgb[i].Text = v[i].ToString();
+                }
+                AllControls(f).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+            });
+        }
     }
 
     // frmMain as the program starts it, behind the licence dialog: the tests begin there (README). OnLoad takes

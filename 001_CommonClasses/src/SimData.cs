@@ -89,6 +89,7 @@ namespace CommonClasses
             AdvSim_DisplayToolDiameter = false;
             AdvSim_ToolColoringStyle = 0; //Gradient style
             AdvSim_Parts = new List<SimPart>();
+            AdvSim_IntersectionPlane = new Plane { Vector = new Vector3d(0, 0, 1) };
             FocusOnTool = false;
         }
 
