@@ -179,10 +179,146 @@ namespace Tests
             {
                 MountPointControl.MountPointControl p1 = Get<MountPointControl.MountPointControl>(w, "Part1"), p2 = Get<MountPointControl.MountPointControl>(w, "Part2");
                 Assert.Equal(new object[] { block, 25.0, Color.Red.ToArgb(), plate, false }, new object[] { p1.FilePath, p1.X, p1.Color, p2.FilePath, p2.Visible });
-                Assert.Equal(1, Shown<List<sPoligon>>(w, Get<int>(w, "PartGLStartIndex") + 1, "Poligoni").Count);
+                Assert.Single(Shown<List<sPoligon>>(w, Get<int>(w, "PartGLStartIndex") + 1, "Poligoni"));
                 Assert.Equal(100, Get<NumericUpDown>(w, "numZeroX").Value);
                 Assert.Equal(new[] { 120.0, -30 }, new[] { End(w, 3).X, End(w, 8).Y });
             }, MessageBoxAnswer("OK"));
+        }
+
+        [Fact]
+        public void AssignsDatabaseToolsWithColourAndSetupAngle()
+        {
+            Directory.CreateDirectory(Lathe);
+            File.WriteAllText(Path.Combine(Lathe, "machine.xml"), File.ReadAllText(Path.Combine(Application.StartupPath, "Machines", Mill, "machine.xml")).Replace("<MachineType>1<", "<MachineType>2<"));
+            string db = Path.Combine(Dir, "db"), err;
+            Directory.CreateDirectory(db);
+            File.Copy(Path.Combine(Application.StartupPath, "ToolDatabase", "ToolDatabase.sql"), Path.Combine(db, "ToolDatabase.sql"));
+            foreach (string sql in new[] { "INSERT INTO Tools VALUES (2, 'Drill D5', 1, '', 1, 1, 1)", "INSERT INTO RotatingToolParameters (TOOL_ID, SortNo, ToolElementType_ID, D1, D2, Length) VALUES (2, 1, 1, 5, 0, 50)",
+                "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (2, 1, 2.5, 90, 0, 0, 0)" })
+                Funkcije.Upit(db + "\\ToolDatabase.accdb", sql, out err);
+            Open(Nc, "Test Lathe");
+            ((GeneralSettings)Program("GenSettings")).FolderPath_ToolDatabase = db;
+            Simulate(w =>
+            {
+                Tab(w, 2);
+                AssignedToolControl t1 = Get<Panel>(w, "panAlati").Controls.OfType<AssignedToolControl>().First(), t2 = Get<Panel>(w, "panAlati").Controls.OfType<AssignedToolControl>().Last();
+                Answer(() => Click(t2, "cmdAssign"), On("frmSelectTool", f =>
+                {
+                    Answer(() => Click(f, "cmdSelect"), MessageBoxAnswer("OK"));
+                    ListView tools = Get<ListView>(Get<ToolEditorControl.ToolEditorControl>(f, "toolEditor"), "ltvAlati");
+                    tools.Items[Funkcije.IndexOfListViewItemWithText(tools, "2")].Selected = true;
+                    Click(f, "cmdSelect");
+                }));
+                Assert.Equal(new[] { "2", "Drill D5" }, new[] { Get<TextBox>(t2, "txtAssignedToolNo").Text, Get<Label>(t2, "lblToolName").Text });
+                Answer(() => Click(t1, "cmdColor"), PickColor(Color.Orange));
+                Assert.True(Get<NumericUpDown>(t1, "numSetupAngle").Visible);
+                Get<NumericUpDown>(t1, "numSetupAngle").Value = 90;
+                SimData sd = Child.CNC_Prog_SimData;
+                AssignedTool a1 = sd.AssignedTools[sd.IndexOfTool(1)], a2 = sd.AssignedTools[sd.IndexOfTool(2)];
+                Assert.Equal(new object[] { 1, Color.Orange.ToArgb(), 90.0, 2 }, new object[] { a1.AssignedToolNo, a1.ToolColor, a1.ToolSetupAngle, a2.AssignedToolNo });
+                Assert.Equal(new object[] { 90.0, 2, 5.0, 2.5 }, new object[] { w.OrigPath.ToolList[0].ToolSetupAngle, w.OrigPath.ToolList[1].AssignedToolNo, w.OrigPath.ToolPathBlock(3).ToolRadius, w.OrigPath.ToolPathBlock(8).ToolRadius });
+            });
+        }
+
+        [Fact]
+        public void JogLightsFocusAndSetupOptionsChangeTheView()
+        {
+            Open(Nc);
+            Simulate(w =>
+            {
+                foreach (string item in new[] { "toStartToolStripMenuItem", "blocksForwardToolStripMenuItem", "blockBackToolStripMenuItem1" }) ClickMenu(w, item);
+                Func<double[]> tool = () => { Point3d p = Shown<Point3d>(w, 1, "Pos"); return new[] { p.X, p.Y, p.Z }; };
+                Assert.Equal(new[] { 30.0, 10, 79 }, tool());
+                Tab(w, 5);
+                Get<NumericUpDown>(w, "numJogX").Value = 10;
+                Get<NumericUpDown>(w, "numJogB").Value = 30;
+                Assert.Equal(new[] { 40.0, 10, 79, -30 }, tool().Concat(new[] { w.OrigPath.ToolPathRotAngle }));
+                ClickMenu(w, "blockBackToolStripMenuItem1");
+                Assert.Equal(new[] { 20.0, 0, 79, 0, 0 }, tool().Concat(new[] { w.OrigPath.ToolPathRotAngle, (double)Get<NumericUpDown>(w, "numJogX").Value }));
+
+                tkOpenGL.tkOpenGL view = Get<tkOpenGL.tkOpenGL>(w, "tkView");
+                ClickMenu(w, "mnuLight2");
+                Assert.Equal(new[] { false, true }, new[] { Get<ToolStripMenuItem>(w, "mnuLight1").Checked, Get<ToolStripMenuItem>(w, "mnuLight2").Checked });
+                Assert.Equal(new float[] { -2600, 0, 2000, 1 }, Get<float[][]>(view, "SvjetloPoz")[0]);
+                ClickMenu(w, "mnuFocusOnTool");
+                Point3d focus = Get<Point3d>(view, "Fokus");
+                Assert.Equal(new[] { 20.0, 0, 79 }, new[] { focus.X, focus.Y, focus.Z });
+                Assert.True(Child.CNC_Prog_SimData.FocusOnTool);
+
+                Tab(w, 4);
+                Get<NumericUpDown>(w, "numAdvSimul_toolB").Value = 90;
+                Assert.Equal(new[] { 0.0, 20, -2 }, new[] { End(w, 8).X, End(w, 8).Y, End(w, 8).Z });
+                Get<CheckBox>(w, "chkRotateCoordSystem").Checked = true;
+                Assert.Equal(new[] { 2.0, 20, 0 }, new[] { Math.Abs(End(w, 8).X), End(w, 8).Y, Math.Round(End(w, 8).Z, 9) });
+                Get<CheckBox>(w, "chkAdvDisplayToolCircles").Checked = true;
+                Get<CheckBox>(w, "chkAdvDisplayToolPath").Checked = false;
+                Get<ComboBox>(w, "cboToolColoringStyle").SelectedIndex = 1;
+                Get<CheckBox>(w, "chkAdvDisplayTool").Checked = false;
+                Get<CheckBox>(w, "chkEnableIntersection").Checked = true;
+                PlaneDefControl plane = Get<PlaneDefControl>(w, "plaIntersectionPlane");
+                Get<ComboBox>(plane, "cboPlaneType").SelectedIndex = 9;
+                Answer(() => Raise(Get<PictureBox>(plane, "picVector"), "OnClick"), On("frmVectorDefinition", f => { Get<TextBox>(f, "txtX").Text = "1"; Click(f, "cmdOK"); }));
+                Get<NumericUpDown>(plane, "numDistance").Value = 5;
+                SimData sd = Child.CNC_Prog_SimData;
+                Assert.Equal(new object[] { 90.0, true, true, false, 1, false, true, PlaneType.Custom, "1,0,1", 5.0 }, new object[] { sd.AdvSim_ToolOrientation.B, sd.RotateCoordSystemWithTool,
+                    sd.AdvSim_DisplayToolDiameter, sd.AdvSim_DisplayToolpath, sd.AdvSim_ToolColoringStyle, sd.AdvSim_DisplayTool, sd.AdvSim_EnableIntersection,
+                    sd.AdvSim_IntersectionPlane.Type, sd.AdvSim_IntersectionPlane.Vector.ToString(), sd.AdvSim_IntersectionPlane.DistanceFromCenter });
+                Assert.Equal(new object[] { 25, false, 1, false, true, true }, new object[] { w.OrigPath.ToolPathBlock(3).ToolRepresentationPoints.Count, w.OrigPath.DisplayToolCenterPath,
+                    w.OrigPath.ToolColoringStyle, Shown<bool>(w, 1, "Vidljiv"), view.IntersectionPlaneEnabled, plane.Enabled });
+                Point3d cut = Shown<Point3d>(w, Get<int>(w, "GLIndex_IntersectionPlane"), "Pos");
+                Assert.Equal(new[] { 3.536, 0, 3.536 }, new[] { Math.Round(cut.X, 3), cut.Y, Math.Round(cut.Z, 3) });
+            });
+            // Opening another file disposes the window (SimProzor.Close(), which Mono skips for a window once modal); left on
+            // the Setup tab with the cut on, it no longer follows the mouse. The program's window opens with these settings.
+            ((Form)Program("SimProzor")).Dispose();
+            Simulate(w =>
+            {
+                Cursor.Position = w.PointToScreen(new Point(w.Width / 3, w.Height / 3));
+                Until(() => { Application.DoEvents(); return true; });
+                Assert.Equal(new object[] { 90m, true, 1 }, new object[] { Get<NumericUpDown>(w, "numAdvSimul_toolB").Value,
+                    Get<CheckBox>(w, "chkEnableIntersection").Checked, Get<ComboBox>(w, "cboToolColoringStyle").SelectedIndex });
+            });
+        }
+
+        [Fact]
+        public void ImportsSettingsFromAProgramOrAnOpenWindowAndExportsThePathToDxf()
+        {
+            string other = Path.Combine(Dir, "other.nc"), dxf = Path.Combine(Dir, "path.dxf");
+            File.WriteAllText(other, "G0 X0 Y0\r\nG1 X10\r\n");
+            Open(Nc);
+            frmChild part = Child;
+            Open(other);
+            Simulate(w => Get<NumericUpDown>(w, "numZeroX").Value = 7);
+            ClickMenu(Main, "mnuCloseFile");
+            part.Activate();
+            Assert.Same(part, Child);
+            Simulate(w =>
+            {
+                Answer(() => ClickMenu(w, "mnuImportSimData"), FileDialog(Nc, "Open"), MessageBoxAnswer("OK"));
+                Answer(() => ClickMenu(w, "mnuImportSimData"), FileDialog(other, "Open"));
+                Assert.Equal(new[] { 7.0, 7 }, new[] { (double)Get<NumericUpDown>(w, "numZeroX").Value, part.CNC_Prog_SimData.NulPoints[0].AxesValues[0] });
+                Get<NumericUpDown>(w, "numZeroX").Value = 9;
+                Get<ComboBox>(w, "cboToolColoringStyle").SelectedIndex = 1;
+                Answer(() => ClickMenu(w, "mnuExportToDXF"), On("frmExportToDXF", f =>
+                {
+                    Answer(() => Click(f, "cmdOK"), MessageBoxAnswer("OK"));
+                    Answer(() => Click(f, "cmdBrowse"), FileDialog(dxf, "Save"));
+                    Click(f, "cmdOK");
+                }));
+            });
+            string written = string.Join("|", File.ReadAllLines(dxf).Select(l => l.Trim()));
+            Assert.Contains("|LINE|8|TOOL_1|10|9|20|0|30|0|11|29|21|0|31|0|", written);
+            Assert.Contains("|POLYLINE|8|TOOL_1|", written);
+            Assert.Contains("|LINE|8|TOOL_2|10|0|20|0|30|0|11|0|21|20|31|0|0|ENDSEC|0|EOF", written);
+            Main.OtvoriNovuChildFormu(other);
+            Simulate(w =>
+            {
+                Assert.Equal(7, Get<NumericUpDown>(w, "numZeroX").Value);
+                Get<ToolStripMenuItem>(w, "mnuImportFrom").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == Nc).PerformClick();
+                Assert.Equal(9, Get<NumericUpDown>(w, "numZeroX").Value);
+                Get<NumericUpDown>(w, "numZeroX").Value = 11;
+            });
+            Assert.Equal(9, part.CNC_Prog_SimData.NulPoints[0].AxesValues[0]);
         }
     }
 }

@@ -221,11 +221,14 @@ namespace CommonClasses
 
         #region ICloneable Members
         /// <summary>
-        /// Shallow copy: all lists are shared with the original.
+        /// A copy through the XML of the .sim file, so no list is shared with the original.
         /// </summary>
         public object Clone()
         {
-            return this.MemberwiseClone();
+            XmlSerializer serializer = new XmlSerializer(typeof(SimData));
+            StringWriter sw = new StringWriter();
+            serializer.Serialize(sw, this);
+            return serializer.Deserialize(new StringReader(sw.ToString()));
         }
         #endregion
     }

@@ -115,6 +115,7 @@ namespace telvoRio._0
         /// Changed. Set it around every programmatic update of such controls.
         /// </summary>
         private bool ControlsLocked;
+        private GlobalMouseHandler gmh;
 
         public frm3DSimulationWindow(frmChild Child)
         {
@@ -126,7 +127,7 @@ namespace telvoRio._0
             TableColor = Color.Gray;
             // Because the filter is app-wide, the handler also runs for moves over other forms.
             // The tab and checkbox test inside it limits what it does.
-            GlobalMouseHandler gmh = new GlobalMouseHandler();
+            gmh = new GlobalMouseHandler();
             gmh.TheMouseMoved += new MouseMovedEvent(gmh_TheMouseMoved);
             Application.AddMessageFilter(gmh);
 
@@ -1628,6 +1629,7 @@ namespace telvoRio._0
             }
 
             Properties.Settings.Default.intSimSpeed = trkSimSpeed.Value;
+            Application.RemoveMessageFilter(gmh);
         }
 
         /// <summary>
