@@ -274,7 +274,7 @@ namespace Tests
             Simulate(w =>
             {
                 Cursor.Position = w.PointToScreen(new Point(w.Width / 3, w.Height / 3));
-                Until(() => { Application.DoEvents(); return true; });
+                Application.DoEvents();
                 Assert.Equal(new object[] { 90m, true, 1 }, new object[] { Get<NumericUpDown>(w, "numAdvSimul_toolB").Value,
                     Get<CheckBox>(w, "chkEnableIntersection").Checked, Get<ComboBox>(w, "cboToolColoringStyle").SelectedIndex });
             });
