@@ -89,6 +89,7 @@ namespace CommonClasses
             AdvSim_DisplayToolDiameter = false;
             AdvSim_ToolColoringStyle = 0; //Gradient style
             AdvSim_Parts = new List<SimPart>();
+            AdvSim_IntersectionPlane = new Plane { Vector = new Vector3d(0, 0, 1) };
             FocusOnTool = false;
         }
 
@@ -220,11 +221,14 @@ namespace CommonClasses
 
         #region ICloneable Members
         /// <summary>
-        /// Shallow copy: all lists are shared with the original.
+        /// A copy through the XML of the .sim file, so no list is shared with the original.
         /// </summary>
         public object Clone()
         {
-            return this.MemberwiseClone();
+            XmlSerializer serializer = new XmlSerializer(typeof(SimData));
+            StringWriter sw = new StringWriter();
+            serializer.Serialize(sw, this);
+            return serializer.Deserialize(new StringReader(sw.ToString()));
         }
         #endregion
     }
