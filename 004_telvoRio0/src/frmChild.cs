@@ -462,7 +462,7 @@ namespace telvoRio._0
         {
             // The parent is fetched before Dispose, and the child count is checked after this form
             // is disposed.
-            frmMain frmM = (frmMain)ParentForm;
+            frmMain frmM = (frmMain)MdiParent;
             Dispose();  // To free unmanaged torteTec control!
 
             // Once no child window is left, the menus are refreshed and the tool overview is
