@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 using telvoRio._0;
@@ -14,12 +17,15 @@ namespace Tests
     public class MainWindowJobTests : IDisposable
     {
         readonly MainBehindLicence Main = new MainBehindLicence();
-        readonly string Recent = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Recent.lst");
-        readonly string RecentBefore;
+        // The files and settings that the jobs write, as they were before the test.
+        readonly Dictionary<string, string> FilesBefore = new[] { "Recent.lst", "GeneralSettings.xml" }
+            .Select(f => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, f)).ToDictionary(f => f, f => File.Exists(f) ? File.ReadAllText(f) : null);
+        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("telvoRio._0.Properties.Settings").GetProperty("Default").GetValue(null);
+        readonly Dictionary<string, object> SettingsBefore = Settings.Properties.Cast<SettingsProperty>().ToDictionary(p => p.Name, p => Settings[p.Name]);
+        static readonly string PdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
 
         public MainWindowJobTests()
         {
-            RecentBefore = File.Exists(Recent) ? File.ReadAllText(Recent) : null;
             Main.Show();
         }
 
@@ -27,14 +33,17 @@ namespace Tests
         {
             foreach (Form f in Main.MdiChildren) f.Dispose();
             Main.Dispose();
-            if (RecentBefore == null) File.Delete(Recent); else File.WriteAllText(Recent, RecentBefore);
+            foreach (KeyValuePair<string, string> f in FilesBefore)
+                if (f.Value == null) File.Delete(f.Key); else File.WriteAllText(f.Key, f.Value);
+            foreach (KeyValuePair<string, object> s in SettingsBefore) Settings[s.Key] = s.Value;
+            Settings.Save();
         }
 
         frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         static string NewFile(string text = "G0 X1\r\n")
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".nc");
+            string file = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + ".nc");
             File.WriteAllText(file, text);
             return file;
         }
@@ -105,6 +114,51 @@ namespace Tests
             Assert.Equal("M30\r\nG0 X1\r\n", File.ReadAllText(file));
             Assert.Contains("Fanuc Vertical Mill", File.ReadAllText(Path.ChangeExtension(file, ".sim")));
             Assert.Equal("Untitled1", Child.Filename);
+        }
+    
+        static Tuple<string, Action<Form>> Press(string form, string button)
+        {
+            return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
+        }
+
+        // Waits for the PDF printer to write as many new files as were printed (Mono names them all "Untitled") and removes them.
+        static void Printed(int count, Action print)
+        {
+            string[] before = Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder) : new string[0];
+            print();
+            Func<string[]> added = () => Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder).Except(before).ToArray() : new string[0];
+            for (int i = 0; i < 150 && added().Length < count; i++) Thread.Sleep(200);
+            Assert.Equal(count, added().Length);
+            foreach (string pdf in added()) File.Delete(pdf);
+        }
+
+        [Fact]
+        public void PageSetupIsKeptAndThePreviewUsesIt()
+        {
+            Answer(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>
+            {
+                AllControls(f).OfType<RadioButton>().First(r => r.Name == "radio_landscape").Checked = true;
+                Press("DialogForm", "OK").Item2(f);
+            }));
+            Assert.True((bool)Settings["boolLandScape"]);
+            bool landscape = false;
+            Answer(() => ClickMenu(Main, "toolPrintPreview"), On("CoolPrintPreviewDialog", f =>
+            {
+                landscape = ((PrintPreviewDialog)f).Document.DefaultPageSettings.Landscape;
+                f.Close();
+            }));
+            Assert.True(landscape);
+        }
+
+        [Fact]
+        public void PrintQuickPrintAndPrintAllWriteToThePrinter()
+        {
+            string[] files = { NewFile(), NewFile() };
+            Main.OtvoriNovuChildFormu(files[0]);
+            Printed(1, () => Answer(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
+            Printed(1, () => ClickMenu(Main, "toolPrint"));
+            Main.OtvoriNovuChildFormu(files[1]);
+            Printed(3, () => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
         }
     }
 }
