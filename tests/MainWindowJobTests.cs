@@ -32,6 +32,7 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form f in Main.MdiChildren) f.Dispose();
+            Main.ToolOverviewWindow.Dispose();
             Main.Dispose();
             foreach (KeyValuePair<string, string> f in FilesBefore)
                 if (f.Value == null) File.Delete(f.Key); else File.WriteAllText(f.Key, f.Value);
@@ -159,6 +160,38 @@ namespace Tests
             Printed(1, () => ClickMenu(Main, "toolPrint"));
             Main.OtvoriNovuChildFormu(files[1]);
             Printed(3, () => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
+        }
+
+        [Fact]
+        public void ViewMenuAndContextMenuShowAndHideTheBarsAndSizeTheIcons()
+        {
+            foreach (string[] bar in new[] { new[] { "mnuStandardToolbar", "toolStrip", "boolStandardToolBarVisible" },
+                new[] { "cNCToolsToolbarToolStripMenuItem", "toolStrip_drugi", "boolCNCToolsToolbarVisible" }, new[] { "mnuStatusBar", "stbStatus", "boolStatusBarVisible" } })
+            {
+                bool visible = Get<Control>(Main, bar[1]).Visible;
+                ClickMenu(Main, bar[0]);
+                Assert.Equal(!visible, Get<Control>(Main, bar[1]).Visible);
+                Assert.Equal(!visible, Settings[bar[2]]);
+            }
+            ClickMenu(Main, "smallIconsToolStripMenuItem");
+            Assert.Equal(24, Get<ToolStrip>(Main, "toolStrip").ImageScalingSize.Width);
+            Assert.True((bool)Settings["boolSmallIcons"]);
+            ClickMenu(Main, "mnuLargeIcons");
+            Assert.Equal(32, Get<ToolStrip>(Main, "toolStrip_drugi").ImageScalingSize.Width);
+            Assert.False((bool)Settings["boolSmallIcons"]);
+        }
+
+        [Fact]
+        public void TheSelectedMachineLoadsAndTheToolOverviewListsItsToolRows()
+        {
+            Main.OtvoriNovuChildFormu(NewFile("%\r\n(TOOL 1 D10)\r\nT1 M6\r\nG0 X0\r\n(TOOL 2 D6)\r\nT2 M6\r\n"));
+            ClickMenu(Main, "mnuToolsOverview");
+            Get<ToolStripDropDownItem>(Main, "toolMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            Assert.Equal("Fanuc Vertical Mill", Child.CNC_Prog_Control.ControlName);
+            Assert.True(Main.ToolOverviewWindow.Visible);
+            Assert.Equal(new[] { "2 (TOOL 1 D10)", "5 (TOOL 2 D6)" }, Get<ListView>(Main.ToolOverviewWindow, "ltvAlati").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
+            ClickMenu(Main, "toolOverviewWindowToolStripMenuItem");
+            Assert.False(Main.ToolOverviewWindow.Visible);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Tests
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                Form top = Application.OpenForms[Application.OpenForms.Count - 1];
+                Form top = Application.OpenForms.Cast<Form>().Last(f => f.Visible); // Mono keeps its hidden printing status dialog
                 if (!top.Modal || !top.Visible) return;
                 if (queue.Count > 0 && top.GetType().Name == queue.Peek().Item1)
                 {
