@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -32,10 +33,12 @@ namespace Tests
         public void Dispose()
         {
             foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.ToolOverviewWindow.Dispose();
+            // Mono's finalizer fails on a dialog left owned by a disposed window.
+            foreach (Form f in Main.OwnedForms.Concat(new[] { Main.ToolOverviewWindow })) f.Dispose();
             Main.Dispose();
             foreach (KeyValuePair<string, string> f in FilesBefore)
                 if (f.Value == null) File.Delete(f.Key); else File.WriteAllText(f.Key, f.Value);
+            SetProgram("GenSettings", CommonClasses.GeneralSettings.LoadGS());
             foreach (KeyValuePair<string, object> s in SettingsBefore) Settings[s.Key] = s.Value;
             Settings.Save();
         }
@@ -55,13 +58,13 @@ namespace Tests
             ClickMenu(Main, "toolNew");
             Assert.Equal("Untitled2", Child.Filename);
             string file = NewFile();
-            Answer(() => ClickMenu(Main, "mnuOpen"), FileDialog(file, "Open"));
+            Reply(() => ClickMenu(Main, "mnuOpen"), FileDialog(file, "Open"));
             Assert.Equal(file, Child.Filename);
             Assert.Equal("G0 X1\n", Child.cncProgram.Text);
             Child.Close();
             Get<ToolStripMenuItem>(Main, "mnuRecent").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == file).PerformClick();
             Assert.Equal(file, Child.Filename);
-            Answer(() => Main.OtvoriNovuChildFormu(file + ".missing"), MessageBoxAnswer("OK"));
+            Reply(() => Main.OtvoriNovuChildFormu(file + ".missing"), MessageBoxAnswer("OK"));
             Assert.Equal(3, Main.MdiChildren.Length);
         }
 
@@ -95,9 +98,9 @@ namespace Tests
         {
             string first = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".nc"), second = first + ".nc";
             Child.cncProgram.InsertText("G0 X5\n", true);
-            Answer(() => ClickMenu(Main, "mnuSave"), FileDialog(first, "Save"));
+            Reply(() => ClickMenu(Main, "mnuSave"), FileDialog(first, "Save"));
             Assert.Equal("G0 X5\r\n", File.ReadAllText(first));
-            Answer(() => ClickMenu(Main, "mnuSaveAs"), FileDialog(second, "Save"));
+            Reply(() => ClickMenu(Main, "mnuSaveAs"), FileDialog(second, "Save"));
             Assert.Equal("G0 X5\r\n", File.ReadAllText(second));
             Assert.Equal(second, Child.Filename);
         }
@@ -109,14 +112,52 @@ namespace Tests
             Main.OtvoriNovuChildFormu(file);
             Get<ToolStripDropDownItem>(Main, "toolMachine").DropDownItems[0].PerformClick();
             Child.cncProgram.InsertText("M30\n", true);
-            Answer(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Cancel"));
+            Reply(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Cancel"));
             Assert.Equal(file, Child.Filename);
-            Answer(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Yes"));
+            Reply(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Yes"));
             Assert.Equal("M30\r\nG0 X1\r\n", File.ReadAllText(file));
             Assert.Contains("Fanuc Vertical Mill", File.ReadAllText(Path.ChangeExtension(file, ".sim")));
             Assert.Equal("Untitled1", Child.Filename);
         }
     
+        // Waits for the program to start the named process (its child or grandchild), then ends all that it started.
+        static void Started(string name)
+        {
+            Func<string[][]> started = () =>
+            {
+                string[][] all = Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(d => d.All(char.IsDigit)).Select(d =>
+                {
+                    try { string stat = File.ReadAllText("/proc/" + d + "/stat"); int end = stat.LastIndexOf(')'); return new[] { d, stat.Substring(d.Length + 2, end - d.Length - 2), stat.Substring(end + 2).Split(' ')[1] }; }
+                    catch (IOException) { return null; }
+                }).Where(p => p != null).ToArray();
+                HashSet<string> ids = new HashSet<string> { Process.GetCurrentProcess().Id.ToString() };
+                while (all.Count(p => ids.Contains(p[2]) && ids.Add(p[0])) > 0) { }
+                return all.Where(p => ids.Contains(p[2])).ToArray();
+            };
+            for (int i = 0; i < 50 && !started().Any(p => p[1] == name); i++) Thread.Sleep(100);
+            string[][] tree = started();
+            foreach (string[] p in tree) try { Process.GetProcessById(int.Parse(p[0])).Kill(); } catch (ArgumentException) { }
+            Assert.Contains(name, tree.Select(p => p[1]));
+        }
+
+        // Runs the user's action with the stand-ins of stubs/path on the executable search path.
+        static void WithStubsOnPath(Action user)
+        {
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/path")) + ":" + path);
+            try { user(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
+        // Answer, then the answered dialogs are disposed, innermost first: the program leaves them to the finalizer,
+        // where Mono fails on a dialog whose owner is already gone.
+        static void Reply(Action user, params Tuple<string, Action<Form>>[] steps)
+        {
+            List<Form> answered = new List<Form>();
+            try { Answer(user, steps.Select(s => On(s.Item1, f => { answered.Add(f); s.Item2(f); })).ToArray()); }
+            finally { answered.Reverse(); answered.ForEach(f => f.Dispose()); }
+        }
+
         static Tuple<string, Action<Form>> Press(string form, string button)
         {
             return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
@@ -136,14 +177,14 @@ namespace Tests
         [Fact]
         public void PageSetupIsKeptAndThePreviewUsesIt()
         {
-            Answer(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>
+            Reply(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>
             {
                 AllControls(f).OfType<RadioButton>().First(r => r.Name == "radio_landscape").Checked = true;
                 Press("DialogForm", "OK").Item2(f);
             }));
             Assert.True((bool)Settings["boolLandScape"]);
             bool landscape = false;
-            Answer(() => ClickMenu(Main, "toolPrintPreview"), On("CoolPrintPreviewDialog", f =>
+            Reply(() => ClickMenu(Main, "toolPrintPreview"), On("CoolPrintPreviewDialog", f =>
             {
                 landscape = ((PrintPreviewDialog)f).Document.DefaultPageSettings.Landscape;
                 f.Close();
@@ -156,10 +197,10 @@ namespace Tests
         {
             string[] files = { NewFile(), NewFile() };
             Main.OtvoriNovuChildFormu(files[0]);
-            Printed(1, () => Answer(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
+            Printed(1, () => Reply(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
             Printed(1, () => ClickMenu(Main, "toolPrint"));
             Main.OtvoriNovuChildFormu(files[1]);
-            Printed(3, () => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
+            Printed(3, () => Reply(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
         }
 
         [Fact]
@@ -192,6 +233,169 @@ namespace Tests
             Assert.Equal(new[] { "2 (TOOL 1 D10)", "5 (TOOL 2 D6)" }, Get<ListView>(Main.ToolOverviewWindow, "ltvAlati").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
             ClickMenu(Main, "toolOverviewWindowToolStripMenuItem");
             Assert.False(Main.ToolOverviewWindow.Visible);
+        }
+
+        [Fact]
+        public void TheCalculatorStartsOrSaysItCannot()
+        {
+            WithStubsOnPath(() => ClickMenu(Main, "calculatorToolStripMenuItem"));
+            Started("xcalc");
+            Reply(() => ClickMenu(Main, "toolCalculator"), MessageBoxAnswer("OK"));
+        }
+
+        [Fact]
+        public void CompareRefusesAMissingFileAndHandsTwoFilesToExamDiff()
+        {
+            string first = NewFile(), second = NewFile("G0 X2\r\n");
+            Action<Form, string> compare = (f, file) =>
+            {
+                Get<TextBox>(f, "txtFile1").Text = first;
+                Get<TextBox>(f, "txtFile2").Text = file;
+                Click(f, "cmdCompare");
+            };
+            WithStubsOnPath(() => Reply(() => ClickMenu(Main, "tool2Compare"), On("frmCompareFiles", f => compare(f, second + ".missing")), MessageBoxAnswer("OK"),
+                On("frmCompareFiles", f => compare(f, second))));
+            Started("xmessage");
+        }
+
+        [Fact]
+        public void AnExternalToolIsConfiguredAndStartedWithTheFileName()
+        {
+            string tool = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), output = tool + ".out", file = NewFile();
+            File.WriteAllText(tool, "#!/bin/sh\necho \"$1\" > " + output + "\n");
+            Process.Start("chmod", "+x " + tool).WaitForExit();
+            Reply(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
+            {
+                Assert.Equal(4, Get<TabControl>(f, "tabControl1").SelectedIndex);
+                Click(f, "cmdAddExtTool");
+            }), On("frmEditExtTool", f =>
+            {
+                Get<TextBox>(f, "txtName").Text = "Echo";
+                Get<TextBox>(f, "txtPath").Text = tool;
+                Get<CheckBox>(f, "chkSendToCommandLine").Checked = true;
+                Click(f, "cmdOK");
+            }), Press("frmGeneralSettings", "OK"));
+            Main.OtvoriNovuChildFormu(file);
+            Get<ToolStripMenuItem>(Main, "mnuExternalTools").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Echo").PerformClick();
+            for (int i = 0; i < 50 && !File.Exists(output); i++) Thread.Sleep(100);
+            Assert.Equal(file + "\n", File.ReadAllText(output));
+            Reply(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
+            {
+                Get<ListBox>(f, "ltbExtTools").SelectedIndex = 0;
+                Click(f, "cmdEditExtTool");
+                Assert.Equal("Echo2", Get<ListBox>(f, "ltbExtTools").Items[0]);
+                Click(f, "cmdDeleteExtTool");
+                Click(f, "cmdOK");
+            }), On("frmEditExtTool", f =>
+            {
+                Get<TextBox>(f, "txtName").Text = "";
+                Click(f, "cmdOK");
+            }), MessageBoxAnswer("OK"), On("frmEditExtTool", f =>
+            {
+                Get<TextBox>(f, "txtName").Text = "Echo2";
+                Click(f, "cmdOK");
+            }), MessageBoxAnswer("Yes"));
+            Assert.Equal(2, Get<ToolStripMenuItem>(Main, "mnuExternalTools").DropDownItems.Count);
+        }
+
+        [Fact]
+        public void GeneralSettingsKeepFontsExtensionsAColourSchemeFoldersAndTheProgrammer()
+        {
+            string scheme = Path.GetFileNameWithoutExtension(Path.GetRandomFileName());
+            string col = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ColorConfigurations", scheme + ".col");
+            Reply(() => ClickMenu(Main, "mnuGeneralSettings"), On("frmGeneralSettings", f =>
+            {
+                TreeView tree = Get<TreeView>(f, "treeDrvo");
+                Click(f, "cmdSelectPF");
+                tree.SelectedNode = tree.Nodes[1];
+                foreach (string ext in new[] { "nc", "tap", "txt" })
+                {
+                    Get<TextBox>(f, "txtExt").Text = ext;
+                    Click(f, "cmdAddExt");
+                }
+                Get<ListBox>(f, "ltbExtensions").SelectedIndex = 1;
+                Click(f, "cmdSetDefaultExt");
+                Get<ListBox>(f, "ltbExtensions").SelectedIndex = 2;
+                Click(f, "cmdDeleteExt");
+                tree.SelectedNode = tree.Nodes[2];
+                Get<CheckBox>(f, "chkBold").Checked = !Get<CheckBox>(f, "chkBold").Checked;
+                Click(f, "cmdSaveConf");
+                Click(f, "cmdSaveConf");
+                tree.SelectedNode = tree.Nodes[3];
+                Click(f, "cmdBrowseAppData");
+                tree.SelectedNode = tree.Nodes[5];
+                Get<TextBox>(f, "txtProgrammersName").Text = "Ana Horvat";
+                Click(f, "cmdOK");
+            }), On("DialogForm", f =>
+            {
+                ListBox sizes = AllControls(f).OfType<ListBox>().First();
+                sizes.SelectedIndex = sizes.FindStringExact("14");
+                Press("DialogForm", "OK").Item2(f);
+            }), Enter("default"), MessageBoxAnswer("OK"), Enter(scheme), On("DialogForm", f =>
+            {
+                TreeView folders = AllControls(f).OfType<TreeView>().First();
+                folders.SelectedNode = folders.Nodes[0];
+                Press("DialogForm", "OK").Item2(f);
+            }));
+            string saved = File.ReadAllText(col);
+            File.Delete(col);
+            Assert.Contains("<Bold>true</Bold>", saved.Substring(0, saved.IndexOf("</ColorConfigurationItem>")));
+            CommonClasses.GeneralSettings gs = CommonClasses.GeneralSettings.LoadGS();
+            Assert.Equal(new object[] { 14f, "nc tap", "tap", scheme, Path.Combine(Environment.GetEnvironmentVariable("HOME"), "Desktop"), "Ana Horvat" },
+                new object[] { gs.PrintFontSize, string.Join(" ", gs.FileExtensions), gs.DefaultExtension, gs.ColorConfigurationName, gs.FolderPath_AppData, gs.ProgrammersName });
+        }
+
+        [Fact]
+        public void WindowsAreTiledCascadedAndMaximized()
+        {
+            Main.OtvoriNovuChildFormu(NewFile());
+            ClickMenu(Main, "mnuTileVertical");
+            Form[] children = Main.MdiChildren;
+            Assert.True(children[0].WindowState == FormWindowState.Normal && children[0].Top == children[1].Top && children[0].Left != children[1].Left);
+            ClickMenu(Main, "mnuTileHorizontal");
+            Assert.True(children[0].Left == children[1].Left && children[0].Top != children[1].Top);
+            ClickMenu(Main, "mnuCascade");
+            Assert.True(children[0].Left != children[1].Left && children[0].Top != children[1].Top);
+            ClickMenu(Main, "mnuMaximize");
+            Assert.Equal(FormWindowState.Maximized, Main.ActiveMdiChild.WindowState);
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndThatTheCopyIsNotRegistered()
+        {
+            string licence = null;
+            Reply(() => ClickMenu(Main, "mnuAbout"), On("frmNewAbout", f =>
+            {
+                licence = Get<Label>(f, "lblVersion").Text + ", " + Get<Label>(f, "lblLicence").Text;
+                Click(f, "cmdOK");
+            }));
+            Assert.Equal("Version " + Application.ProductVersion + ", Not registered", licence);
+        }
+
+        [Fact]
+        public void AWrongRegistrationKeyIsRefused()
+        {
+            Reply(() => ClickMenu(Main, "mnuEnterReg"), On("frmEnterRegKey", f =>
+            {
+                Get<TextBox>(f, "txtKey").Text = "ABCDE-12345";
+                Click(f, "cmdOK");
+                Click(f, "cmdCancel");
+            }), MessageBoxAnswer("OK"));
+            Assert.True(Get<ToolStripMenuItem>(Main, "mnuEnterReg").Available);
+            Assert.False(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "quadeBex3.lic")));
+        }
+
+        [Fact]
+        public void TheAccessEngineWarningCanBeTurnedOff()
+        {
+            Settings["boolDoNotShowADEWarning"] = false;
+            Reply(() => Run(Main, "ProvjeriADE"), On("frmADE_Warning", f =>
+            {
+                Get<CheckBox>(f, "chkDoNotShow").Checked = true;
+                Click(f, "cmdOK");
+            }));
+            Assert.True((bool)Settings["boolDoNotShowADEWarning"]);
+            Reply(() => Run(Main, "ProvjeriADE"));
         }
     }
 }
