@@ -52,6 +52,60 @@ namespace Tests
             return file;
         }
 
+        // Waits for the program to start the named process (its child or grandchild), then ends all that it started.
+        static void Started(string name)
+        {
+            Func<string[][]> started = () =>
+            {
+                string[][] all = Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(d => d.All(char.IsDigit)).Select(d =>
+                {
+                    try { string stat = File.ReadAllText("/proc/" + d + "/stat"); int end = stat.LastIndexOf(')'); return new[] { d, stat.Substring(d.Length + 2, end - d.Length - 2), stat.Substring(end + 2).Split(' ')[1] }; }
+                    catch (IOException) { return null; }
+                }).Where(p => p != null).ToArray();
+                HashSet<string> ids = new HashSet<string> { Process.GetCurrentProcess().Id.ToString() };
+                while (all.Count(p => ids.Contains(p[2]) && ids.Add(p[0])) > 0) { }
+                return all.Where(p => ids.Contains(p[2])).ToArray();
+            };
+            for (int i = 0; i < 50 && !started().Any(p => p[1] == name); i++) Thread.Sleep(100);
+            string[][] tree = started();
+            foreach (string[] p in tree) try { Process.GetProcessById(int.Parse(p[0])).Kill(); } catch (ArgumentException) { }
+            Assert.Contains(name, tree.Select(p => p[1]));
+        }
+
+        // Runs the user's action with the stand-ins of stubs/path on the executable search path.
+        static void WithStubsOnPath(Action user)
+        {
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/path")) + ":" + path);
+            try { user(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+        }
+
+        // Answer, then the answered dialogs are disposed, innermost first: the program leaves them to the finalizer,
+        // where Mono fails on a dialog whose owner is already gone.
+        static void Reply(Action user, params Tuple<string, Action<Form>>[] steps)
+        {
+            List<Form> answered = new List<Form>();
+            try { Answer(user, steps.Select(s => On(s.Item1, f => { answered.Add(f); s.Item2(f); })).ToArray()); }
+            finally { answered.Reverse(); answered.ForEach(f => f.Dispose()); }
+        }
+
+        static Tuple<string, Action<Form>> Press(string form, string button)
+        {
+            return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
+        }
+
+        // Waits for the PDF printer to write as many new files as were printed (Mono names them all "Untitled") and removes them.
+        static void Printed(int count, Action print)
+        {
+            string[] before = Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder) : new string[0];
+            print();
+            Func<string[]> added = () => Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder).Except(before).ToArray() : new string[0];
+            for (int i = 0; i < 150 && added().Length < count; i++) Thread.Sleep(200);
+            Assert.Equal(count, added().Length);
+            foreach (string pdf in added()) File.Delete(pdf);
+        }
+
         [Fact]
         public void NewOpensAnUntitledProgramAndOpenTheChosenFileOrARecentOne()
         {
@@ -118,60 +172,6 @@ namespace Tests
             Assert.Equal("M30\r\nG0 X1\r\n", File.ReadAllText(file));
             Assert.Contains("Fanuc Vertical Mill", File.ReadAllText(Path.ChangeExtension(file, ".sim")));
             Assert.Equal("Untitled1", Child.Filename);
-        }
-    
-        // Waits for the program to start the named process (its child or grandchild), then ends all that it started.
-        static void Started(string name)
-        {
-            Func<string[][]> started = () =>
-            {
-                string[][] all = Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(d => d.All(char.IsDigit)).Select(d =>
-                {
-                    try { string stat = File.ReadAllText("/proc/" + d + "/stat"); int end = stat.LastIndexOf(')'); return new[] { d, stat.Substring(d.Length + 2, end - d.Length - 2), stat.Substring(end + 2).Split(' ')[1] }; }
-                    catch (IOException) { return null; }
-                }).Where(p => p != null).ToArray();
-                HashSet<string> ids = new HashSet<string> { Process.GetCurrentProcess().Id.ToString() };
-                while (all.Count(p => ids.Contains(p[2]) && ids.Add(p[0])) > 0) { }
-                return all.Where(p => ids.Contains(p[2])).ToArray();
-            };
-            for (int i = 0; i < 50 && !started().Any(p => p[1] == name); i++) Thread.Sleep(100);
-            string[][] tree = started();
-            foreach (string[] p in tree) try { Process.GetProcessById(int.Parse(p[0])).Kill(); } catch (ArgumentException) { }
-            Assert.Contains(name, tree.Select(p => p[1]));
-        }
-
-        // Runs the user's action with the stand-ins of stubs/path on the executable search path.
-        static void WithStubsOnPath(Action user)
-        {
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/path")) + ":" + path);
-            try { user(); }
-            finally { Environment.SetEnvironmentVariable("PATH", path); }
-        }
-
-        // Answer, then the answered dialogs are disposed, innermost first: the program leaves them to the finalizer,
-        // where Mono fails on a dialog whose owner is already gone.
-        static void Reply(Action user, params Tuple<string, Action<Form>>[] steps)
-        {
-            List<Form> answered = new List<Form>();
-            try { Answer(user, steps.Select(s => On(s.Item1, f => { answered.Add(f); s.Item2(f); })).ToArray()); }
-            finally { answered.Reverse(); answered.ForEach(f => f.Dispose()); }
-        }
-
-        static Tuple<string, Action<Form>> Press(string form, string button)
-        {
-            return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
-        }
-
-        // Waits for the PDF printer to write as many new files as were printed (Mono names them all "Untitled") and removes them.
-        static void Printed(int count, Action print)
-        {
-            string[] before = Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder) : new string[0];
-            print();
-            Func<string[]> added = () => Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder).Except(before).ToArray() : new string[0];
-            for (int i = 0; i < 150 && added().Length < count; i++) Thread.Sleep(200);
-            Assert.Equal(count, added().Length);
-            foreach (string pdf in added()) File.Delete(pdf);
         }
 
         [Fact]
@@ -379,6 +379,7 @@ namespace Tests
             {
                 Get<TextBox>(f, "txtKey").Text = "ABCDE-12345";
                 Click(f, "cmdOK");
+                Assert.True(f.Visible);
                 Click(f, "cmdCancel");
             }), MessageBoxAnswer("OK"));
             Assert.True(Get<ToolStripMenuItem>(Main, "mnuEnterReg").Available);
