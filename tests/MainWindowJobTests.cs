@@ -81,15 +81,6 @@ namespace Tests
             finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
 
-        // Answer, then the answered dialogs are disposed, innermost first: the program leaves them to the finalizer,
-        // where Mono fails on a dialog whose owner is already gone.
-        static void Reply(Action user, params Tuple<string, Action<Form>>[] steps)
-        {
-            List<Form> answered = new List<Form>();
-            try { Answer(user, steps.Select(s => On(s.Item1, f => { answered.Add(f); s.Item2(f); })).ToArray()); }
-            finally { answered.Reverse(); answered.ForEach(f => f.Dispose()); }
-        }
-
         static Tuple<string, Action<Form>> Press(string form, string button)
         {
             return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
@@ -112,13 +103,13 @@ namespace Tests
             ClickMenu(Main, "toolNew");
             Assert.Equal("Untitled2", Child.Filename);
             string file = NewFile();
-            Reply(() => ClickMenu(Main, "mnuOpen"), FileDialog(file, "Open"));
+            Answer(() => ClickMenu(Main, "mnuOpen"), FileDialog(file, "Open"));
             Assert.Equal(file, Child.Filename);
             Assert.Equal("G0 X1\n", Child.cncProgram.Text);
             Child.Close();
             Get<ToolStripMenuItem>(Main, "mnuRecent").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == file).PerformClick();
             Assert.Equal(file, Child.Filename);
-            Reply(() => Main.OtvoriNovuChildFormu(file + ".missing"), MessageBoxAnswer("OK"));
+            Answer(() => Main.OtvoriNovuChildFormu(file + ".missing"), MessageBoxAnswer("OK"));
             Assert.Equal(3, Main.MdiChildren.Length);
         }
 
@@ -152,9 +143,9 @@ namespace Tests
         {
             string first = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".nc"), second = first + ".nc";
             Child.cncProgram.InsertText("G0 X5\n", true);
-            Reply(() => ClickMenu(Main, "mnuSave"), FileDialog(first, "Save"));
+            Answer(() => ClickMenu(Main, "mnuSave"), FileDialog(first, "Save"));
             Assert.Equal("G0 X5\r\n", File.ReadAllText(first));
-            Reply(() => ClickMenu(Main, "mnuSaveAs"), FileDialog(second, "Save"));
+            Answer(() => ClickMenu(Main, "mnuSaveAs"), FileDialog(second, "Save"));
             Assert.Equal("G0 X5\r\n", File.ReadAllText(second));
             Assert.Equal(second, Child.Filename);
         }
@@ -166,9 +157,9 @@ namespace Tests
             Main.OtvoriNovuChildFormu(file);
             Get<ToolStripDropDownItem>(Main, "toolMachine").DropDownItems[0].PerformClick();
             Child.cncProgram.InsertText("M30\n", true);
-            Reply(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Cancel"));
+            Answer(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Cancel"));
             Assert.Equal(file, Child.Filename);
-            Reply(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Yes"));
+            Answer(() => ClickMenu(Main, "mnuCloseFile"), MessageBoxAnswer("Yes"));
             Assert.Equal("M30\r\nG0 X1\r\n", File.ReadAllText(file));
             Assert.Contains("Fanuc Vertical Mill", File.ReadAllText(Path.ChangeExtension(file, ".sim")));
             Assert.Equal("Untitled1", Child.Filename);
@@ -177,14 +168,14 @@ namespace Tests
         [Fact]
         public void PageSetupIsKeptAndThePreviewUsesIt()
         {
-            Reply(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>
+            Answer(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>
             {
                 AllControls(f).OfType<RadioButton>().First(r => r.Name == "radio_landscape").Checked = true;
                 Press("DialogForm", "OK").Item2(f);
             }));
             Assert.True((bool)Settings["boolLandScape"]);
             bool landscape = false;
-            Reply(() => ClickMenu(Main, "toolPrintPreview"), On("CoolPrintPreviewDialog", f =>
+            Answer(() => ClickMenu(Main, "toolPrintPreview"), On("CoolPrintPreviewDialog", f =>
             {
                 landscape = ((PrintPreviewDialog)f).Document.DefaultPageSettings.Landscape;
                 f.Close();
@@ -197,10 +188,10 @@ namespace Tests
         {
             string[] files = { NewFile(), NewFile() };
             Main.OtvoriNovuChildFormu(files[0]);
-            Printed(1, () => Reply(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
+            Printed(1, () => Answer(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
             Printed(1, () => ClickMenu(Main, "toolPrint"));
             Main.OtvoriNovuChildFormu(files[1]);
-            Printed(3, () => Reply(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
+            Printed(3, () => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
         }
 
         [Fact]
@@ -240,7 +231,7 @@ namespace Tests
         {
             WithStubsOnPath(() => ClickMenu(Main, "calculatorToolStripMenuItem"));
             Started("xcalc");
-            Reply(() => ClickMenu(Main, "toolCalculator"), MessageBoxAnswer("OK"));
+            Answer(() => ClickMenu(Main, "toolCalculator"), MessageBoxAnswer("OK"));
         }
 
         [Fact]
@@ -253,7 +244,7 @@ namespace Tests
                 Get<TextBox>(f, "txtFile2").Text = file;
                 Click(f, "cmdCompare");
             };
-            WithStubsOnPath(() => Reply(() => ClickMenu(Main, "tool2Compare"), On("frmCompareFiles", f => compare(f, second + ".missing")), MessageBoxAnswer("OK"),
+            WithStubsOnPath(() => Answer(() => ClickMenu(Main, "tool2Compare"), On("frmCompareFiles", f => compare(f, second + ".missing")), MessageBoxAnswer("OK"),
                 On("frmCompareFiles", f => compare(f, second))));
             Started("xmessage");
         }
@@ -264,7 +255,7 @@ namespace Tests
             string tool = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), output = tool + ".out", file = NewFile();
             File.WriteAllText(tool, "#!/bin/sh\necho \"$1\" > " + output + "\n");
             Process.Start("chmod", "+x " + tool).WaitForExit();
-            Reply(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
+            Answer(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
             {
                 Assert.Equal(4, Get<TabControl>(f, "tabControl1").SelectedIndex);
                 Click(f, "cmdAddExtTool");
@@ -279,7 +270,7 @@ namespace Tests
             Get<ToolStripMenuItem>(Main, "mnuExternalTools").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Echo").PerformClick();
             for (int i = 0; i < 50 && !File.Exists(output); i++) Thread.Sleep(100);
             Assert.Equal(file + "\n", File.ReadAllText(output));
-            Reply(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
+            Answer(() => ClickMenu(Main, "mnuConfigureExtTools"), On("frmGeneralSettings", f =>
             {
                 Get<ListBox>(f, "ltbExtTools").SelectedIndex = 0;
                 Click(f, "cmdEditExtTool");
@@ -303,7 +294,7 @@ namespace Tests
         {
             string scheme = Path.GetFileNameWithoutExtension(Path.GetRandomFileName());
             string col = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ColorConfigurations", scheme + ".col");
-            Reply(() => ClickMenu(Main, "mnuGeneralSettings"), On("frmGeneralSettings", f =>
+            Answer(() => ClickMenu(Main, "mnuGeneralSettings"), On("frmGeneralSettings", f =>
             {
                 TreeView tree = Get<TreeView>(f, "treeDrvo");
                 Click(f, "cmdSelectPF");
@@ -364,7 +355,7 @@ namespace Tests
         public void AboutShowsTheVersionAndThatTheCopyIsNotRegistered()
         {
             string licence = null;
-            Reply(() => ClickMenu(Main, "mnuAbout"), On("frmNewAbout", f =>
+            Answer(() => ClickMenu(Main, "mnuAbout"), On("frmNewAbout", f =>
             {
                 licence = Get<Label>(f, "lblVersion").Text + ", " + Get<Label>(f, "lblLicence").Text;
                 Click(f, "cmdOK");
@@ -375,7 +366,7 @@ namespace Tests
         [Fact]
         public void AWrongRegistrationKeyIsRefused()
         {
-            Reply(() => ClickMenu(Main, "mnuEnterReg"), On("frmEnterRegKey", f =>
+            Answer(() => ClickMenu(Main, "mnuEnterReg"), On("frmEnterRegKey", f =>
             {
                 Get<TextBox>(f, "txtKey").Text = "ABCDE-12345";
                 Click(f, "cmdOK");
@@ -390,13 +381,13 @@ namespace Tests
         public void TheAccessEngineWarningCanBeTurnedOff()
         {
             Settings["boolDoNotShowADEWarning"] = false;
-            Reply(() => Run(Main, "ProvjeriADE"), On("frmADE_Warning", f =>
+            Answer(() => Run(Main, "ProvjeriADE"), On("frmADE_Warning", f =>
             {
                 Get<CheckBox>(f, "chkDoNotShow").Checked = true;
                 Click(f, "cmdOK");
             }));
             Assert.True((bool)Settings["boolDoNotShowADEWarning"]);
-            Reply(() => Run(Main, "ProvjeriADE"));
+            Answer(() => Run(Main, "ProvjeriADE"));
         }
     }
 }

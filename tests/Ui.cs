@@ -60,7 +60,9 @@ namespace Tests
             finally
             {
                 t.Dispose();
-                // A closed dialog left to Mono's finalizer can crash the run.
+                // The program leaves its dialogs to the finalizer, where Mono fails on a dialog whose owner is gone:
+                // the answered dialogs are disposed, innermost first.
+                answered.Reverse();
                 foreach (Form f in answered) if (!f.IsDisposed && !f.Visible) f.Dispose();
             }
             if (failure != null) throw failure;
