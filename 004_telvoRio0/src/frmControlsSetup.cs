@@ -57,7 +57,7 @@ namespace telvoRio._0
                         lstControls.Items.Add(CommonClasses.Funkcije.SamoFilename(Masine[i]));
                     }
 
-                    if (File.Exists(Program.GenSettings.FolderPath_Machines.Replace("%AppFolder%", Application.StartupPath) + @"\" + Child.SelectedMachineName))
+                    if (Directory.Exists(Program.GenSettings.FolderPath_Machines.Replace("%AppFolder%", Application.StartupPath) + @"\" + Child.SelectedMachineName))
                     {
                         lstControls.Text = Child.SelectedMachineName;
                     }

@@ -1,0 +1,231 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CommonClasses;
+using telvoRio._0;
+using Xunit;
+using static Tests.Ui;
+
+namespace Tests
+{
+    // Machines (Simulation > Edit CNC Machines... and the OLD setup) and choosing tools from the tool database.
+    public class MachineJobTests : IDisposable
+    {
+        readonly MainBehindLicence Main = new MainBehindLicence();
+        const string Machines = "Machines";
+        readonly string Shipped = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+        public MachineJobTests()
+        {
+            Funkcije.DirectoryCopy(Machines, Shipped, true);
+            Main.Show();
+        }
+
+        // The shipped machine comes back as it was; machines the tests made go.
+        public void Dispose()
+        {
+            foreach (Form f in Main.MdiChildren) f.Dispose();
+            Main.Dispose();
+            Directory.Delete(Machines, true);
+            Funkcije.DirectoryCopy(Shipped, Machines, true);
+            Directory.Delete(Shipped, true);
+        }
+
+        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
+
+        static string[] Listed(Form f)
+        {
+            return Get<ListBox>(f, "lstControls").Items.Cast<object>().Select(o => o.ToString()).OrderBy(n => n).ToArray();
+        }
+
+        [Fact]
+        public void NewMachineThroughTheWizardRefusesAnExistingName()
+        {
+            Answer(() => ClickMenu(Child, "mnuEditControls"), On("frmControlsSetup", f =>
+            {
+                Answer(() => Click(f, "cmdNewControl"),
+                    On("frmNewMachineWizard", w => { Get<MyTextBox>(w, "txtMachineName").Text = "Fanuc Vertical Mill"; Click(w, "cmdFinish"); }),
+                    MessageBoxAnswer("OK"),
+                    On("frmNewMachineWizard", w => { Get<MyTextBox>(w, "txtMachineName").Text = "Test Mill"; Click(w, "cmdFinish"); }));
+                Assert.Equal(new[] { "Fanuc Vertical Mill", "Test Mill" }, Listed(f));
+                Assert.Equal("Test Mill", Get<ListBox>(f, "lstControls").Text);
+                Click(f, "cmdClose");
+            }));
+            Assert.Equal("Test Mill", cncControl.Load(Machines + "/Test Mill/machine.xml").ControlName);
+            Assert.True(File.Exists(Machines + "/Test Mill/Templates/SmartTemplates/1-Program header.txt"));
+            Assert.Equal("Test Mill", Child.CNC_Prog_Control.ControlName);
+            Assert.Equal("Test Mill", Highlighted());
+            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            Assert.Equal("Fanuc Vertical Mill", Highlighted());
+            Assert.Equal("Fanuc Vertical Mill", Child.CNC_Prog_Control.ControlName);
+        }
+
+        // The machine highlighted when Edit CNC Machines opens; Close keeps it for the program.
+        string Highlighted()
+        {
+            string name = null;
+            Answer(() => ClickMenu(Child, "mnuEditControls"), On("frmControlsSetup", f => { name = Get<ListBox>(f, "lstControls").Text; Click(f, "cmdClose"); }));
+            return name;
+        }
+
+        [Fact]
+        public void CopiesAMachineOnceAndDeletesItWhenAsked()
+        {
+            Answer(() => ClickMenu(Child, "mnuEditControls"), On("frmControlsSetup", f =>
+            {
+                ListBox list = Get<ListBox>(f, "lstControls");
+                Click(f, "cmdCopy");
+                Assert.Equal("Copy of Fanuc Vertical Mill", list.Text);
+                list.Text = "Fanuc Vertical Mill";
+                Answer(() => Click(f, "cmdCopy"), MessageBoxAnswer("OK"));
+                list.Text = "Copy of Fanuc Vertical Mill";
+                Answer(() => Click(f, "cmdDelete"), MessageBoxAnswer("No"));
+                Assert.Equal("Copy of Fanuc Vertical Mill", cncControl.Load(Machines + "/Copy of Fanuc Vertical Mill/machine.xml").ControlName);
+                Assert.True(File.Exists(Machines + "/Copy of Fanuc Vertical Mill/Templates/ToolExTemplates/1-Tool change 1.txt"));
+                Answer(() => Click(f, "cmdDelete"), MessageBoxAnswer("Yes"));
+                Assert.Equal(new[] { "Fanuc Vertical Mill" }, Listed(f));
+                Click(f, "cmdClose");
+            }));
+        }
+    
+        // Edit Machine opens frmEditControl on the highlighted machine; steps run on it, then OK or Cancel.
+        void EditMachine(string name, Action<Form> steps)
+        {
+            Answer(() => ClickMenu(Child, "mnuEditControls"), On("frmControlsSetup", f =>
+            {
+                Get<ListBox>(f, "lstControls").Text = name;
+                Answer(() => Click(f, "cmdEditControl"), On("frmEditControl", steps));
+                Click(f, "cmdClose");
+            }));
+        }
+
+        static void Page(Form e, string node)
+        {
+            TreeView t = Get<TreeView>(e, "treeDrvo");
+            t.SelectedNode = t.Nodes.Cast<TreeNode>().First(n => n.Text == node);
+        }
+
+        [Fact]
+        public void EditedMachineIsWrittenOnOKAndARenameMovesItsFolder()
+        {
+            EditMachine("Fanuc Vertical Mill", e =>
+            {
+                Get<MyTextBox>(e, "txtControlName").Text = "Renamed Mill";
+                Get<MyTextBox>(e, "txtTableL1").Text = "400";
+                Page(e, "Number format");
+                Get<NumericUpDown>(e, "numNoOfDecimals").Value = 2;
+                Get<CheckBox>(e, "chkDisplayTrailingZeros").Checked = true;
+                Get<TextBox>(e, "txtTestValue").Text = "5";
+                Assert.Equal("5.00", Get<TextBox>(e, "txtResult").Text);
+                Page(e, "Comments");
+                Assert.False(Get<Button>(e, "cmdAddComment").Enabled);
+                Get<TextBox>(e, "txtCommStart").Text = ";";
+                Click(e, "cmdAddComment");
+                Get<TextBox>(e, "txtCommStart").Text = "[";
+                Get<TextBox>(e, "txtCommEnd").Text = "]";
+                Click(e, "cmdAddComment");
+                Get<ListView>(e, "ltvComments").Items[0].Selected = true;
+                Click(e, "cmdDeleteComment");
+                Page(e, "Block numbers");
+                Get<NumericUpDown>(e, "numBlockStep").Value = 5;
+                Get<CheckBox>(e, "chkAddNumbers").Checked = true;
+                Page(e, "Simple code");
+                Get<MyTextBox>(e, "txtSimple_G0").Text = "00";
+                Page(e, "Tool path colors");
+                Get<LaMarvin.Windows.Forms.ColorPicker>(e, "colTool_Rapid").Color = System.Drawing.Color.Lime;
+                Click(e, "cmdOK");
+            });
+            Assert.False(Directory.Exists(Machines + "/Fanuc Vertical Mill"));
+            Assert.True(File.Exists(Machines + "/Renamed Mill/Templates/LineTemplates/1-Simple XY.txt"));
+            cncControl c = cncControl.Load(Machines + "/Renamed Mill/machine.xml");
+            Assert.Equal(new object[] { "Renamed Mill", 400.0, 2, true, 5, true, "00", System.Drawing.Color.Lime.ToArgb() },
+                new object[] { c.ControlName, c.TableL1, c.NoOfDecimals, c.DisplayTrailingZeros, c.BlockStepNo, c.AddBlockNumbers, c.Simple_G0, c.ToolPathColors[0] });
+            Assert.Equal(new[] { ";", "[" }, c.CommentStarts);
+            Assert.Equal(new[] { "", "]" }, c.CommentEnds);
+        }
+    
+        static Tuple<string, Action<Form>> Script(string name, string code)
+        {
+            return On("frmEditScript", s => { ((frmEditScript)s).ScriptName = name; ((frmEditScript)s).ScriptCode = code; Click(s, "cmdOK"); });
+        }
+
+        [Fact]
+        public void ScriptsAreMadeEditedDeletedAndAssignedToTheSlots()
+        {
+            EditMachine("Fanuc Vertical Mill", e =>
+            {
+                Page(e, "Scripts");
+                ListBox list = Get<ListBox>(e, "ltbScripts");
+                Answer(() => Click(e, "cmdNewScript"), Script("Probe", "#1=0"));
+                Answer(() => Click(e, "cmdNewScript"), Script("Probe", "#2=0"));
+                Answer(() => Click(e, "cmdNewScript"), Script("", "#3=0"));
+                Assert.Equal(new[] { "Probe", "Probe_1", "Undefined" }, list.Items.Cast<string>());
+                list.SelectedIndex = 1;
+                Answer(() => Click(e, "cmdEditScript"), On("frmEditScript", s =>
+                {
+                    Assert.Equal("#2=0", ((frmEditScript)s).ScriptCode);
+                    ((frmEditScript)s).ScriptName = "Park";
+                    Click(s, "cmdOK");
+                }));
+                list.SelectedIndex = 2;
+                Answer(() => Click(e, "cmdDeleteScript"), MessageBoxAnswer("No"));
+                Answer(() => Click(e, "cmdDeleteScript"), MessageBoxAnswer("Yes"));
+                Get<ComboBox>(e, "cboInit1").SelectedIndex = 2;
+                Get<ComboBox>(e, "cboAfter2").SelectedIndex = 1;
+                Click(e, "cmdOK");
+            });
+            cncControl c = cncControl.Load(Machines + "/Fanuc Vertical Mill/machine.xml");
+            Assert.Equal(new[] { "Probe", "Park" }, c.Scripts_Names);
+            Assert.Equal(new[] { "#1=0", "#2=0" }, c.Scripts_Code);
+            Assert.Equal(new[] { "Park", "", "", "", "", "Probe" }, new[] { c.Init1_scriptname, c.Before1_scriptname, c.After1_scriptname, c.Init2_scriptname, c.Before2_scriptname, c.After2_scriptname });
+        }
+
+        static string[] Rows(Form e, string list)
+        {
+            return Get<ListView>(e, list).Items.Cast<ListViewItem>().Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+        }
+
+        // The Commands page has no node in the tree (treeDrvo_AfterSelect maps none to tab 8), so the test shows it.
+        [Fact]
+        public void CommandListsTakeNewEditedMovedAndDeletedCommands()
+        {
+            EditMachine("Fanuc Vertical Mill", e =>
+            {
+                Get<TabControl>(e, "tabControl1").SelectedIndex = 8;
+                Answer(() => Click(e, "cmdAddGM"), On("frmAddGMCommand", d =>
+                {
+                    frmAddGMCommand g = (frmAddGMCommand)d;
+                    g.txtParam.Text = "54"; g.cboVariable.SelectedIndex = 1; g.txtValue.Text = "1";
+                    Click(d, "cmdOK");
+                }));
+                Answer(() => Click(e, "cmdAddGM"), On("frmAddGMCommand", d =>
+                {
+                    frmAddGMCommand g = (frmAddGMCommand)d;
+                    g.cboCommand.SelectedIndex = 1; g.txtParam.Text = "8"; g.txtValue.Text = "2"; g.cboModal.SelectedIndex = 1;
+                    Click(d, "cmdOK");
+                }));
+                Click(e, "cmdGMUp");
+                Answer(() => Click(e, "cmdEditGMCommand"), On("frmAddGMCommand", d => { ((frmAddGMCommand)d).txtParam.Text = "9"; Click(d, "cmdOK"); }));
+                Assert.Equal(new[] { "M9  2 N", "G54 ToolRadiusComp 1 Y" }, Rows(e, "ltvGMCommands"));
+                Click(e, "cmdGMDown");
+                Click(e, "cmdDeleteGM");
+                Assert.Equal(new[] { "G54 ToolRadiusComp 1 Y" }, Rows(e, "ltvGMCommands"));
+                Answer(() => Click(e, "cmdAddOtherCommand"), On("frmAddOtherCommand", d =>
+                {
+                    frmAddOtherCommand o = (frmAddOtherCommand)d;
+                    o.txtCommand.Text = "P"; o.txtVariable.Text = "Dwell"; o.chkDecimal.Checked = true;
+                    Click(d, "cmdOK");
+                }));
+                Answer(() => Click(e, "cmdAddOtherCommand"), On("frmAddOtherCommand", d => { ((frmAddOtherCommand)d).txtCommand.Text = "Q"; Click(d, "cmdOK"); }));
+                Click(e, "cmdOCMoveUp");
+                Answer(() => Click(e, "cmdEditOtherCommand"), On("frmAddOtherCommand", d => { ((frmAddOtherCommand)d).chkNegative.Checked = true; Click(d, "cmdOK"); }));
+                Assert.Equal(new[] { "Q   N N Y N N N", "P Dwell  N Y N N N N" }, Rows(e, "ltvOtherCommands"));
+                Click(e, "cmdOCMoveDown");
+                Click(e, "cmdDeleteOtherCommand");
+                Assert.Equal(new[] { "P Dwell  N Y N N N N" }, Rows(e, "ltvOtherCommands"));
+                Click(e, "cmdCancel");
+            });
+        }
+    }
+}
