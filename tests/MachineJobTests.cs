@@ -14,11 +14,11 @@ namespace Tests
     {
         readonly MainBehindLicence Main = new MainBehindLicence();
         const string Machines = "Machines";
-        readonly string Shipped = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        readonly string Temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public MachineJobTests()
         {
-            Funkcije.DirectoryCopy(Machines, Shipped, true);
+            Funkcije.DirectoryCopy(Machines, Temp + "/Machines", true);
             Main.Show();
         }
 
@@ -28,8 +28,8 @@ namespace Tests
             foreach (Form f in Main.MdiChildren) f.Dispose();
             Main.Dispose();
             Directory.Delete(Machines, true);
-            Funkcije.DirectoryCopy(Shipped, Machines, true);
-            Directory.Delete(Shipped, true);
+            Funkcije.DirectoryCopy(Temp + "/Machines", Machines, true);
+            Directory.Delete(Temp, true);
         }
 
         frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
@@ -226,6 +226,61 @@ namespace Tests
                 Assert.Equal(new[] { "P Dwell  N Y N N N N" }, Rows(e, "ltvOtherCommands"));
                 Click(e, "cmdCancel");
             });
+        }
+    
+        // The OLD machines (cncMachine) also live in <machines folder>\<name>\machine.xml, so they get their own folder.
+        [Fact]
+        public void OldBuilderMakesAMachineOfElementsAxesJointsAndMountPoints()
+        {
+            string old = Directory.CreateDirectory(Temp + "/Old").FullName;
+            File.WriteAllText(Directory.CreateDirectory(Temp + "/Controls").FullName + "/Fanuc 0i.xml", "");
+            ((GeneralSettings)Program("GenSettings")).FolderPath_Machines = old;
+            ((GeneralSettings)Program("GenSettings")).FolderPath_Controls = Temp + "/Controls";
+            Answer(() => Run(Child, "mnuEditMachines_Click", null, EventArgs.Empty), On("frmMachineSetup", f =>
+            {
+                Assert.False(Get<Button>(f, "cmdEdit").Enabled);
+                Answer(() => Click(f, "cmdNew"), On("frmMachineBuilder", b =>
+                {
+                    TreeView tree = Get<TreeView>(b, "treMachine");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Get<MyTextBox>(b, "txtMachineName").Text = "";
+                    Answer(() => ClickMenu(b, "saveMachineToolStripMenuItem"), MessageBoxAnswer("OK"));
+                    Get<MyTextBox>(b, "txtMachineName").Text = "Old Mill";
+                    Get<ComboBox>(b, "cboControls").SelectedIndex = 0;
+                    foreach (string item in new[] { "addElement", "addElement", "addAxis", "addAxis", "addJoint", "addJoint", "addWorkpieceMountPoint", "addToolMountPoint" })
+                        ClickMenu(b, item + "ToolStripMenuItem");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                    Get<TextBox>(b, "txtName").Text = "Base";
+                    Get<TextBox>(b, "txt1").Text = "300";
+                    foreach (int group in new[] { 0, 1, 2 })
+                    {
+                        tree.SelectedNode = tree.Nodes[0].Nodes[group].Nodes[1];
+                        ClickMenu(b, new[] { "deleteElement", "deleteJoint", "deleteAxis" }[group] + "ToolStripMenuItem");
+                    }
+                    ClickMenu(b, "saveMachineToolStripMenuItem");
+                    ClickMenu(b, "exitToolStripMenuItem");
+                }));
+                cncMachine m = cncMachine.LoadMachine(old + "/Old Mill/machine.xml");
+                Assert.Equal(new object[] { "Old Mill", "Fanuc 0i", 1, 1 }, new object[] { m.MachineName, m.MachineControl, m.NoOfAxes, m.NoOfJoints });
+                Assert.Equal(new[] { "tkCNC_MKS", "tkCNC_WKS", "tkCNC_SWKS", "tkCNC_ToolPath", "Base", "Workpiece Mount Point 1", "Tool Mount Point 1" }, m.Elements.Select(e => e.Name));
+                Assert.Equal(300, m.Elements[4].Param1);
+                Get<ListBox>(f, "lstMachines").SelectedIndex = 0;
+                Answer(() => Click(f, "cmdEdit"), On("frmMachineBuilder", b =>
+                {
+                    TreeView tree = Get<TreeView>(b, "treMachine");
+                    tree.SelectedNode = tree.Nodes[0];
+                    Get<MyTextBox>(b, "txtMachineName").Text = "Old Mill 2";
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[1];
+                    ClickMenu(b, "deleteElementToolStripMenuItem");
+                    Answer(() => ClickMenu(b, "exitToolStripMenuItem"), MessageBoxAnswer("Yes"));
+                }));
+                Click(f, "cmdCopy");
+                Assert.Equal("Copy of Old Mill 2", cncMachine.LoadMachine(old + "/Copy of Old Mill 2/machine.xml").MachineName);
+                Answer(() => Click(f, "cmdDelete"), MessageBoxAnswer("Yes"));
+                Assert.Equal(new[] { "Old Mill 2" }, Get<ListBox>(f, "lstMachines").Items.Cast<string>());
+                Click(f, "cmdClose");
+            }));
+            Assert.Equal(new[] { "Base", "Tool Mount Point 1" }, cncMachine.LoadMachine(old + "/Old Mill 2/machine.xml").Elements.Skip(4).Select(e => e.Name));
         }
     }
 }
