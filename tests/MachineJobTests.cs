@@ -88,7 +88,7 @@ namespace Tests
                 Click(f, "cmdClose");
             }));
         }
-    
+
         // Edit Machine opens frmEditControl on the highlighted machine; steps run on it, then OK or Cancel.
         void EditMachine(string name, Action<Form> steps)
         {
@@ -109,9 +109,12 @@ namespace Tests
         [Fact]
         public void EditedMachineIsWrittenOnOKAndARenameMovesItsFolder()
         {
+            ToolDatabase();
             EditMachine("Fanuc Vertical Mill", e =>
             {
                 Get<MyTextBox>(e, "txtControlName").Text = "Renamed Mill";
+                Get<ComboBox>(e, "cboTableType").SelectedIndex = 1;
+                Assert.Equal("Diameter:", Get<Label>(e, "lblTableL1").Text);
                 Get<MyTextBox>(e, "txtTableL1").Text = "400";
                 Page(e, "Number format");
                 Get<NumericUpDown>(e, "numNoOfDecimals").Value = 2;
@@ -132,6 +135,8 @@ namespace Tests
                 Get<CheckBox>(e, "chkAddNumbers").Checked = true;
                 Page(e, "Simple code");
                 Get<MyTextBox>(e, "txtSimple_G0").Text = "00";
+                Page(e, "Tools");
+                Answer(() => Click(e, "cmdSelectTool"), On("frmSelectTool", f => DoubleClickTool(f, "7")));
                 Page(e, "Tool path colors");
                 Get<LaMarvin.Windows.Forms.ColorPicker>(e, "colTool_Rapid").Color = System.Drawing.Color.Lime;
                 Click(e, "cmdOK");
@@ -139,8 +144,8 @@ namespace Tests
             Assert.False(Directory.Exists(Machines + "/Fanuc Vertical Mill"));
             Assert.True(File.Exists(Machines + "/Renamed Mill/Templates/LineTemplates/1-Simple XY.txt"));
             cncControl c = cncControl.Load(Machines + "/Renamed Mill/machine.xml");
-            Assert.Equal(new object[] { "Renamed Mill", 400.0, 2, true, 5, true, "00", System.Drawing.Color.Lime.ToArgb() },
-                new object[] { c.ControlName, c.TableL1, c.NoOfDecimals, c.DisplayTrailingZeros, c.BlockStepNo, c.AddBlockNumbers, c.Simple_G0, c.ToolPathColors[0] });
+            Assert.Equal(new object[] { "Renamed Mill", 1, 400.0, 2, true, 5, true, "00", 7, System.Drawing.Color.Lime.ToArgb() },
+                new object[] { c.ControlName, c.TableShape, c.TableL1, c.NoOfDecimals, c.DisplayTrailingZeros, c.BlockStepNo, c.AddBlockNumbers, c.Simple_G0, c.DefaultToolNo, c.ToolPathColors[0] });
             Assert.Equal(new[] { ";", "[" }, c.CommentStarts);
             Assert.Equal(new[] { "", "]" }, c.CommentEnds);
         }
@@ -281,6 +286,84 @@ namespace Tests
                 Click(f, "cmdClose");
             }));
             Assert.Equal(new[] { "Base", "Tool Mount Point 1" }, cncMachine.LoadMachine(old + "/Old Mill 2/machine.xml").Elements.Skip(4).Select(e => e.Name));
+        }
+    
+        // A tool database of its own, with tool 7 beside the shipped tool 1.
+        void ToolDatabase()
+        {
+            Directory.CreateDirectory(Temp + "/ToolDatabase");
+            File.Copy("ToolDatabase/ToolDatabase.sql", Temp + "/ToolDatabase/ToolDatabase.sql");
+            ((GeneralSettings)Program("GenSettings")).FolderPath_ToolDatabase = Temp + "/ToolDatabase";
+            string err;
+            Funkcije.Upit(Temp + "/ToolDatabase/ToolDatabase.accdb", "INSERT INTO Tools VALUES(7,'Drill D5',1,'',1,1,1)", out err);
+            Assert.Equal("", err);
+        }
+
+        static void PickTool(Form f, string id)
+        {
+            ListView l = Get<ListView>(Get<ToolEditorControl.ToolEditorControl>(f, "toolEditor"), "ltvAlati");
+            l.Items[Funkcije.IndexOfListViewItemWithText(l, id)].Selected = true;
+        }
+
+        static void DoubleClickTool(Form f, string id)
+        {
+            PickTool(f, id);
+            ListView l = Get<ListView>(Get<ToolEditorControl.ToolEditorControl>(f, "toolEditor"), "ltvAlati");
+            typeof(Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(l, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+        }
+
+        [Fact]
+        public void ToolDatabaseOpensForEditingWithoutSelection()
+        {
+            ToolDatabase();
+            Answer(() => ClickMenu(Child, "editToolDatabaseToolStripMenuItem"),
+                On("frmSelectTool", f =>
+                {
+                    Assert.Equal("Tool Database", f.Text);
+                    Assert.False(Get<Button>(f, "cmdSelect").Visible);
+                    DoubleClickTool(f, "7");
+                }),
+                On("frmEditTool", e => { Get<TextBox>(e, "txtToolName").Text = "Drill D5.5"; e.AcceptButton.PerformClick(); }),
+                On("frmSelectTool", f => f.CancelButton.PerformClick()));
+            Assert.Equal("Drill D5.5", Funkcije.Upit(Temp + "/ToolDatabase/ToolDatabase.accdb", "SELECT ToolName FROM Tools WHERE TOOL_ID=7").Cast<string[]>().Single()[0]);
+        }
+
+        [Fact]
+        public void ModifyDialogTakesTheToolSelectedFromTheDatabase()
+        {
+            ToolDatabase();
+            Child.cncProgram.InsertText("G0 X10 Y20\nG1 X30\n", true);
+            Child.cncProgram.SelectionStart = 0;
+            Child.cncProgram.SelectionLength = 5;
+            Answer(() => ClickMenu(Child, "mnuTranslation"), On("frmModifyCode", m =>
+            {
+                Get<TabControl>(m, "tabControl").SelectedTab = Get<TabPage>(m, "tabSimulation");
+                Get<TabControl>(m, "tabControl1").SelectedTab = Get<TabPage>(m, "tabTool");
+                Answer(() => Click(m, "cmdSelectToolFromDB"),
+                    On("frmSelectTool", f => Click(f, "cmdSelect")),
+                    MessageBoxAnswer("OK"),
+                    On("frmSelectTool", f => { PickTool(f, "7"); Click(f, "cmdSelect"); }));
+                Assert.Equal("7", Get<TextBox>(m, "txtToolNo").Text);
+                Assert.Equal("Drill D5", Get<Label>(m, "lblToolName").Text);
+                m.CancelButton.PerformClick();
+            }));
+        }
+    
+        [Fact]
+        public void SimulationAssignsTheToolChosenFromTheDatabase()
+        {
+            ToolDatabase();
+            Child.cncProgram.InsertText("T1 M6\nG0 X10 Y20\nG1 X30\n", true);
+            Answer(() => ClickMenu(Child, "mnuSimpleSim"), On("frm3DSimulationWindow", w =>
+            {
+                Get<TabControl>(w, "tabTabovi").SelectedTab = Get<TabPage>(w, "tabPage3");
+                AssignedToolControl tool = Get<Panel>(w, "panAlati").Controls.OfType<AssignedToolControl>().Single();
+                Answer(() => Click(tool, "cmdAssign"), On("frmSelectTool", f => DoubleClickTool(f, "7")));
+                Assert.Equal(7, tool.AssTool.AssignedToolNo);
+                w.Close();
+            }));
+            Assert.Equal(7, Child.CNC_Prog_SimData.AssignedTools.Single().AssignedToolNo);
         }
     }
 }
