@@ -149,7 +149,7 @@ namespace Tests
             Assert.Equal(new[] { ";", "[" }, c.CommentStarts);
             Assert.Equal(new[] { "", "]" }, c.CommentEnds);
         }
-    
+
         static Tuple<string, Action<Form>> Script(string name, string code)
         {
             return On("frmEditScript", s => { ((frmEditScript)s).ScriptName = name; ((frmEditScript)s).ScriptCode = code; Click(s, "cmdOK"); });
@@ -232,7 +232,7 @@ namespace Tests
                 Click(e, "cmdCancel");
             });
         }
-    
+
         // The OLD machines (cncMachine) also live in <machines folder>\<name>\machine.xml, so they get their own folder.
         [Fact]
         public void OldBuilderMakesAMachineOfElementsAxesJointsAndMountPoints()
@@ -287,7 +287,7 @@ namespace Tests
             }));
             Assert.Equal(new[] { "Base", "Tool Mount Point 1" }, cncMachine.LoadMachine(old + "/Old Mill 2/machine.xml").Elements.Skip(4).Select(e => e.Name));
         }
-    
+
         // A tool database of its own, with tool 7 beside the shipped tool 1.
         void ToolDatabase()
         {
@@ -299,18 +299,17 @@ namespace Tests
             Assert.Equal("", err);
         }
 
-        static void PickTool(Form f, string id)
+        static ListView PickTool(Form f, string id)
         {
             ListView l = Get<ListView>(Get<ToolEditorControl.ToolEditorControl>(f, "toolEditor"), "ltvAlati");
             l.Items[Funkcije.IndexOfListViewItemWithText(l, id)].Selected = true;
+            return l;
         }
 
         static void DoubleClickTool(Form f, string id)
         {
-            PickTool(f, id);
-            ListView l = Get<ListView>(Get<ToolEditorControl.ToolEditorControl>(f, "toolEditor"), "ltvAlati");
             typeof(Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(l, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+                .Invoke(PickTool(f, id), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
         }
 
         [Fact]
@@ -349,7 +348,7 @@ namespace Tests
                 m.CancelButton.PerformClick();
             }));
         }
-    
+
         [Fact]
         public void SimulationAssignsTheToolChosenFromTheDatabase()
         {
