@@ -84,7 +84,6 @@ namespace CommonClasses
             SimpleSim_Parts = new List<SimPart>();
             AssignedTools = new List<AssignedTool>();
             AdvSim_ToolOrientation = new Rot3D(0, 0, 0);
-            AdvSim_IntersectionPlane = new Plane { Vector = new Vector3d() };
             AdvSim_DisplayTool = true;
             AdvSim_DisplayToolpath = true;
             AdvSim_DisplayToolDiameter = false;
