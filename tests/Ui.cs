@@ -65,7 +65,7 @@ namespace Tests
                 answered.Reverse();
                 foreach (Form f in answered) if (!f.IsDisposed && !f.Visible) f.Dispose();
             }
-            if (failure != null) throw failure;
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
             Assert.Empty(queue);
         }
 

@@ -314,7 +314,7 @@ namespace telvoRio._0
 	            // The tool object is offset from the tip by L1 of the selected correction along
 	            // the tool axis, rotated by the tool orientation. For example, L1 = 50 with no
 	            // rotation places it at Z + 50.
-	            CommonClasses.Point3d Shift = new CommonClasses.Point3d(0, 0, PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].L1);
+	            CommonClasses.Point3d Shift = new CommonClasses.Point3d(0, 0, PodaciZaKorekcije.Length > 0 ? PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].L1 : 0);
 	            OculusQ.Rotate(ref Shift);
 	            tkView.ObjectRot(1, ChildForm.CNC_Prog_SimData.SimpleSim_ToolOrientation);
 	            tkView.ObjectPos(1, TCEnd.X + Shift.X, TCEnd.Y + Shift.Y, TCEnd.Z + Shift.Z);

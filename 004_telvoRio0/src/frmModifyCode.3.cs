@@ -338,7 +338,7 @@ namespace telvoRio._0
             // selected D entry) is turned by the tool orientation, then the X/Y/Z jog is added
             // unrotated. With no rotation, L1 = 50, axial 5, jog X 10 and the last point at (100,
             // 20, 0), the tool is drawn at (110, 20, 55).
-            Point3d JogPos = new Point3d(0, 0, (double)numJogAxial.Value + PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].L1);
+            Point3d JogPos = new Point3d(0, 0, (double)numJogAxial.Value + (PodaciZaKorekcije.Length > 0 ? PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].L1 : 0));
             Qu.Rotate(ref JogPos);
             JogPos.X += (double)numJogX.Value;
             JogPos.Y += (double)numJogY.Value;
