@@ -314,7 +314,7 @@ namespace torteTec
             if (rtbKod.SelectionLength == 0) return;
             string Tekst = rtbKod.Text;
             int Pocetak = PocetakRedaZnaka(Tekst, rtbKod.SelectionStart);
-            int Kraj = rtbKod.SelectionStart + rtbKod.SelectionLength;
+            int Kraj = rtbKod.SelectionStart + rtbKod.SelectedText.Length;
             if (Tekst[Kraj - 1] != '\n')
                 Kraj = KrajRedaZnaka(Tekst, Kraj);
             rtbKod.Select(Pocetak, Kraj - Pocetak);
