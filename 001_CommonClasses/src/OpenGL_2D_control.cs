@@ -1454,7 +1454,7 @@ namespace CommonClasses
 						Elem.StartPoint = new Point3d(dxf.Element(i).P1.X + dxf.Element(i).R,dxf.Element(i).P1.Y, dxf.Element(i).P1.Z);
 						Elem.EndPoint = Elem.StartPoint.Copy();
 						Elem.Angle1 = 0;
-						Elem.Angle2 = 2 * Math.PI;
+						Elem.Angle2 = 0;
 					}
 					
 					Elem.F = 0;
