@@ -50,22 +50,22 @@ namespace Tests
             Exception failure = null;
             Form top = null;
             DateTime since = DateTime.Now;
-            Timer t = new Timer { Interval = 50 };
+            Timer t = new Timer { Interval = 50 }, dog = new Timer { Interval = 500 };
+            dog.Tick += (s, e) =>
+            {
+                Form now = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (now != top) { top = now; since = DateTime.Now; }
+                else if (now != Ed && now.Modal && (DateTime.Now - since).TotalSeconds > 20)
+                {
+                    failure = failure ?? new Exception("Unanswered " + now.GetType().Name + ": " + now.Text);
+                    now.Close();
+                }
+            };
             t.Tick += (s, e) =>
             {
-                if (GL != null)
-                {
-                    Form now = Application.OpenForms[Application.OpenForms.Count - 1];
-                    if (now != top) { top = now; since = DateTime.Now; }
-                    else if (now != Ed && now.Modal && (DateTime.Now - since).TotalSeconds > 20)
-                    {
-                        failure = failure ?? new Exception("Unanswered " + now.GetType().Name + ": " + now.Text);
-                        now.Close();
-                    }
-                    return;
-                }
                 Ed = Application.OpenForms.OfType<frmEdit2DContour>().FirstOrDefault(f => f.Visible);
                 if (Ed == null) return;
+                t.Stop();
                 GL = Get<OpenGL_2D_control>(Ed, "GLView");
                 try
                 {
@@ -79,11 +79,12 @@ namespace Tests
                     else if (Ed.Visible) Quit();
                 }
             };
+            dog.Start();
             t.Start();
             ClickMenu(Child, "mnuEdit2DContour");
             t.Dispose();
+            dog.Dispose();
             Dispose(Ed);
-            GL = null;
             if (failure != null) throw failure;
         }
 
