@@ -488,8 +488,8 @@ namespace tkOpenGL
         }
 
         /// <summary>
-        /// The lines, arcs and circles of a DXF file as pairs of segment end points; arcs are split
-        /// every 10 degrees.
+        /// The lines, arcs and circles of a DXF file as pairs of segment end points; arcs and circles
+        /// are split as Funkcije.Generiraj3DTockeLukaCCW splits them.
         /// </summary>
         private static List<Point3d> UcitajDXF(string FileName)
         {
@@ -504,16 +504,14 @@ namespace tkOpenGL
                     Linije.Add(E.P2);
                     continue;
                 }
-                double a1 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle1 : 0;
-                double a2 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.Angle2 : 2 * Math.PI;
-                if (a2 <= a1) a2 += 2 * Math.PI;
-                int n = Math.Max(1, (int)Math.Ceiling((a2 - a1) * 18 / Math.PI));
-                for (int k = 0; k < n; k++)
+                PointF C = E.ArcCenter.PointXY();
+                PointF P1 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.P1.PointXY() : new PointF(C.X + (float)E.R, C.Y);
+                PointF P2 = E.Tip == (int)Tip_DXF_elementa.Arc ? E.P2.PointXY() : P1;
+                List<Point3d> Luk = Funkcije.Generiraj3DTockeLukaCCW(P1, P2, C, (float)E.ArcCenter.Z, (float)E.ArcCenter.Z, E.R, 17);
+                for (int k = 1; k < Luk.Count; k++)
                 {
-                    double t1 = a1 + (a2 - a1) * k / n, t2 = a1 + (a2 - a1) * (k + 1) / n;
-                    Point3d C = E.ArcCenter;
-                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t1), C.Y + E.R * Math.Sin(t1), C.Z));
-                    Linije.Add(new Point3d(C.X + E.R * Math.Cos(t2), C.Y + E.R * Math.Sin(t2), C.Z));
+                    Linije.Add(Luk[k - 1]);
+                    Linije.Add(Luk[k]);
                 }
             }
             return Linije;
