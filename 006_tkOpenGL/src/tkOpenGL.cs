@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using OpenTK.Graphics.OpenGL;
@@ -435,17 +436,19 @@ namespace tkOpenGL
         /// </summary>
         private bool UcitajAlatIzBaze(GLObjekt o, int ToolID)
         {
-            ArrayList Rezultati = Funkcije.Upit(DBPath, "Select ToolRepresentation_ID from Tools WHERE TOOL_ID=" + ToolID.ToString());
-            if (Rezultati.Count == 0) return false;
+            // No values go into the SQL: the tool's rows are picked here.
+            string[] Alat = Funkcije.Upit(DBPath, "Select TOOL_ID,ToolRepresentation_ID from Tools").Cast<string[]>().FirstOrDefault(r => Funkcije.StringToInt(r[0]) == ToolID);
+            if (Alat == null) return false;
             string Folder = Funkcije.SamoPutanja(DBPath) + "\\";
-            switch (Funkcije.StringToInt(((string[])Rezultati[0])[0]))
+            switch (Funkcije.StringToInt(Alat[1]))
             {
                 case 1:
-                    ArrayList Elementi = Funkcije.Upit(DBPath, "Select ToolElementType_ID,D1,D2,Length from RotatingToolParameters WHERE TOOL_ID=" + ToolID.ToString() + " ORDER BY SortNo");
+                    ArrayList Elementi = Funkcije.Upit(DBPath, "Select TOOL_ID,ToolElementType_ID,D1,D2,Length from RotatingToolParameters ORDER BY SortNo");
                     List<double> Params = new List<double>();
                     foreach (string[] zapis in Elementi)
                     {
-                        foreach (string s in zapis) Params.Add(Funkcije.StringToDouble(s));
+                        if (Funkcije.StringToInt(zapis[0]) == ToolID)
+                            foreach (string s in zapis.Skip(1)) Params.Add(Funkcije.StringToDouble(s));
                     }
                     PostaviAlat(o, Params);
                     return true;
