@@ -175,7 +175,7 @@ namespace Tests
         [Fact]
         public void InsertsPathDateMachineAndProgrammersName()
         {
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            SelectMachine(Main, "Fanuc Vertical Mill");
             ((GeneralSettings)Program("GenSettings")).ProgrammersName = "J. Doe";
             foreach (string item in new[] { "File Location (Path)", "Today's Date", "Machine Name", "Programmer's Name" })
             {

@@ -18,7 +18,7 @@ namespace Tests
         public InsertJobTests()
         {
             Main.Show();
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            SelectMachine(Main, "Fanuc Vertical Mill");
         }
 
         public void Dispose()
@@ -103,9 +103,7 @@ namespace Tests
         [Fact]
         public void ToolChangeInsertsTheToolAndItsCuttingDataThroughTheTemplate()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(dir, "ToolDatabase.sql"));
+            string dir = NewToolDatabase();
             ((GeneralSettings)Program("GenSettings")).FolderPath_ToolDatabase = dir;
             foreach (string sql in new[] { "INSERT INTO Tools VALUES(2,'Drill D5',1,'Short',1,1,1)", "INSERT INTO Materials (MaterialName) VALUES ('Steel')",
                 "INSERT INTO Materials (MaterialName) VALUES ('Aluminium')", "INSERT INTO CuttingData (TOOL_ID,Material_ID,S,F) VALUES (1,1,800,100)",

@@ -56,7 +56,7 @@ namespace Tests
             Assert.True(File.Exists(Machines + "/Test Mill/Templates/SmartTemplates/1-Program header.txt"));
             Assert.Equal("Test Mill", Child.CNC_Prog_Control.ControlName);
             Assert.Equal("Test Mill", Highlighted());
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            SelectMachine(Main, "Fanuc Vertical Mill");
             Assert.Equal("Fanuc Vertical Mill", Highlighted());
             Assert.Equal("Fanuc Vertical Mill", Child.CNC_Prog_Control.ControlName);
         }
@@ -308,8 +308,7 @@ namespace Tests
 
         static void DoubleClickTool(Form f, string id)
         {
-            typeof(Control).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(PickTool(f, id), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0) });
+            Run(PickTool(f, id), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
         }
 
         [Fact]

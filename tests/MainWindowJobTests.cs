@@ -21,7 +21,6 @@ namespace Tests
         // The files and settings that the jobs write, as they were before the test.
         readonly Dictionary<string, string> FilesBefore = new[] { "Recent.lst", "GeneralSettings.xml" }
             .Select(f => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, f)).ToDictionary(f => f, f => File.Exists(f) ? File.ReadAllText(f) : null);
-        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("telvoRio._0.Properties.Settings").GetProperty("Default").GetValue(null);
         readonly Dictionary<string, object> SettingsBefore = Settings.Properties.Cast<SettingsProperty>().ToDictionary(p => p.Name, p => Settings[p.Name]);
         static readonly string PdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
 

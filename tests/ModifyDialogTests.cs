@@ -22,7 +22,7 @@ namespace Tests
         public ModifyDialogTests()
         {
             Main.Show();
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            SelectMachine(Main, "Fanuc Vertical Mill");
             Directory.CreateDirectory(Dir);
         }
 

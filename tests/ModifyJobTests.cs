@@ -18,7 +18,7 @@ namespace Tests
         public ModifyJobTests()
         {
             Main.Show();
-            SelectFanuc();
+            SelectMachine(Main, "Fanuc Vertical Mill");
         }
 
         public void Dispose()
@@ -29,11 +29,6 @@ namespace Tests
         }
 
         frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
-
-        void SelectFanuc()
-        {
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
-        }
 
         // Puts the code into the editor and selects all of it, then runs the job.
         string Job(string code, string item, params Tuple<string, Action<Form>>[] steps)

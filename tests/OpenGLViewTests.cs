@@ -60,9 +60,7 @@ namespace Tests
         [Fact]
         public void ToolIsLoadedByNumberFromTheToolDatabase()
         {
-            string db = TempFile("ToolDatabase.sql");
-            File.Copy("ToolDatabase/ToolDatabase.sql", db);
-            db = Path.GetDirectoryName(db) + "\\ToolDatabase.accdb";
+            string db = Ui.NewToolDatabase() + "\\ToolDatabase.accdb";
             Funkcije.Upit(db, "INSERT INTO Tools (TOOL_ID,ToolName,Category_ID,ToolType_ID,ToolRepresentation_ID,CoolingType_ID) VALUES(5,'Mill',1,1,1,1)");
             Funkcije.Upit(db, "INSERT INTO RotatingToolParameters (TOOL_ID,SortNo,ToolElementType_ID,D1,D2,Length) VALUES(5,1,1,10,0,40)");
             tkOpenGL.tkOpenGL view = new tkOpenGL.tkOpenGL();

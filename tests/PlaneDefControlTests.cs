@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CommonClasses;
 using Xunit;
@@ -30,7 +29,7 @@ namespace Tests
                 t.Start();
                 // A PictureBox has no PerformClick; OnClick raises its Click as a mouse click does.
                 Control pic = pdc.Controls.Find("picVector", true)[0];
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pic, new object[] { EventArgs.Empty });
+                Ui.Run(pic, "OnClick", EventArgs.Empty);
                 Assert.Equal(new[] { 0.0, 1.0, 1.0 }, new[] { pdc.DefinedPlane.Vector.X, pdc.DefinedPlane.Vector.Y, pdc.DefinedPlane.Vector.Z });
             }
         }

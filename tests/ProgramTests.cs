@@ -33,7 +33,7 @@ namespace Tests
             File.WriteAllText(file, "G0 X10 Y20\r\nG1 Z-1 F100\r\n");
             Main.OtvoriNovuChildFormu(file);
             Assert.Equal(file, Child.Filename);
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Fanuc Vertical Mill").PerformClick();
+            SelectMachine(Main, "Fanuc Vertical Mill");
             Assert.Equal("Fanuc Vertical Mill", Child.CNC_Prog_Control.ControlName);
             Child.cncProgram.SelectionStart = Child.cncProgram.TextLength;
             Child.cncProgram.InsertText("M30\n", true);

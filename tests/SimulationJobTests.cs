@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CommonClasses;
 using telvoRio._0;
@@ -37,18 +36,13 @@ namespace Tests
             Settings["intSimSpeed"] = 50;
         }
 
-        static System.Configuration.ApplicationSettingsBase Settings
-        {
-            get { return (System.Configuration.ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("telvoRio._0.Properties.Settings").GetProperty("Default").GetValue(null); }
-        }
-
         frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         void Open(string file, string machine = Mill)
         {
             Main.Show();
             Main.OtvoriNovuChildFormu(file);
-            Get<ToolStripMenuItem>(Main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == machine).PerformClick();
+            SelectMachine(Main, machine);
         }
 
         // Opens the simulation window, answers the dialogs its loading shows, acts in it and closes it.
@@ -65,12 +59,6 @@ namespace Tests
         static int Selected(frm3DSimulationWindow w)
         {
             return Get<ListView>(w, "ltvCode").SelectedIndices[0];
-        }
-
-        // A user's click or drag on a control without PerformClick (picture box, track bar).
-        static void Raise(Control c, string onEvent)
-        {
-            c.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         static T Shown<T>(frm3DSimulationWindow w, int index, string field)
@@ -126,7 +114,7 @@ namespace Tests
                 shown.Clear();
                 code.SelectedIndexChanged += (s, e) => { if (code.SelectedIndices.Count > 0) shown.Add(code.SelectedIndices[0]); };
                 Get<TrackBar>(w, "trkSimSpeed").Value = 40;
-                Raise(Get<TrackBar>(w, "trkSimSpeed"), "OnScroll");
+                Run(Get<TrackBar>(w, "trkSimSpeed"), "OnScroll", EventArgs.Empty);
                 ClickMenu(w, "toStartToolStripMenuItem");
                 Click(w, "cmdStartSim");
                 Until(() => Selected(w) == 3);
@@ -134,7 +122,7 @@ namespace Tests
                 Assert.False(timer.Enabled);
                 Assert.Equal(new[] { 0, 1, 2, 3 }, shown.Distinct());
                 Get<TrackBar>(w, "trkSimSpeed").Value = 120;
-                Raise(Get<TrackBar>(w, "trkSimSpeed"), "OnScroll");
+                Run(Get<TrackBar>(w, "trkSimSpeed"), "OnScroll", EventArgs.Empty);
                 shown.Clear();
                 ClickMenu(w, "mnuStartStop");
                 Until(() => !timer.Enabled);
@@ -257,7 +245,7 @@ namespace Tests
                 Get<CheckBox>(w, "chkEnableIntersection").Checked = true;
                 PlaneDefControl plane = Get<PlaneDefControl>(w, "plaIntersectionPlane");
                 Get<ComboBox>(plane, "cboPlaneType").SelectedIndex = 9;
-                Answer(() => Raise(Get<PictureBox>(plane, "picVector"), "OnClick"), On("frmVectorDefinition", f => { Get<TextBox>(f, "txtX").Text = "1"; Click(f, "cmdOK"); }));
+                Answer(() => Run(Get<PictureBox>(plane, "picVector"), "OnClick", EventArgs.Empty), On("frmVectorDefinition", f => { Get<TextBox>(f, "txtX").Text = "1"; Click(f, "cmdOK"); }));
                 Get<NumericUpDown>(plane, "numDistance").Value = 5;
                 SimData sd = Child.CNC_Prog_SimData;
                 Assert.Equal(new object[] { 90.0, true, true, false, 1, false, true, PlaneType.Custom, "1,0,1", 5.0 }, new object[] { sd.AdvSim_ToolOrientation.B, sd.RotateCoordSystemWithTool,

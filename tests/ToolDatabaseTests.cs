@@ -10,10 +10,7 @@ namespace Tests
     {
         static string NewDatabase()
         {
-            string f = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(f);
-            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(f, "ToolDatabase.sql"));
-            return f + "\\ToolDatabase.accdb";
+            return Ui.NewToolDatabase() + "\\ToolDatabase.accdb";
         }
 
         [Fact]

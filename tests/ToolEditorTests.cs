@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CommonClasses;
 using Xunit;
@@ -19,10 +18,9 @@ namespace Tests
 
         public ToolEditorTests()
         {
-            string f = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string f = NewToolDatabase();
             Directory.CreateDirectory(Path.Combine(f, "dxf"));
             Directory.CreateDirectory(Path.Combine(f, "stl"));
-            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(f, "ToolDatabase.sql"));
             Db = f + "\\ToolDatabase.accdb";
             Sql("INSERT INTO Tools VALUES(3,'Drill D5',1,'',1,1,1)");
             Sql("INSERT INTO Tools VALUES(12,'Mill D10',1,'',1,1,1)");
@@ -77,10 +75,9 @@ namespace Tests
             cat.SelectedIndex = cat.FindStringExact("Turning");
             Assert.Equal(new[] { "112" }, Listed());
             cat.SelectedIndex = 0;
-            MethodInfo columnClick = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
+            Run(Get<ListView>(Editor, "ltvAlati"), "OnColumnClick", new ColumnClickEventArgs(1));
             Assert.Equal(new[] { "3", "1", "112", "12" }, Listed());
-            columnClick.Invoke(Get<ListView>(Editor, "ltvAlati"), new object[] { new ColumnClickEventArgs(1) });
+            Run(Get<ListView>(Editor, "ltvAlati"), "OnColumnClick", new ColumnClickEventArgs(1));
             Assert.Equal(new[] { "12", "112", "1", "3" }, Listed());
         }
 

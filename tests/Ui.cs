@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -100,6 +101,15 @@ namespace Tests
             });
         }
 
+        // A new folder holding the tool database's ToolDatabase.sql, from which the OleDb stand-in builds the database.
+        public static string NewToolDatabase()
+        {
+            string f = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(f);
+            File.Copy("ToolDatabase/ToolDatabase.sql", Path.Combine(f, "ToolDatabase.sql"));
+            return f;
+        }
+
         public static object Program(string field)
         {
             return typeof(frmMain).Assembly.GetType("telvoRio._0.Program").GetField(field).GetValue(null);
@@ -117,6 +127,16 @@ namespace Tests
             t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Invoke(o, args);
         }
 
+        public static void SelectMachine(Form main, string machine)
+        {
+            Get<ToolStripMenuItem>(main, "mnuSelectMachine").DropDownItems.Cast<ToolStripItem>().First(i => i.Text == machine).PerformClick();
+        }
+
+        public static System.Configuration.ApplicationSettingsBase Settings
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("telvoRio._0.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
         public static void ClickMenu(object o, string item)
         {
             Get<ToolStripItem>(o, item).PerformClick();
@@ -131,7 +151,7 @@ namespace Tests
                 int[] v = { c.R, c.G, c.B };
                 for (int i = 0; i < 3; i++)
                 {
-                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rgb[i], new object[] { new KeyPressEventArgs('0') });
+                    Run(rgb[i], "OnKeyPress", new KeyPressEventArgs('0'));
                     rgb[i].Text = v[i].ToString();
                 }
                 AllControls(f).OfType<Button>().First(b => b.Text == "OK").PerformClick();
