@@ -32,7 +32,7 @@ namespace telvoRio._0
 
         private void cmdInsert_Click(object sender, EventArgs e)
         {
-            Result = Funkcije.FormatirajBroj(DecimalniStupnjevi(), Program.CurrentNumberFormat(CurrChild.CNC_Prog_Control));
+            Result = lblRezultat.Text;
             DialogResult = DialogResult.OK;
             Close();
         }

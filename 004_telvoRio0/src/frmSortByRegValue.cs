@@ -31,7 +31,7 @@ namespace telvoRio._0
             string Registar = txtRegister.Text.Trim();
             Parser Parser = new Parser(OriginalCode);
             Parser.LoadCommentsFromLists(CNCControl.CommentStarts, CNCControl.CommentEnds);
-            Parser.LoadCommand(1, Regex.Escape(Registar) + @"[-+]?[0-9.]+", Registar.Length, false, true, false);
+            Parser.LoadCommand(1, Regex.Escape(Registar) + @"[-+]?[0-9.]+", Registar.Length);
             Parser.ParseCode();
 
             if (Parser.SortBlocksByRegisterValue(1, optDescending.Checked))

@@ -36,8 +36,8 @@ namespace telvoRio._0
             string Com2 = txtCommand2.Text.Trim();
             Parser Parser = new Parser(OriginalCode);
             Parser.LoadCommentsFromLists(CNCControl.CommentStarts, CNCControl.CommentEnds);
-            Parser.LoadCommand(1, Regex.Escape(Com1) + @"[-+]?[0-9.]+", Com1.Length, false, true, false);
-            Parser.LoadCommand(2, Regex.Escape(Com2) + @"[-+]?[0-9.]+", Com2.Length, false, true, false);
+            Parser.LoadCommand(1, Regex.Escape(Com1) + @"[-+]?[0-9.]+", Com1.Length);
+            Parser.LoadCommand(2, Regex.Escape(Com2) + @"[-+]?[0-9.]+", Com2.Length);
             Parser.ParseCode();
             BrojSwapIzmjena = Parser.SwapCommands(1, Com1, 2, Com2);
             ProcesiraniKod = Parser.ModifiedCode();
