@@ -1095,6 +1095,13 @@ namespace CommonClasses
 
             double Broj = Start;
             int K = 0;
+            Func<String> Sljedeci = () =>
+            {
+                String Novo = Before + DoubleToString(Zaokruzi(Broj)) + After;
+                Broj += Step;
+                K++;
+                return Novo;
+            };
             String[] Lines = Regex.Split(Code, "\n");
             for (int i = 0; i < Lines.Length; i++)
             {
@@ -1103,21 +1110,9 @@ namespace CommonClasses
                     continue;
 
                 if (Zagrada.IsMatch(Lines[i]))
-                {
-                    Lines[i] = Zagrada.Replace(Lines[i], m =>
-                    {
-                        String Novo = Before + DoubleToString(Zaokruzi(Broj)) + After;
-                        Broj += Step;
-                        K++;
-                        return Novo;
-                    });
-                }
+                    Lines[i] = Zagrada.Replace(Lines[i], m => Sljedeci());
                 else if (AddIfMissing)
-                {
-                    Lines[i] = Lines[i] + " " + Before + DoubleToString(Zaokruzi(Broj)) + After;
-                    Broj += Step;
-                    K++;
-                }
+                    Lines[i] = Lines[i] + " " + Sljedeci();
             }
             Counter = K;
             return String.Join("\n", Lines);
