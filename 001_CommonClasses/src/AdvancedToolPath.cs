@@ -177,7 +177,13 @@ namespace CommonClasses
                         tb.EndPoint = new Point3d(Pozicija.X, Pozicija.Y, Pozicija.Z + w);
                         tb.MovingBlock = true;
                         tb.MovingInPlane = SimpleToolPath.Normala(tb.StartPoint, plane) == SimpleToolPath.Normala(tb.EndPoint, plane);
-                        if (movement > 1) DefinirajLuk(cb, tb);
+                        if (movement > 1)
+                        {
+                            tb.ArcDefinedWithR = SimpleToolPath.DefinirajLuk(cb, CNCControl, tb.LineNo, tb.StartPoint, tb.EndPoint, plane, movement,
+                                                                             mGreske, out Point3d Centar, out double R);
+                            tb.ArcCenterPoint = Centar;
+                            tb.ArcRadius = Math.Abs(R);
+                        }
                         if (toolNo == 0) DodajAlat(0);
                     }
                     if (d > 0) DodajKorekciju(toolNo, d);
@@ -202,37 +208,6 @@ namespace CommonClasses
                 mDodatnoVrijeme.Add(Dodatno);
             }
             ActiveBlock = mBlocks.Count - 1;
-        }
-
-        /// <summary>
-        /// As in SimpleToolPath: the centre from R or from I, J, K (offsets from the start unless
-        /// Simple_IJK_ABS), on the start point's level of the plane normal.
-        /// </summary>
-        private void DefinirajLuk(CNCBlock cb, AdvancedToolPathBlock tb)
-        {
-            int plane = tb.ActiveBlockPlane;
-            Point3d S = tb.StartPoint;
-            double r = 0;
-            if (cb.Contains(CNCControl.Simple_R, ref r))
-            {
-                string Greska = "";
-                PointF C = Funkcije.ArcCenter(SimpleToolPath.URavnini(S, plane), SimpleToolPath.URavnini(tb.EndPoint, plane), r, tb.Movement, ref Greska);
-                if (Greska != "") { mGreske.Add("Line " + tb.LineNo.ToString() + ": " + Greska); }
-                tb.ArcCenterPoint = SimpleToolPath.IzRavnine(C, SimpleToolPath.Normala(S, plane), plane);
-                tb.ArcRadius = Math.Abs(r);
-                tb.ArcDefinedWithR = true;
-            }
-            else
-            {
-                double ii = 0, jj = 0, kk = 0;
-                bool hasI = cb.Contains("I", ref ii);
-                bool hasJ = cb.Contains("J", ref jj);
-                bool hasK = cb.Contains("K", ref kk);
-                Point3d C = CNCControl.Simple_IJK_ABS ? new Point3d(hasI ? ii : S.X, hasJ ? jj : S.Y, hasK ? kk : S.Z)
-                                                      : new Point3d(S.X + ii, S.Y + jj, S.Z + kk);
-                tb.ArcCenterPoint = SimpleToolPath.IzRavnine(SimpleToolPath.URavnini(C, plane), SimpleToolPath.Normala(S, plane), plane);
-                tb.ArcRadius = Funkcije.PointDistance(SimpleToolPath.URavnini(C, plane), SimpleToolPath.URavnini(S, plane));
-            }
         }
 
         public AdvancedToolPathBlock ToolPathBlock(int i)
@@ -354,7 +329,7 @@ namespace CommonClasses
             int Kor = AssignedCorrection(ToolIndex, IndexOfCorrection(ToolIndex, Blok.D));
             string Kljuc = Alat.ToString() + "/" + Kor.ToString();
             if (!Radijusi.ContainsKey(Kljuc))
-                Radijusi[Kljuc] = Funkcije.LoadCorDataFromTool(Alat, Kor, mDBPath).R;
+                Radijusi[Kljuc] = Funkcije.FindToolRadius(Alat, Kor, mDBPath);
             return Radijusi[Kljuc];
         }
 
@@ -461,12 +436,8 @@ namespace CommonClasses
                 PointF PS = SimpleToolPath.URavnini(S, Plane), PE = SimpleToolPath.URavnini(E, Plane);
                 PointF PC = SimpleToolPath.URavnini(Blok.ArcCenterPoint, Plane);
                 float NS = (float)SimpleToolPath.Normala(S, Plane), NE = (float)SimpleToolPath.Normala(E, Plane);
-                Tocke = (Blok.Movement == 2) ? Funkcije.Generiraj3DTockeLukaCW(PS, PE, PC, NS, NE, R, 17)
-                                             : Funkcije.Generiraj3DTockeLukaCCW(PS, PE, PC, NS, NE, R, 17);
-                for (int k = 0; k < Tocke.Count; k++)
-                {
-                    Tocke[k] = SimpleToolPath.IzRavnine(new PointF((float)Tocke[k].X, (float)Tocke[k].Y), Tocke[k].Z, Plane);
-                }
+                Tocke = (Blok.Movement == 2) ? Funkcije.Generiraj3DTockeLukaCW(PS, PE, PC, NS, NE, R, Plane)
+                                             : Funkcije.Generiraj3DTockeLukaCCW(PS, PE, PC, NS, NE, R, Plane);
             }
             else
             {

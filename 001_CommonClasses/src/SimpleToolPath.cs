@@ -129,7 +129,10 @@ namespace CommonClasses
                         tb.MovingInPlane = Normala(tb.StartPoint, plane) == Normala(tb.EndPoint, plane);
                         if (movement > 1)
                         {
-                            DefinirajLuk(cb, tb);
+                            tb.ArcDefinedWithR = DefinirajLuk(cb, CNCControl, tb.LineNo, tb.StartPoint, tb.EndPoint, plane, movement, mGreske,
+                                                              out Point3d Centar, out double R);
+                            tb.ArcCenterPoint = Centar;
+                            tb.ArcRadius = R;
                         }
                     }
                 }
@@ -171,38 +174,31 @@ namespace CommonClasses
 
         /// <summary>
         /// The centre comes from R (a negative R gives the arc over 180 degrees) or from I, J, K,
-        /// which are offsets from the start point unless Simple_IJK_ABS is set. The centre keeps
-        /// the start point's coordinate on the plane normal.
+        /// which are offsets from the start point S unless Simple_IJK_ABS is set. The centre keeps
+        /// S's coordinate on the plane normal. R is the programmed R or the centre's distance from
+        /// S; returns whether the arc is defined with R.
         /// </summary>
-        private void DefinirajLuk(CNCBlock cb, SimpleToolPathBlock tb)
+        internal static bool DefinirajLuk(CNCBlock cb, cncControl Control, int LineNo, Point3d S, Point3d E, int plane, int movement,
+                                          List<string> Greske, out Point3d Centar, out double R)
         {
-            int plane = tb.ActiveBlockPlane;
-            double r = 0;
-            if (cb.Contains(CNCControl.Simple_R, ref r))
+            R = 0;
+            if (cb.Contains(Control.Simple_R, ref R))
             {
                 string Greska = "";
-                PointF C = Funkcije.ArcCenter(URavnini(tb.StartPoint, plane), URavnini(tb.EndPoint, plane), r, tb.Movement, ref Greska);
-                if (Greska != "") { mGreske.Add("Line " + tb.LineNo.ToString() + ": " + Greska); }
-                tb.ArcCenterPoint = IzRavnine(C, Normala(tb.StartPoint, plane), plane);
-                tb.ArcRadius = r;
-                tb.ArcDefinedWithR = true;
+                PointF C = Funkcije.ArcCenter(URavnini(S, plane), URavnini(E, plane), R, movement, ref Greska);
+                if (Greska != "") { Greske.Add("Line " + LineNo.ToString() + ": " + Greska); }
+                Centar = IzRavnine(C, Normala(S, plane), plane);
+                return true;
             }
-            else
-            {
-                Point3d S = tb.StartPoint;
-                double ii = 0, jj = 0, kk = 0;
-                bool hasI = cb.Contains("I", ref ii);
-                bool hasJ = cb.Contains("J", ref jj);
-                bool hasK = cb.Contains("K", ref kk);
-                Point3d C;
-                if (CNCControl.Simple_IJK_ABS)
-                    C = new Point3d(hasI ? ii : S.X, hasJ ? jj : S.Y, hasK ? kk : S.Z);
-                else
-                    C = new Point3d(S.X + ii, S.Y + jj, S.Z + kk);
-                tb.ArcCenterPoint = IzRavnine(URavnini(C, plane), Normala(S, plane), plane);
-                tb.ArcRadius = Funkcije.PointDistance(URavnini(C, plane), URavnini(S, plane));
-                tb.ArcDefinedWithR = false;
-            }
+            double ii = 0, jj = 0, kk = 0;
+            bool hasI = cb.Contains("I", ref ii);
+            bool hasJ = cb.Contains("J", ref jj);
+            bool hasK = cb.Contains("K", ref kk);
+            Point3d C3 = Control.Simple_IJK_ABS ? new Point3d(hasI ? ii : S.X, hasJ ? jj : S.Y, hasK ? kk : S.Z)
+                                                : new Point3d(S.X + ii, S.Y + jj, S.Z + kk);
+            Centar = IzRavnine(URavnini(C3, plane), Normala(S, plane), plane);
+            R = Funkcije.PointDistance(URavnini(C3, plane), URavnini(S, plane));
+            return false;
         }
 
         public SimpleToolPathBlock ToolPathBlock(int i)
@@ -794,13 +790,11 @@ namespace CommonClasses
             if (A.Movement < 2 && N.Movement < 2)
                 Sjecista = Pravac(SiroviA, Plane).Intersection(Pravac(N, Plane));
             else if (A.Movement < 2)
-                Sjecista = Krug(N, Plane).Intersection(Pravac(SiroviA, Plane));
+                Sjecista = LukBloka(N, Plane).Intersection(Pravac(SiroviA, Plane));
             else if (N.Movement < 2)
-                Sjecista = Krug(A, Plane).Intersection(Pravac(N, Plane));
+                Sjecista = LukBloka(A, Plane).Intersection(Pravac(N, Plane));
             else
-                Sjecista = Krug(A, Plane).Intersection(Krug(N, Plane));
-            if (A.Movement > 1) Sjecista = LukBloka(A, Plane).TockeNaLuku(Sjecista);
-            if (N.Movement > 1) Sjecista = LukBloka(N, Plane).TockeNaLuku(Sjecista);
+                Sjecista = LukBloka(A, Plane).Intersection(LukBloka(N, Plane));
 
             if (Sjecista.Length > 0)
             {
@@ -838,11 +832,6 @@ namespace CommonClasses
         private static Luk LukBloka(SimpleToolPathBlock B, int Plane)
         {
             return new Luk(URavnini(B.ArcCenterPoint, Plane), URavnini(B.StartPoint, Plane), URavnini(B.EndPoint, Plane), B.ArcRadius, B.Movement);
-        }
-
-        private static Kruznica Krug(SimpleToolPathBlock B, int Plane)
-        {
-            return new Kruznica(URavnini(B.ArcCenterPoint, Plane), Math.Abs(B.ArcRadius));
         }
 
         /// <summary>
