@@ -9,12 +9,9 @@ namespace CommonClasses
         public cTempDrawnElement DrawnElement;
         public int BrojDecimala;
 
-        private OpenGL_2D_control ParentControl;
-
         public frmEditZeroPoint(OpenGL_2D_control pf)
         {
             InitializeComponent();
-            this.ParentControl = pf;
         }
 
         private void frmEditZeroPoint_Load(object sender, EventArgs e)

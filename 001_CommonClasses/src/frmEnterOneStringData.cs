@@ -24,7 +24,7 @@ namespace CommonClasses
         }
 
         /// <summary>
-        /// The answer box filters typed and pasted characters by this type, as MyTextBox does.
+        /// The characters the answer box accepts, typed or pasted.
         /// </summary>
         public InputType InputDataType
         {

@@ -13,7 +13,6 @@ namespace CommonClasses
         public frmVectorDefinition(string Vektor)
         {
             InitializeComponent();
-            Result = Vektor;
             Vector3d V = Vector3d.FromString(Vektor);
             txtX.Text = Funkcije.DoubleToString(V.X);
             txtY.Text = Funkcije.DoubleToString(V.Y);
