@@ -13,22 +13,13 @@ namespace Tests
 {
     // The 2D contour editor as the program opens it: Modify > Edit 2D Contour... of the editor window, its menus,
     // toolbar, keys and context menu, with clicks on the GL view raised through the view's own mouse handlers.
-    public class ContourEditorJobTests : IDisposable
+    public class ContourEditorJobTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
         Form Ed;
         OpenGL_2D_control GL;
 
         // A 40 x 30 rectangle at Z-1, counterclockwise from X0 Y0: bottom, right, top, left.
         const string Rectangle = "G0 X0 Y0 Z5\nG1 Z-1 F100\nG1 X40\nY30\nX0\nY0\nG0 Z5\n";
-
-        public ContourEditorJobTests() { Main.Show(); }
-
-        public void Dispose()
-        {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
-        }
 
         // The program leaves the editor and its dialogs undisposed; their finalizers would lay out disposed forms.
         static void Dispose(Form f)
@@ -36,8 +27,6 @@ namespace Tests
             foreach (Form owned in f.OwnedForms) Dispose(owned);
             f.Dispose();
         }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         // Opens the editor on the child's code, all of it selected, and runs the work in it; the work leaves it. The
         // editor is found as Answer finds a dialog, without its 15 s limit for the whole session; a dialog that the

@@ -10,23 +10,8 @@ using static Tests.Ui;
 namespace Tests
 {
     // The editor's Edit menu and the simple Insert items, reached through the main window's menu, toolbars and status bar.
-    public class EditJobTests : IDisposable
+    public class EditJobTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
-
-        public EditJobTests()
-        {
-            Main.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
-        }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
-
         // A menu item of the main menu (frmChild's menus merged into it), found by its texts.
         void Menu(params string[] path)
         {

@@ -11,23 +11,12 @@ using static Tests.Ui;
 namespace Tests
 {
     // Editor > Insert jobs that write code, on the shipped machine's templates.
-    public class InsertJobTests : IDisposable
+    public class InsertJobTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
-
         public InsertJobTests()
         {
-            Main.Show();
             SelectMachine(Main, "Fanuc Vertical Mill");
         }
-
-        public void Dispose()
-        {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
-        }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         string Code { get { return Child.cncProgram.Text; } }
 

@@ -10,29 +10,24 @@ using static Tests.Ui;
 namespace Tests
 {
     // Machines (Simulation > Edit CNC Machines... and the OLD setup) and choosing tools from the tool database.
-    public class MachineJobTests : IDisposable
+    public class MachineJobTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
         const string Machines = "Machines";
         readonly string Temp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public MachineJobTests()
         {
             Funkcije.DirectoryCopy(Machines, Temp + "/Machines", true);
-            Main.Show();
         }
 
         // The shipped machine comes back as it was; machines the tests made go.
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
+            base.Dispose();
             Directory.Delete(Machines, true);
             Funkcije.DirectoryCopy(Temp + "/Machines", Machines, true);
             Directory.Delete(Temp, true);
         }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         static string[] Listed(Form f)
         {

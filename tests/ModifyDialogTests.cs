@@ -11,9 +11,8 @@ using static Tests.Ui;
 namespace Tests
 {
     // frmModifyCode opened from frmChild's Modify menu on the selected program, with the shipped Fanuc machine.
-    public class ModifyDialogTests : IDisposable
+    public class ModifyDialogTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
         readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         // A square from (5,5) to (15,15) whose top side is a half circle.
@@ -21,19 +20,15 @@ namespace Tests
 
         public ModifyDialogTests()
         {
-            Main.Show();
             SelectMachine(Main, "Fanuc Vertical Mill");
             Directory.CreateDirectory(Dir);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
+            base.Dispose();
             Directory.Delete(Dir, true);
         }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         static tkOpenGL.tkOpenGL View(Form f) { return Get<tkOpenGL.tkOpenGL>(f, "tkView"); }
 

@@ -11,24 +11,18 @@ using static Tests.Ui;
 namespace Tests
 {
     // Modify and Tools jobs that rewrite the program, run on a program in the editor with the shipped Fanuc machine.
-    public class ModifyJobTests : IDisposable
+    public class ModifyJobTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
-
         public ModifyJobTests()
         {
-            Main.Show();
             SelectMachine(Main, "Fanuc Vertical Mill");
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             SetProgram("b5AxisEnabled", false);
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
+            base.Dispose();
         }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
 
         // Puts the code into the editor and selects all of it, then runs the job.
         string Job(string code, string item, params Tuple<string, Action<Form>>[] steps)

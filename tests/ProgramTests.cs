@@ -9,23 +9,8 @@ using static Tests.Ui;
 namespace Tests
 {
     // The program behind the licence dialog: its main window and a program in an editor window.
-    public class ProgramTests : IDisposable
+    public class ProgramTests : ProgramFixture
     {
-        readonly MainBehindLicence Main = new MainBehindLicence();
-
-        public ProgramTests()
-        {
-            Main.Show();
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in Main.MdiChildren) f.Dispose();
-            Main.Dispose();
-        }
-
-        frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
-
         [Fact]
         public void OpensAProgramTakesTheShippedMachineAndSavesItBack()
         {

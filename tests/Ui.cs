@@ -185,4 +185,23 @@ namespace Tests
             Ui.SetProgram("STLstorage", new cSTLstorage());
         }
     }
+
+    // The main window behind the licence dialog, shown for each test and closed with its programs after it.
+    public class ProgramFixture : IDisposable
+    {
+        protected readonly MainBehindLicence Main = new MainBehindLicence();
+
+        public ProgramFixture()
+        {
+            Main.Show();
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in Main.MdiChildren) f.Dispose();
+            Main.Dispose();
+        }
+
+        protected frmChild Child { get { return (frmChild)Main.ActiveMdiChild; } }
+    }
 }
