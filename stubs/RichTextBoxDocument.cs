@@ -39,10 +39,12 @@ namespace PrintPreviewRichTextBox
             int perPage = Math.Max(1, (int)(r.Height / lh) - 1);
             int pages = Math.Max(1, (lines.Length + perPage - 1) / perPage);
             Page++;
-            StringFormat clip = new StringFormat(StringFormatFlags.NoWrap);
+            // Mono prints no text drawn into a layout rectangle, and its printer takes hundredths of an inch
+            // as points: the text is drawn at points, scaled to the printed page (the preview is as it is).
+            float k = PrintController.IsPreview ? 1 : 0.72f;
             for (int i = 0; i < perPage && Line < lines.Length; i++, Line++)
             {
-                e.Graphics.DrawString(lines[Line], font, Brushes.Black, new RectangleF(r.Left, r.Top + i * lh, r.Width, lh), clip);
+                e.Graphics.DrawString(lines[Line], font, Brushes.Black, k * r.Left, k * (r.Top + i * lh));
             }
             if (Footer != null)
             {
@@ -50,7 +52,7 @@ namespace PrintPreviewRichTextBox
                 StringAlignment[] align = { StringAlignment.Near, StringAlignment.Center, StringAlignment.Far };
                 for (int i = 0; i < parts.Length && i < align.Length; i++)
                 {
-                    e.Graphics.DrawString(parts[i], font, Brushes.Black, new RectangleF(r.Left, r.Bottom - lh, r.Width, lh), new StringFormat { Alignment = align[i] });
+                    e.Graphics.DrawString(parts[i], font, Brushes.Black, new PointF(k * (r.Left + r.Width * i / 2f), k * (r.Bottom - lh)), new StringFormat { Alignment = align[i] });
                 }
             }
             e.HasMorePages = Line < lines.Length;

@@ -85,14 +85,15 @@ namespace Tests
             return On(form, f => AllControls(f).OfType<Button>().First(b => b.Text == button).PerformClick());
         }
 
-        // Waits for the PDF printer to write as many new files as were printed (Mono names them all "Untitled") and removes them.
-        static void Printed(int count, Action print)
+        // Waits for the PDF printer's new files (Mono names them all "Untitled") to read each text (pdftotext), then removes them.
+        static void Printed(Action print, params string[] texts)
         {
             string[] before = Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder) : new string[0];
             print();
             Func<string[]> added = () => Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder).Except(before).ToArray() : new string[0];
-            for (int i = 0; i < 150 && added().Length < count; i++) Thread.Sleep(200);
-            Assert.Equal(count, added().Length);
+            Func<string> read = () => string.Concat(added().Select(pdf => Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }).StandardOutput.ReadToEnd()));
+            for (int i = 0; i < 150 && !texts.All(read().Contains); i++) Thread.Sleep(200);
+            foreach (string text in texts) Assert.Contains(text, read());
             foreach (string pdf in added()) File.Delete(pdf);
         }
 
@@ -185,12 +186,13 @@ namespace Tests
         [Fact]
         public void PrintQuickPrintAndPrintAllWriteToThePrinter()
         {
-            string[] files = { NewFile(), NewFile() };
+            string[] files = { NewFile("N10 G0 X1\r\nN20 G1 Y2\r\n"), NewFile("N30 G0 Z3\r\n") };
+            Func<int, string> name = i => Path.GetFileName(files[i]);
             Main.OtvoriNovuChildFormu(files[0]);
-            Printed(1, () => Answer(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")));
-            Printed(1, () => ClickMenu(Main, "toolPrint"));
+            Printed(() => Answer(() => ClickMenu(Main, "mnuPrint"), Press("DialogForm", "OK")), "N10 G0 X1", "N20 G1 Y2", name(0), "Page 1 of 1");
+            Printed(() => ClickMenu(Main, "toolPrint"), "N10 G0 X1", "N20 G1 Y2", name(0), "Page 1 of 1");
             Main.OtvoriNovuChildFormu(files[1]);
-            Printed(3, () => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")));
+            Printed(() => Answer(() => ClickMenu(Main, "mnuPrintAll"), Press("DialogForm", "OK")), "Untitled1", name(0), "N20 G1 Y2", name(1), "N30 G0 Z3");
         }
 
         [Fact]
