@@ -166,6 +166,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ExitAsksForTheChangedProgramAndCancelKeepsIt()
+        {
+            ClickMenu(Main, "mnuNew");
+            Child.cncProgram.InsertText("M30\n", true);
+            Answer(() => ClickMenu(Main, "mnuExit"), MessageBoxAnswer("Cancel"));
+            Assert.True(Main.Visible);
+            Assert.Equal("M30\n", Child.cncProgram.Text);
+            Answer(() => ClickMenu(Main, "mnuExit"), MessageBoxAnswer("No"));
+            Assert.True(Main.IsDisposed);
+        }
+
+        [Fact]
         public void PageSetupIsKeptAndThePreviewUsesIt()
         {
             Answer(() => ClickMenu(Main, "mnuPageSetup"), On("DialogForm", f =>

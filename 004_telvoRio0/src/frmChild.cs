@@ -309,7 +309,7 @@ namespace telvoRio._0
             }
             // This runs whether or not the close was cancelled, so the main menus always reflect
             // the current state.
-            frmMain roMama = (frmMain)ParentForm;
+            frmMain roMama = (frmMain)MdiParent;
             roMama.UpdateMenus();
         }
 

@@ -754,7 +754,7 @@ namespace telvoRio._0
 
         private void mnuExit_Click(object sender, System.EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
 
         private void KorigirajChildIkonu()
