@@ -168,6 +168,7 @@ namespace Tests
         [Fact]
         public void ExitAsksForTheChangedProgramAndCancelKeepsIt()
         {
+            // A new program stands after the main window in Application.OpenForms, as programs do behind the licence dialog.
             ClickMenu(Main, "mnuNew");
             Child.cncProgram.InsertText("M30\n", true);
             Answer(() => ClickMenu(Main, "mnuExit"), MessageBoxAnswer("Cancel"));
