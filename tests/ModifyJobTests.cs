@@ -109,6 +109,8 @@ namespace Tests
             Assert.Equal("G1 X5 Y1\nG1 X3 Y3\nG1 X-2 Y2", Job("G1 X5 Y1\nG1 X-2 Y2\nG1 X3 Y3", "mnuSortByRegValue",
                 On("frmSortByRegValue", f => { Get<RadioButton>(f, "optDescending").Checked = true; Click(f, "cmdOK"); })));
             Assert.Equal("G1 X-2 Y2\nG1 X3 Y3\nG1 X5 Y1", Job("G1 X5 Y1\nG1 X-2 Y2\nG1 X3 Y3", "mnuSortByRegValue", On("frmSortByRegValue", f => Click(f, "cmdOK"))));
+            // The selection's final line break is no block and stays at the end.
+            Assert.Equal("N20 X-5\nN30 X12.5\nN10 X30\n", Job("N10 X30\nN20 X-5\nN30 X12.5\n", "mnuSortByRegValue", On("frmSortByRegValue", f => Click(f, "cmdOK"))));
             Assert.Equal("G1 X5", Job("G1 X5", "mnuSortByRegValue",
                 On("frmSortByRegValue", f => { Get<TextBox>(f, "txtRegister").Text = "Q"; Click(f, "cmdOK"); Click(f, "cmdCancel"); }),
                 Says("There is no register Q in a selection!")));

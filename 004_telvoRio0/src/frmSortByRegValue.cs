@@ -29,14 +29,16 @@ namespace telvoRio._0
         {
             // For register "X" the pattern is X[-+]?[0-9.]+, searched outside comments only.
             string Registar = txtRegister.Text.Trim();
-            Parser Parser = new Parser(OriginalCode);
+            // A selection's final line break ends its last block: the empty piece after it is no block.
+            bool ZavrsavaPrijelomom = OriginalCode.EndsWith("\n");
+            Parser Parser = new Parser(ZavrsavaPrijelomom ? OriginalCode.Substring(0, OriginalCode.Length - 1) : OriginalCode);
             Parser.LoadCommentsFromLists(CNCControl.CommentStarts, CNCControl.CommentEnds);
             Parser.LoadCommand(1, Regex.Escape(Registar) + @"[-+]?[0-9.]+", Registar.Length);
             Parser.ParseCode();
 
             if (Parser.SortBlocksByRegisterValue(1, optDescending.Checked))
             {
-                ProcesiraniKod = Parser.ModifiedCode();
+                ProcesiraniKod = Parser.ModifiedCode() + (ZavrsavaPrijelomom ? "\n" : "");
                 DialogResult = DialogResult.OK;
                 Close();
             }
