@@ -174,6 +174,21 @@ namespace Tests
         }
 
         [Fact]
+        public void TheMoveThatChangesTheWorkOffsetStartsWhereTheToolStands()
+        {
+            string nc = Path.Combine(Dir, "offsets.nc");
+            File.WriteAllText(nc, "N20 G0 G90 G54 X0 Y0 Z5 S1000 M3\r\nN30 G1 Z-1 F100\r\nN40 X20\r\nN50 G2 X30 Y10 I0 J10\r\nN60 T2 M6\r\nN70 G0 G55 X0 Y0 Z5\r\nN100 M30\r\n");
+            Open(nc);
+            Simulate(w =>
+            {
+                Tab(w, 3);
+                Get<NumericUpDown>(w, "numZeroX").Value = 100;
+                Point3d start = w.OrigPath.ToolPathBlock(5).ToolPathMoves[0].ToolpathPoint;
+                Assert.Equal(new[] { 130.0, 10, -1, 130.52 }, new[] { start.X, start.Y, start.Z, Math.Round(w.OrigPath.TotalBlockMoveLength(5), 2) });
+            });
+        }
+
+        [Fact]
         public void AssignsDatabaseToolsWithColourAndSetupAngle()
         {
             Directory.CreateDirectory(Lathe);

@@ -375,7 +375,8 @@ namespace CommonClasses
         /// <summary>
         /// Rebuilds every block's moves, lengths and times. A point goes from program coordinates
         /// through the tool orientation (with RotateCoordSystemWithTool), the block's zero offset
-        /// (X, Y, Z + W) and the table angle (about the rotary axis through the origin) into the
+        /// (X, Y, Z + W; the start point takes the one it was reached under, the previous moving
+        /// block's) and the table angle (about the rotary axis through the origin) into the
         /// frame of the table. Arcs are drawn in 36 segments and table turns in steps of at most 5
         /// degrees. The first moving block, whose start is not known, holds only its end point.
         /// </summary>
@@ -384,6 +385,7 @@ namespace CommonClasses
             IzracunajGibanjeCentraAlata();
             Vector3d OsStola = Funkcije.GetVectorFromRotationAxis(CNCControl.Simple_RotaryAxis);
             double UkupnoVrijeme = 0;
+            int NulaPrije = 54;
 
             for (int i = 0; i < mBlocks.Count; i++)
             {
@@ -398,13 +400,14 @@ namespace CommonClasses
                     {
                         double Udio = (Tocke.Count > 1) ? (double)k / (Tocke.Count - 1) : 1;
                         double Kut = Funkcije.Medjuvrijednost(Blok.Table_StartPos, Blok.Table_EndPos, Udio);
-                        Blok.DodajToolPathMove(Tocke[k], UStol(Tocke[k], Blok, Kut, OsStola), TockeTC[k], UStol(TockeTC[k], Blok, Kut, OsStola),
+                        int Nula = (k == 0) ? NulaPrije : Blok.ActiveZeroOffset;
+                        Blok.DodajToolPathMove(Tocke[k], UStol(Tocke[k], Nula, Kut, OsStola), TockeTC[k], UStol(TockeTC[k], Nula, Kut, OsStola),
                                                Kut, Blok.Movement == 0, CNCControl.LinearMoveMaxRapidFeedRate, Blok.Feedrate, DodajTC, false);
                     }
                     if (DisplayToolDiam && Blok.ToolRadius > 0)
                     {
                         // A circle of the tool radius round the end point, square to the tool axis.
-                        Point3d Centar = UStol((Blok.ToolRadiusCompensation > 40) ? Blok.TC_EndPoint : Blok.EndPoint, Blok, Blok.Table_EndPos, OsStola);
+                        Point3d Centar = UStol((Blok.ToolRadiusCompensation > 40) ? Blok.TC_EndPoint : Blok.EndPoint, Blok.ActiveZeroOffset, Blok.Table_EndPos, OsStola);
                         for (int k = 0; k <= 24; k++)
                         {
                             Point3d T = new Point3d(Blok.ToolRadius * Math.Cos(k * Math.PI / 12), Blok.ToolRadius * Math.Sin(k * Math.PI / 12), 0);
@@ -413,6 +416,7 @@ namespace CommonClasses
                             Blok.ToolRepresentationPoints.Add(Tocka);
                         }
                     }
+                    NulaPrije = Blok.ActiveZeroOffset;
                 }
                 Blok.AddToMachiningTime(mDodatnoVrijeme[i]);
                 UkupnoVrijeme += Blok.BlockTime;
@@ -450,11 +454,11 @@ namespace CommonClasses
             return Tocke;
         }
 
-        private Point3d UStol(Point3d P, AdvancedToolPathBlock Blok, double KutStola, Vector3d OsStola)
+        private Point3d UStol(Point3d P, int ZeroOffset, double KutStola, Vector3d OsStola)
         {
             Point3d M = P;
             if (RotateCoordSystemWithTool) ToolOrientation.Rotate(ref M);
-            int Nula = Blok.ActiveZeroOffset - 54;
+            int Nula = ZeroOffset - 54;
             if (Nula >= 0 && Nula < mNulTocke.Count && mNulTocke[Nula].AxesValues.Count > 3)
             {
                 List<double> V = mNulTocke[Nula].AxesValues;
