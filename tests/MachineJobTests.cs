@@ -251,19 +251,32 @@ namespace Tests
                         ClickMenu(b, item + "ToolStripMenuItem");
                     tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
                     Get<TextBox>(b, "txtName").Text = "Base";
-                    Get<TextBox>(b, "txt1").Text = "300";
+                    Get<TextBox>(b, "txt1").Text = "500";
+                    Get<TextBox>(b, "txt2").Text = "400";
+                    Get<TextBox>(b, "txt3").Text = "100";
                     foreach (int group in new[] { 0, 1, 2 })
                     {
                         tree.SelectedNode = tree.Nodes[0].Nodes[group].Nodes[1];
                         ClickMenu(b, new[] { "deleteElement", "deleteJoint", "deleteAxis" }[group] + "ToolStripMenuItem");
                     }
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                    ClickMenu(b, "moveElementDownToolStripMenuItem");
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[2];
+                    ClickMenu(b, "moveElementUpToolStripMenuItem");
+                    // The scene zoomed out to show the whole base: the view's image has the base below its middle and
+                    // the background in its corner.
+                    tree.SelectedNode = tree.Nodes[0].Nodes[3];
+                    Get<NumericUpDown>(b, "numZoom").Value = 600;
+                    tkOpenGL.tkOpenGL view = Get<tkOpenGL.tkOpenGL>(b, "tkView");
+                    Assert.NotEqual(view.BackColor.ToArgb(), OpenGLViewTests.Pixel(view.Width / 2, view.Height / 3).ToArgb());
+                    Assert.Equal(view.BackColor.ToArgb(), OpenGLViewTests.Pixel(2, 2).ToArgb());
                     ClickMenu(b, "saveMachineToolStripMenuItem");
                     ClickMenu(b, "exitToolStripMenuItem");
                 }));
                 cncMachine m = cncMachine.LoadMachine(old + "/Old Mill/machine.xml");
                 Assert.Equal(new object[] { "Old Mill", "Fanuc 0i", 1, 1 }, new object[] { m.MachineName, m.MachineControl, m.NoOfAxes, m.NoOfJoints });
-                Assert.Equal(new[] { "tkCNC_MKS", "tkCNC_WKS", "tkCNC_SWKS", "tkCNC_ToolPath", "Base", "Workpiece Mount Point 1", "Tool Mount Point 1" }, m.Elements.Select(e => e.Name));
-                Assert.Equal(300, m.Elements[4].Param1);
+                Assert.Equal(new[] { "tkCNC_MKS", "tkCNC_WKS", "tkCNC_SWKS", "tkCNC_ToolPath", "Workpiece Mount Point 1", "Tool Mount Point 1", "Base" }, m.Elements.Select(e => e.Name));
+                Assert.Equal(500, m.Elements[6].Param1);
                 Get<ListBox>(f, "lstMachines").SelectedIndex = 0;
                 Answer(() => Click(f, "cmdEdit"), On("frmMachineBuilder", b =>
                 {
@@ -280,7 +293,7 @@ namespace Tests
                 Assert.Equal(new[] { "Old Mill 2" }, Get<ListBox>(f, "lstMachines").Items.Cast<string>());
                 Click(f, "cmdClose");
             }));
-            Assert.Equal(new[] { "Base", "Tool Mount Point 1" }, cncMachine.LoadMachine(old + "/Old Mill 2/machine.xml").Elements.Skip(4).Select(e => e.Name));
+            Assert.Equal(new[] { "Workpiece Mount Point 1", "Base" }, cncMachine.LoadMachine(old + "/Old Mill 2/machine.xml").Elements.Skip(4).Select(e => e.Name));
         }
 
         // A tool database of its own, with tool 7 beside the shipped tool 1.

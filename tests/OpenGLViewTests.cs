@@ -108,7 +108,7 @@ namespace Tests
             Assert.Equal(0.55 * System.Math.Sqrt(System.Math.Pow(10 + 10 * System.Math.Sqrt(2), 2) + 800 + 6 * 6), view.Zoom, 3);
         }
 
-        static Color Pixel(int x, int y)
+        internal static Color Pixel(int x, int y)
         {
             byte[] p = new byte[4];
             GL.ReadPixels(x, y, 1, 1, PixelFormat.Rgba, PixelType.UnsignedByte, p);

@@ -903,7 +903,7 @@ CommonClasses.Rot3D Rot = TempMachine.Elements[index].Rotation.Copy();
 		{
 			if (IndeksiSelekcije[1] == 0 & SelLevel == 2)
 			{
-				int N = IndeksiSelekcije[2];
+				int N = IndeksiSelekcije[2] - 4;
 				if (N > 0)
 				{
 					int newN = N - 1;
@@ -922,7 +922,7 @@ CommonClasses.Rot3D Rot = TempMachine.Elements[index].Rotation.Copy();
 		{
 			if (IndeksiSelekcije[1] == 0 & SelLevel == 2)
 			{
-				int N = IndeksiSelekcije[2];
+				int N = IndeksiSelekcije[2] - 4;
 				if (N < treMachine.Nodes[0].Nodes[0].LastNode.Index)
 				{
 					int newN = N + 1;
@@ -959,14 +959,14 @@ CommonClasses.Rot3D Rot = TempMachine.Elements[index].Rotation.Copy();
 			}
 			
 			// The first element cannot move up.
-			if (IndeksiSelekcije[1] == 0 & SelLevel == 2 & IndeksiSelekcije[2] > 0)
+			if (IndeksiSelekcije[1] == 0 & SelLevel == 2 & IndeksiSelekcije[2] > 4)
 			{
 				moveElementUpToolStripMenuItem.Enabled = true;
 			}
 			
 			// The && means LastNode is read only when an element is selected, so the elements
 			// group has at least one child here.
-			if (IndeksiSelekcije[1] == 0 & SelLevel == 2 && IndeksiSelekcije[2] < treMachine.Nodes[0].Nodes[0].LastNode.Index)
+			if (IndeksiSelekcije[1] == 0 & SelLevel == 2 && IndeksiSelekcije[2] - 4 < treMachine.Nodes[0].Nodes[0].LastNode.Index)
 			{
 				moveElementDownToolStripMenuItem.Enabled = true;
 			}
