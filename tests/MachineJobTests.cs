@@ -263,12 +263,9 @@ namespace Tests
                     ClickMenu(b, "moveElementDownToolStripMenuItem");
                     tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[2];
                     ClickMenu(b, "moveElementUpToolStripMenuItem");
-                    // The scene zoomed out to show the whole base: the view's image has the base below its middle and
-                    // the background in its corner.
-                    tree.SelectedNode = tree.Nodes[0].Nodes[3];
-                    Get<NumericUpDown>(b, "numZoom").Value = 600;
+                    // A new machine's view shows the base round its middle and the background in its corner.
                     tkOpenGL.tkOpenGL view = Get<tkOpenGL.tkOpenGL>(b, "tkView");
-                    Assert.NotEqual(view.BackColor.ToArgb(), OpenGLViewTests.Pixel(view.Width / 2, view.Height / 3).ToArgb());
+                    Assert.NotEqual(view.BackColor.ToArgb(), OpenGLViewTests.Pixel(view.Width / 2, view.Height / 2).ToArgb());
                     Assert.Equal(view.BackColor.ToArgb(), OpenGLViewTests.Pixel(2, 2).ToArgb());
                     ClickMenu(b, "saveMachineToolStripMenuItem");
                     ClickMenu(b, "exitToolStripMenuItem");

@@ -53,7 +53,7 @@ namespace Tests
                 else if ((DateTime.Now - start).TotalSeconds > 15)
                 {
                     failure = failure ?? new Exception("Unanswered " + top.GetType().Name + ": " + top.Text + (top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top)));
-                    top.Close();
+                    top.DialogResult = DialogResult.No; // closes without saving what a failed step left
                 }
             };
             t.Start();

@@ -118,12 +118,19 @@ namespace tkOpenGL
         public double PanY { get; set; }
 
         /// <summary>
-        /// Half the height of the view in drawing units at the focus point. Setting it redraws.
+        /// In parallel projection half the height of the view in drawing units at the focus point,
+        /// in perspective the view's vertical angle in degrees. Setting it redraws.
         /// </summary>
         public double Zoom
         {
             get { return mZoom; }
             set { mZoom = value; ReDraw(); }
+        }
+
+        /// <summary>Half the height of the view in drawing units at the focus point.</summary>
+        private double PolaVisine
+        {
+            get { return Perspective ? Distance * Math.Tan(mZoom * Math.PI / 360) : mZoom; }
         }
 
         public bool Perspective { get; set; }
@@ -785,7 +792,7 @@ namespace tkOpenGL
             if (Perspective)
             {
                 double Blizu = Distance / 100;
-                double h = mZoom / Distance * Blizu;
+                double h = PolaVisine / Distance * Blizu;
                 GL.Frustum(-h * Omjer, h * Omjer, -h, h, Blizu, Distance * 100);
             }
             else
@@ -914,7 +921,7 @@ namespace tkOpenGL
         /// </summary>
         private void KoordinatniSustav(bool Boje, double Velicina)
         {
-            float d = (float)(mZoom / 3 * Velicina);
+            float d = (float)(PolaVisine / 3 * Velicina);
             GL.LineWidth(2);
             GL.Begin(PrimitiveType.Lines);
             for (int k = 0; k < 3; k++)
@@ -1164,7 +1171,7 @@ namespace tkOpenGL
             }
             else if (e.Button == MouseButtons.Middle)
             {
-                double S = 2 * mZoom / Math.Max(1, glView.Height);
+                double S = 2 * PolaVisine / Math.Max(1, glView.Height);
                 PanX += dx * S;
                 PanY += dy * S;
             }
