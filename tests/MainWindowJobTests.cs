@@ -46,7 +46,8 @@ namespace Tests
 
         static string NewFile(string text = "G0 X1\r\n")
         {
-            string file = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(Path.GetRandomFileName()) + ".nc");
+            // No "f" in the name: the printed font joins ff, fi and fl into one glyph that pdftotext reads as nothing.
+            string file = Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(Path.GetRandomFileName()).Replace("f", "") + ".nc");
             File.WriteAllText(file, text);
             return file;
         }
