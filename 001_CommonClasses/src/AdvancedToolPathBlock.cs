@@ -265,7 +265,7 @@ namespace CommonClasses
                     {
                         //Vrijeme = c / So + (a - c) / Sk'
                         //c -> S = So
-                        double c = x_ino - X2;
+                        double c = (x_ino - X2) / (X1 - X2) * DuzinaSegmenta;
                         // The segment spans x_ino. The part from X2 to x_ino uses the held speed,
                         // the part from x_ino to X1 uses the speed at its own mean radius, and the
                         // two times are added.
@@ -277,7 +277,7 @@ namespace CommonClasses
                             Vrijeme = c / TableMove * 60; //sec
 
                         //a - c -> S = Sk'
-                        double Whatever = X1 - x_ino;
+                        double Whatever = (X1 - x_ino) / (X1 - X2) * DuzinaSegmenta;
                         double xk = (X1 + x_ino) / 2;
                         double sk = 0;
                         if (xk > 0)
