@@ -304,7 +304,10 @@ namespace CommonClasses
             {
                 using (MemoryStream stream = new MemoryStream(File.ReadAllBytes(Filename)))
                 {
-                    bitmap = (Bitmap)Image.FromStream(stream);
+                    using (Image img = Image.FromStream(stream))
+                    {
+                        bitmap = new Bitmap(img);
+                    }
                 }
             }
             else
@@ -2047,7 +2050,7 @@ namespace CommonClasses
             {
                 P_usi = Funkcije.NadjiTockuSegmenta(P1_usi, P2_usi, Tolerance, k, l, c, Vertikalan, ref n);
                 u1 = P1_usi.Distance(P_usi);
-                double u2 = u1 / u;
+                double u2 = P_usi.Distance(new Point2d(P1i.X, P1i.Y)) / u;
 
                 if (n > 1)
                 {
