@@ -250,29 +250,29 @@ namespace CommonClasses
 
             if (Smjer == 3)
             {
-                // The test angle is moved down one turn only when it is more than a full turn
-                // above Angle1, so it can be compared with the unwrapped range.
-                if (TestKut - Angle1 > 2*Math.PI)
+                // The test angle is moved down one turn only when it is within the tolerance of a
+                // full turn or more above Angle1, so it can be compared with the unwrapped range.
+                if (TestKut - Angle1 > 2*Math.PI - mTolError)
                 {
                     TestKut = TestKut - 2 * Math.PI;
                 }
 
-                // The range check has no tolerance, so points found from circle intersections
-                // right at an end can fall just outside.
-                if (TestKut >= Angle1 && TestKut <= Angle2)
+                // The range check allows the stored tolerance, so points found from circle
+                // intersections right at an end are kept.
+                if (TestKut >= Angle1 - mTolError && TestKut <= Angle2 + mTolError)
                 {
                     return true;
                 }
             }
             else //opcenita se smjer ne provjerava nego se pretpostavlja da je negativna
             {
-                if (Angle1 - TestKut > 2 * Math.PI)
+                if (Angle1 - TestKut > 2 * Math.PI - mTolError)
                 {
                     TestKut = TestKut + 2 * Math.PI;
                 }
 
 
-                if (TestKut >= Angle2 && TestKut <= Angle1)
+                if (TestKut >= Angle2 - mTolError && TestKut <= Angle1 + mTolError)
                 {
                     return true;
                 }
