@@ -543,8 +543,8 @@ namespace CommonClasses
         }
 
         /// <summary>
-        /// Every word whose ID belongs to a loaded command gets the next number, not only block
-        /// numbers. The counter advances per word, not per block. Example: 10 and 10 give 10, 20,
+        /// Only words of the block number commands (IDs 1 to 4) get the next number. The counter
+        /// advances per word, not per block. Example: 10 and 10 give 10, 20,
         /// 30.
         /// </summary>
         public void RenumberBlocks(int StartValue, int StepValue)
@@ -561,7 +561,7 @@ namespace CommonClasses
 
                     for (int k = 0; k < mCommands.Count; k++)
                     {
-                        if (tCNCWord.CNCCommandID == mCommands[k].ID)
+                        if (tCNCWord.CNCCommandID == mCommands[k].ID && mCommands[k].ID >= 1 && mCommands[k].ID <= 4)
                         {
                             IzmjeniTekstBloka(ref TekstBloka, i, j, lCounter.ToString());
                             lCounter += StepValue;
