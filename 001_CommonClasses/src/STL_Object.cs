@@ -46,12 +46,22 @@ namespace CommonClasses
 
 				string Solid=new string(BR.ReadChars(5));
 				
-				// A file starting with the five characters "solid" is treated as text; anything
+				// A file starting with the five characters "solid" is treated as text unless its
+				// length equals 84 bytes plus 50 bytes per triangle counted at byte 80; anything
 				// else, or a failure to read, goes to the binary loader only if the read
 				// succeeded, otherwise IsBinary stays false and the text loader is tried.
 				if(Solid=="solid")
 				{
 					IsBinary=false;
+					if(FS.Length>=84)
+					{
+						FS.Seek(80,SeekOrigin.Begin);
+						uint Count=BR.ReadUInt32();
+						if(84+50*(long)Count==FS.Length)
+						{
+							IsBinary=true;
+						}
+					}
 				}
 				else
 				{
@@ -94,7 +104,7 @@ namespace CommonClasses
 				BR=new BinaryReader(FS);
 
 				//u ovih prvih 80 bytes se nalazi header, ali se on zanemaruje
-				string header=new string(BR.ReadChars(80));
+				string header=System.Text.Encoding.ASCII.GetString(BR.ReadBytes(80));
 
 				//strana koja se sledece ucitava je broj poligona
 				int PolyCount=BR.ReadInt32();
