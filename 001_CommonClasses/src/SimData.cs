@@ -154,6 +154,7 @@ namespace CommonClasses
         public void SaveSimData(String cncProgramPath)
         {
             String Path = Funkcije.BezEkstenzije(cncProgramPath) + ".sim";
+            bool wasChanged = mChanged;
             try
             {
                 mChanged = false;
@@ -171,6 +172,7 @@ namespace CommonClasses
             }
             catch (Exception exc)
             {
+                mChanged = wasChanged;
                 MessageBox.Show("Error saving simulation data: " + Path + "\n" + exc.Message,
                                 "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
