@@ -392,8 +392,20 @@ namespace CommonClasses
                   //linije se ignoriraju odmah
               if (Precision >= Novi.ArcRadius)
                 {
-                    LstTockeZaPovuci.Add(Novi.StartPoint.Copy());
-                    LstTockeZaPovuci.Add(Novi.EndPoint.Copy());
+                    Point3d PS = Novi.StartPoint.Copy();
+                    Point3d PE = Novi.EndPoint.Copy();
+                    if (Novi.ActiveBlockPlane == 18)
+                    {
+                        PS = new Point3d(Novi.StartPoint.Z, Novi.StartPoint.X, Novi.StartPoint.Y);
+                        PE = new Point3d(Novi.EndPoint.Z, Novi.EndPoint.X, Novi.EndPoint.Y);
+                    }
+                    else if (Novi.ActiveBlockPlane == 19)
+                    {
+                        PS = new Point3d(Novi.StartPoint.Y, Novi.StartPoint.Z, Novi.StartPoint.X);
+                        PE = new Point3d(Novi.EndPoint.Y, Novi.EndPoint.Z, Novi.EndPoint.X);
+                    }
+                    LstTockeZaPovuci.Add(PS);
+                    LstTockeZaPovuci.Add(PE);
                 }
               else
                 {
