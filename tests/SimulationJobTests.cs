@@ -84,6 +84,20 @@ namespace Tests
             return file;
         }
 
+        /// <summary>The same facet as a binary STL whose header begins with "solid", as many exporters write it.</summary>
+        static string BinaryStl(string file)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+            {
+                w.Write(System.Text.Encoding.ASCII.GetBytes("solid p".PadRight(80)));
+                w.Write(1u);
+                foreach (float v in new float[] { 0, 0, 1, 0, 0, 0, 10, 0, 0, 0, 10, 0 }) w.Write(v);
+                w.Write((ushort)0);
+            }
+            return file;
+        }
+
         [Fact]
         public void PlaysStopsAndStepsThroughTheSelectionOrTheWholeProgramAtTheChosenSpeed()
         {
@@ -134,7 +148,7 @@ namespace Tests
         [Fact]
         public void PartsAndWorkOffsetsAreSavedWithTheProgramAndReadBack()
         {
-            string block = Stl(Path.Combine(Dir, "parts", "block.stl")), plate = Stl(Path.Combine(Dir, "parts", "plate.stl"));
+            string block = Stl(Path.Combine(Dir, "parts", "block.stl")), plate = BinaryStl(Path.Combine(Dir, "parts", "plate.stl"));
             Open(Nc);
             Simulate(w =>
             {

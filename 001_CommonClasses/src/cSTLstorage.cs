@@ -92,13 +92,20 @@ namespace CommonClasses
             {
                 FileStream f = File.OpenRead(filename);
                 BinaryReader r = new BinaryReader(f);
-                // Only the first 5 characters decide the format: a file starting with "solid" goes
-                // to the text parser, anything else is read as binary. If opening or reading
-                // throws, IsBinary stays false and the text parser gets the file.
+                // A file starting with "solid" goes to the text parser unless its length matches
+                // the binary layout for the facet count at offset 80; anything else is read as
+                // binary. If opening or reading throws, IsBinary stays false and the text parser
+                // gets the file.
                 string text = new string(r.ReadChars(5));
                 if (text == "solid")
                 {
                     IsBinary = false;
+                    if (f.Length >= 84)
+                    {
+                        f.Seek(80, SeekOrigin.Begin);
+                        uint count = r.ReadUInt32();
+                        IsBinary = (84L + 50L * count == f.Length);
+                    }
                 }
                 else
                 {
@@ -142,7 +149,7 @@ namespace CommonClasses
                 f = File.OpenRead(filename);
                 r = new BinaryReader(f);
                 //skip text
-                string text = new string(r.ReadChars(80));
+                r.ReadBytes(80);
                 //obtain lines number
                 Int32 len = r.ReadInt32();
                 //read facets
