@@ -462,6 +462,8 @@ namespace CommonClasses
                     this.UpisiSveUObjektDrawElemAndSend();
                 if (this.DrawnElement.ElemType == TempElementType.Arc)
                     this.CalculateCenterPointofArc();
+                if (this.DrawnElement.ElemType == TempElementType.Arc_Start_Center)
+                    this.CalculateRadiusForArc();
                 if ((this.DrawnElement.ElemType == TempElementType.Circle_Center_Radius) || (this.DrawnElement.ElemType == TempElementType.Circle_Start_Center))
                     this.CalculateCircleRadius();
             }
@@ -477,6 +479,8 @@ namespace CommonClasses
                     this.UpisiSveUObjektDrawElemAndSend();
                 if (this.DrawnElement.ElemType == TempElementType.Arc)
                     this.CalculateCenterPointofArc();
+                if (this.DrawnElement.ElemType == TempElementType.Arc_Start_Center)
+                    this.CalculateRadiusForArc();
             }
         }
 
