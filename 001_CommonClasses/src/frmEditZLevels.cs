@@ -433,6 +433,11 @@ namespace CommonClasses
         }
         private void cmdOK_Click(object sender, EventArgs e)
         {
+            // Enter on the accept button does not raise Leave, so recalculate for the focused field.
+            if (cboLevels.SelectedIndex == 1 && !ControlsLocked && (txtStep.Focused || txtStartZ.Focused || txtEndZ.Focused))
+            {
+                CalculateNoOfPasses();
+            }
             if (!Error)
             {
                 if (cboLevels.SelectedIndex == 0)
