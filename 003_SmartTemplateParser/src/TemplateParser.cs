@@ -62,8 +62,8 @@ namespace SmartTemplateParser
             //2. proverava da li je komentar
             bool JeKomentar;
             JeKomentar = false;
-            if (RadniTag.Length>1)
-                if (RadniTag.Substring(1, 1) == "#")
+            if (RadniTag.Length>0)
+                if (RadniTag.Substring(0, 1) == "#")
                     JeKomentar = true;
 
             if (JeKomentar == false)
