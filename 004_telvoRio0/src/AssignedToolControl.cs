@@ -146,9 +146,9 @@ namespace telvoRio._0
                 {
                     cbo.Items.Add("D" + List[j]);
                 }
-                // Assumes the combo items run D1, D2, … in order, so ACor n sits at index n - 1.
-                // An ACor of 0 gives index -1, which leaves the combo with no selection.
-                int valueindex = C.ACor - 1;
+                // The combo items follow the order of List, so ACor sits at its position in List.
+                // An ACor not in List gives index -1, which leaves the combo with no selection.
+                int valueindex = List.IndexOf(C.ACor);
                 if (valueindex < cbo.Items.Count)
                 {
                     cbo.SelectedIndex = valueindex;
@@ -203,9 +203,8 @@ namespace telvoRio._0
             int idx2 = AssTool.IndexOfAssignedToolCorrection(corr);
             if (idx2 > -1)
             {
-                // Stores the selection as index + 1, the inverse of the mapping used when the rows
-                // are built.
-                AssTool.AssignedToolCorrections[idx2].ACor = (cbo.SelectedIndex + 1);
+                // Stores the register named by the selected item, dropping its leading "D".
+                AssTool.AssignedToolCorrections[idx2].ACor = (cbo.SelectedIndex < 0) ? 0 : Funkcije.StringToInt(cbo.SelectedItem.ToString().Substring(1));
             }
             OnToolChanged(System.EventArgs.Empty);
         }
