@@ -41,9 +41,10 @@ namespace telvoRio._0
                 DialogResult q = MessageBox.Show("Do you want to save changed color configuration?\nIf you answer 'No', default color configuration will be used!", "Question?", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (q == DialogResult.Yes)
                 {
-                    // If the name dialog is cancelled here, the combo text stays empty, and that
-                    // empty name is what gets stored below.
+                    // If the name dialog is cancelled here, the combo text stays empty, and the
+                    // dialog stays open with nothing written.
                     cmdSaveConf_Click(this, e); // Snimi nakon spremanja promjena!
+                    if (cboColorConf.Text == "") return;
                 }
                 else if (q == DialogResult.No)
                 {
