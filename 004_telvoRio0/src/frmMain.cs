@@ -964,6 +964,7 @@ namespace telvoRio._0
             if (!this.CheckIsThereAnyPrinter())
             {
                 Funkcije.PrikaziPoruku("No printers installed!", "ERROR");
+                return;
             }
             frmChild child = (frmChild)this.ActiveMdiChild;
             if (child != null)
@@ -1060,6 +1061,7 @@ namespace telvoRio._0
             if (!this.CheckIsThereAnyPrinter())
             {
                 Funkcije.PrikaziPoruku("No printers installed!", "ERROR");
+                return;
             }
             frmChild child = (frmChild)this.ActiveMdiChild;
             if (child != null)
@@ -1102,6 +1104,7 @@ namespace telvoRio._0
             if (!this.CheckIsThereAnyPrinter())
             {
                 Funkcije.PrikaziPoruku("No printers installed!", "ERROR");
+                return;
             }
             frmChild child = (frmChild)this.ActiveMdiChild;
             if (child != null)
@@ -1126,6 +1129,7 @@ namespace telvoRio._0
             if (!this.CheckIsThereAnyPrinter())
             {
                 Funkcije.PrikaziPoruku("No printers installed!", "ERROR");
+                return;
             }
             PrintDialog dlg = new PrintDialog();
             // A single dialog applies to every open file. Page ranges and selection make no sense
