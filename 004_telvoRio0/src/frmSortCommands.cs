@@ -247,7 +247,7 @@ namespace telvoRio._0
         private void cmdDown_Click(object sender, EventArgs e)
         {
             int SelIndex = IndexOfSelectedItem(ltvSortList);
-            if (SelIndex < ltvSortList.Items.Count - 1)
+            if (SelIndex > -1 && SelIndex < ltvSortList.Items.Count - 1)
             {
                 CommonClasses.Funkcije.SwapListViewItems(ltvSortList, SelIndex + 1, SelIndex);
                 // The moved item stays selected, so repeated clicks keep moving it down.
