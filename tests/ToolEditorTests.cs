@@ -120,6 +120,13 @@ namespace Tests
                     Click(f, "cmdInsertCorr");
                     Get<ListView>(f, "lstCorrections").Items[1].Selected = true;
                     Click(f, "cmdDeleteCorr");
+                    // A correction inserted before the selected one leaves no row selected, so the next value edits none.
+                    Get<ListView>(f, "lstCorrections").Items[0].Selected = true;
+                    Click(f, "cmdInsertCorr");
+                    Get<NumericUpDown>(f, "numR").Value = 2;
+                    Assert.Equal("5", Get<ListView>(f, "lstCorrections").Items[1].SubItems[1].Text);
+                    Get<ListView>(f, "lstCorrections").Items[0].Selected = true;
+                    Click(f, "cmdDeleteCorr");
                     Click(f, "button1");
                     Click(f, "cmdInsertSF");
                     f.AcceptButton.PerformClick();

@@ -548,7 +548,7 @@ namespace ToolEditorControl
             {
                 lstCorrections.Items.Insert(selIndex, item);
             }
-            SetSelectedIndex(lstParameters, -1);
+            SetSelectedIndex(lstCorrections, -1);
             ResetCorrControls();
         }
 
