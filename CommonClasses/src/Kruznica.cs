@@ -12,7 +12,7 @@ namespace CommonClasses
         //Constructors
         public Kruznica(PointF Centar, double Radijus)
         {
-            mCentar = new PointF((float)Centar.X, (float)Centar.Y);
+            mCentar = new PointF(Centar.X, Centar.Y);
             mR = Radijus;
         }
 
@@ -63,22 +63,22 @@ namespace CommonClasses
             double h = Math.Sqrt(this.mR * this.mR - a * a);
 
             // Determine the offsets of the intersection points from point 2
-            double dZ = -dy * (h / d);
-            double dY = dx * (h / d);
+            double rx = -dy * (h / d);
+            double ry = dx * (h / d);
 
             //2 Sjecista
-            PointF Tocka1 = new PointF((float)(P2.X + dZ), (float)(P2.Y + dY));
-            PointF Tocka2 = new PointF((float)(P2.X - dZ), (float)(P2.Y - dY));
+            PointF Tocka1 = new PointF((float)(P2.X + rx), (float)(P2.Y + ry));
+            PointF Tocka2 = new PointF((float)(P2.X - rx), (float)(P2.Y - ry));
 
             //vaaj barem jedno sjeciste
             SjecisteKrug = new PointF[1];
-            SjecisteKrug[0] = new PointF((float)Tocka1.X, (float)Tocka1.Y);
+            SjecisteKrug[0] = new PointF(Tocka1.X, Tocka1.Y);
 
             // Tangent circles produce two equal points, so only one is returned.
             if (Tocka1.X != Tocka2.X || Tocka1.Y != Tocka2.Y)
             {
                 Array.Resize(ref SjecisteKrug, 2);
-                SjecisteKrug[1] = new PointF((float)Tocka2.X, (float)Tocka2.Y);
+                SjecisteKrug[1] = new PointF(Tocka2.X, Tocka2.Y);
             }
 
             return SjecisteKrug;
@@ -114,15 +114,15 @@ namespace CommonClasses
             double dy = 0;
             double dr = 0;
             double DD = 0;
-            double KorijenDis = 0;
+            double KoefB = 0;
             double Diskriminanta = 0;
 
             dx = P2.X - P1.X;
             dy = P2.Y - P1.Y;
             dr = dx * dx + dy * dy;
-            KorijenDis = 2 * (dx * (P1.X - mCentar.X) + dy * (P1.Y - mCentar.Y));
+            KoefB = 2 * (dx * (P1.X - mCentar.X) + dy * (P1.Y - mCentar.Y));
             DD = ((P1.X - mCentar.X) * (P1.X - mCentar.X) + (P1.Y - mCentar.Y) * (P1.Y - mCentar.Y) - mR * mR);
-            Diskriminanta = KorijenDis * KorijenDis - 4 * dr * DD;
+            Diskriminanta = KoefB * KoefB - 4 * dr * DD;
 
             // The dr guard stops a divide by a near-zero length; a negative discriminant means the
             // line misses the circle.
@@ -134,7 +134,7 @@ namespace CommonClasses
                 {
                     SjecisteKrug = new PointF[1];
 
-                    double tK = -KorijenDis / (2 * dr);
+                    double tK = -KoefB / (2 * dr);
 
                     SjecisteKrug[0].X = (float)(P1.X + tK * dx);
                     SjecisteKrug[0].Y = (float)(P1.Y + tK * dy);
@@ -143,8 +143,8 @@ namespace CommonClasses
                 {
                     SjecisteKrug = new PointF[2];
 
-                    double tMinus = (-KorijenDis - Math.Sqrt(Diskriminanta)) / (2 * dr);
-                    double tPlus = (-KorijenDis + Math.Sqrt(Diskriminanta)) / (2 * dr);
+                    double tMinus = (-KoefB - Math.Sqrt(Diskriminanta)) / (2 * dr);
+                    double tPlus = (-KoefB + Math.Sqrt(Diskriminanta)) / (2 * dr);
 
                     // The larger-t point comes first, farther along the sampled direction.
                     SjecisteKrug[0].X = (float)(P1.X + tPlus * dx);

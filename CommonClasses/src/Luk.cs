@@ -37,9 +37,9 @@ namespace CommonClasses
         /// </summary>
         public Luk(PointF Centar, PointF P1, PointF P2, double r, int smjer, double ErrTol = 0.002) //smjer 3 pozitivan, 2 negativan
         {
-            mCentar = new PointF((float)Centar.X, (float)Centar.Y);
-            mP1 = new PointF((float)P1.X, (float)P1.Y);
-            mP2 = new PointF((float)P2.X, (float)P2.Y);
+            mCentar = new PointF(Centar.X, Centar.Y);
+            mP1 = new PointF(P1.X, P1.Y);
+            mP2 = new PointF(P2.X, P2.Y);
 
             mR = Math.Abs(r);
             mSmjer = smjer;

@@ -38,8 +38,8 @@ namespace CommonClasses
         /// </summary>
         private void From2Points(PointF P1, PointF P2)
         {
-            mP1 = new PointF((float)P1.X, (float)P1.Y);
-            mP2 = new PointF((float)P2.X, (float)P2.Y); ;
+            mP1 = new PointF(P1.X, P1.Y);
+            mP2 = new PointF(P2.X, P2.Y); ;
 
             if (P2.X - P1.X != 0)
             {
@@ -129,7 +129,7 @@ namespace CommonClasses
                     // Example: y = 2x + 1 and y = -x + 4 give x = (4 - 1) / (2 - -1) = 1 and y =
                     // 3.
                     Sjeciste[0].X = (float)(Pravac2.B - mB) / (float)(mA - Pravac2.A);
-                    Sjeciste[0].Y = (float)(mA) * (float)Sjeciste[0].X + (float)mB;
+                    Sjeciste[0].Y = (float)(mA) * Sjeciste[0].X + (float)mB;
                 }
                 else //pravci su paralelni
                 {
@@ -147,7 +147,7 @@ namespace CommonClasses
             {
                 Sjeciste = new PointF[1];
                 Sjeciste[0].X = (float)(Pravac2.X);
-                Sjeciste[0].Y = (float)(mA) * (float)Sjeciste[0].X + (float)(mB);
+                Sjeciste[0].Y = (float)(mA) * Sjeciste[0].X + (float)(mB);
             }
             else //Pravci su dijelom isti, ili su pravci paralelni
             {                
@@ -265,7 +265,7 @@ namespace CommonClasses
                 UsmPravac.Vertical = true;
             }
 
-            UsmPravac.P2 = new PointF((float)P.X, (float)P.Y);
+            UsmPravac.P2 = new PointF(P.X, P.Y);
 
             // Direction 2 rotates by -90 degrees, any other value by +90, so callers pick the side
             // through Smjer.
@@ -304,8 +304,8 @@ namespace CommonClasses
             {
                 // A vertical parallel keeps this line's Y values for its end points, so it stays
                 // the same length and direction.
-                UsmPravac.P1 = new PointF((float)P.X, (float)this.mP1.Y);
-                UsmPravac.P2 = new PointF((float)P.X, (float)this.mP2.Y);
+                UsmPravac.P1 = new PointF(P.X, this.mP1.Y);
+                UsmPravac.P2 = new PointF(P.X, this.mP2.Y);
             }
             else //ako ne treba isti kut kao i ostali pravac
             {
@@ -318,8 +318,8 @@ namespace CommonClasses
                 double x = Math.Sin(kx) * Razliker * -1;
                 double y = Math.Cos(kx) * Razliker;
 
-                UsmPravac.P1 = new PointF((float)this.mP1.X + (float)x, (float)this.mP1.Y + (float)y);
-                UsmPravac.P2 = new PointF((float)this.mP2.X + (float)x, (float)this.mP2.Y + (float)y);
+                UsmPravac.P1 = new PointF(this.mP1.X + (float)x, this.mP1.Y + (float)y);
+                UsmPravac.P2 = new PointF(this.mP2.X + (float)x, this.mP2.Y + (float)y);
             }
 
             return UsmPravac;
@@ -333,8 +333,8 @@ namespace CommonClasses
             Pravac.B = this.mB;
             Pravac.X = this.mX;
             Pravac.Vertical = this.mVertical;
-            Pravac.mP1 = new PointF((float)this.mP1.X, (float)this.mP1.Y);
-            Pravac.mP2 = new PointF((float)this.mP2.X, (float)this.mP2.Y);
+            Pravac.mP1 = new PointF(this.mP1.X, this.mP1.Y);
+            Pravac.mP2 = new PointF(this.mP2.X, this.mP2.Y);
 
             // A direction of -1 returns an unshifted copy; 0 and every other value offset to
             // opposite sides.
@@ -417,8 +417,8 @@ namespace CommonClasses
             {
                 Pravac.X = Pravac.X + (Pomak * k);
 
-                Pravac.mP1.X = (float)Pravac.mP1.X + (float)(Pomak) * (float)k;
-                Pravac.mP2.X = (float)Pravac.mP2.X + (float)(Pomak) * (float)k;
+                Pravac.mP1.X = Pravac.mP1.X + (float)(Pomak) * (float)k;
+                Pravac.mP2.X = Pravac.mP2.X + (float)(Pomak) * (float)k;
             }
             else
             {
@@ -441,10 +441,10 @@ namespace CommonClasses
                 double XUdaljenost = Math.Sin(kuts) * Pomak * kkut; //XUdaljenost
                 double YUdaljenost = Math.Cos(kuts) * Pomak * kkut;
 
-                Pravac.mP1.X = (float)Pravac.mP1.X + (float)XUdaljenost;
-                Pravac.mP1.Y = (float)Pravac.mP1.Y - (float)YUdaljenost;
-                Pravac.mP2.X = (float)Pravac.mP2.X + (float)XUdaljenost;
-                Pravac.mP2.Y = (float)Pravac.mP2.Y - (float)YUdaljenost;
+                Pravac.mP1.X = Pravac.mP1.X + (float)XUdaljenost;
+                Pravac.mP1.Y = Pravac.mP1.Y - (float)YUdaljenost;
+                Pravac.mP2.X = Pravac.mP2.X + (float)XUdaljenost;
+                Pravac.mP2.Y = Pravac.mP2.Y - (float)YUdaljenost;
             }
 
             return Pravac;
