@@ -54,7 +54,7 @@ namespace CommonClasses
             OnStepChanged(EventArgs.Empty);
 
             R = 0.0;
-            Dir = 3;
+            Dir = cContourElement.CCW;
 
             mDefined = false;
         }

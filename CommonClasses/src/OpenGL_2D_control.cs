@@ -290,7 +290,7 @@ namespace CommonClasses
 		private Point GetScreenCoordsFromRealCoords(PointF RC)
 		{
 			double S = (glView.Width / 2) / Zoom;
-			double X = ((double)RC.X + (double)PanX) * S + (glView.Width / 2);
+			double X = ((double)RC.X + PanX) * S + (glView.Width / 2);
 			double Y = -((double)RC.Y - PanY) / 1 * S + (glView.Height / 2);
 			
 			return new Point((int)X, (int)Y);
@@ -363,7 +363,7 @@ namespace CommonClasses
 						
 						// Movement above 1 is an arc or circle; only these have quadrant points
 						// and a centre.
-						if (Contours[ix].Elements[i].Movement > 1)
+						if (Contours[ix].Elements[i].Movement > cContourElement.LIN_MACH)
 						{
 							List<PointF> QP = Contours[ix].Elements[i].GetValidQuadrantPoints();
 							for (int il = 0; il < QP.Count; il++) {
@@ -460,7 +460,7 @@ namespace CommonClasses
 				TDElem.P1 = Elem.StartPoint.Copy();
 				TDElem.P2 = Elem.EndPoint.Copy();
 				
-				if (Elem.Movement < 2) {
+				if (Elem.Movement < cContourElement.CW) {
 					TDElem.ElemType = TempElementType.Line_2_Points;
 				} else if (Elem.Angle1 != Elem.Angle2) {
 					TDElem.ElemType = TempElementType.Arc;
@@ -468,7 +468,7 @@ namespace CommonClasses
 					TDElem.ElemType = TempElementType.Circle_Center_Radius;
 				}
 				
-				if (Elem.Movement > 1) {
+				if (Elem.Movement > cContourElement.LIN_MACH) {
 					TDElem.Dir = Elem.Movement;
 					TDElem.P3 = Elem.ArcCenter.Copy();
 					TDElem.R = Elem.ArcRadius;
@@ -1256,8 +1256,8 @@ namespace CommonClasses
 		/// </summary>
 		private Point3d GetOrtoPoint(Point3d P1, PointF RC)
 		{
-			double X = Math.Abs((double)P1.X - RC.X);
-			double Y = Math.Abs((double)P1.Y - RC.Y);
+			double X = Math.Abs(P1.X - RC.X);
+			double Y = Math.Abs(P1.Y - RC.Y);
 			
 			if (Y <= X) {
 				return new Point3d(RC.X, P1.Y, 0);
@@ -1309,7 +1309,7 @@ namespace CommonClasses
 			
 			// from Line
 			if (Elem.ElemType == TempElementType.Line_2_Points) {
-				ContElem.Movement = 1;
+				ContElem.Movement = cContourElement.LIN_MACH;
 				ContElem.StartPoint = Elem.P1.Copy();
 				ContElem.EndPoint = Elem.P2.Copy();
 			}
@@ -1406,17 +1406,17 @@ namespace CommonClasses
 					
 					// Tip 0 is a line. The RAPID layer makes it a rapid move; any other layer
 					// makes it a machining move.
-					if (dxf.Element(i).Tip == 0) {
+					if (dxf.Element(i).Tip == (int)Tip_DXF_elementa.Line) {
 						if (dxf.Element(i).Layer.ToUpper() == "RAPID") {
-							Elem.Movement = 0;
+							Elem.Movement = cContourElement.LIN_RAPID;
 						} else {
-							Elem.Movement = 1;
+							Elem.Movement = cContourElement.LIN_MACH;
 						}
 						Elem.ArcCenter = new Point3d(0, 0, 0);
 						Elem.ArcRadius = 0;
 						Elem.StartPoint = dxf.Element(i).P1.Copy();
 						Elem.EndPoint = dxf.Element(i).P2.Copy();
-					} else if (dxf.Element(i).Tip == 1) {
+					} else if (dxf.Element(i).Tip == (int)Tip_DXF_elementa.Arc) {
 						if (i == 0) {
 							Elem.Movement = cContourElement.CCW;
 						} else {
@@ -1447,7 +1447,7 @@ namespace CommonClasses
 						}
 						Elem.ArcCenter = dxf.Element(i).ArcCenter.Copy();
 						Elem.ArcRadius = dxf.Element(i).R;
-					} else if (dxf.Element(i).Tip == 2) {
+					} else if (dxf.Element(i).Tip == (int)Tip_DXF_elementa.Circle) {
 						Elem.Movement = cContourElement.CCW;
 						Elem.ArcCenter = dxf.Element(i).P1.Copy();
 						Elem.ArcRadius = dxf.Element(i).R;
@@ -1958,7 +1958,7 @@ namespace CommonClasses
 							double Dist = Funkcije.PointDistance(P1, P2);
 							double DefRad = 0;
 							
-							if (Contours[ix].Elements[i].Movement > 1) {
+							if (Contours[ix].Elements[i].Movement > cContourElement.LIN_MACH) {
 								DefRad = Contours[ix].Elements[i].ArcRadius;
 							} else {
 								DefRad = Funkcije.Zaokruzi(Math.Sqrt(Math.Pow(Dist, 2) / 2), BrojDecimala);
@@ -2089,7 +2089,7 @@ namespace CommonClasses
 			Elem.S = Blok.SpindleSpeed;
 			Elem.SpindleDir = Blok.SpindleDir;
 			
-			if (Blok.Movement > 1) {
+			if (Blok.Movement > cContourElement.LIN_MACH) {
 				Elem.ArcRadius = Blok.ArcRadius;
 				Elem.ArcCenter = Blok.ArcCenterPoint.Copy();
 				
@@ -3059,7 +3059,7 @@ namespace CommonClasses
 					GL.Color3(Color_Marker_Center);
 					GL.Begin(BeginMode.LineStrip);
 					for (double i = 0; i < 2 * Math.PI; i += 0.7853981633974483) {
-						GL.Vertex3(MarkerPoint.X + S * Math.Cos((double)i), MarkerPoint.Y + S * Math.Sin((double)i), 0);
+						GL.Vertex3(MarkerPoint.X + S * Math.Cos(i), MarkerPoint.Y + S * Math.Sin(i), 0);
 					}
 					GL.Vertex3(MarkerPoint.X + S, MarkerPoint.Y, 0);
 					GL.End();
@@ -3297,7 +3297,7 @@ namespace CommonClasses
 		
 		private void DrawSelectionBox()
 		{
-			if ((int)ManipulationMode == 0 && ShowSelectionBox && (int)ViewDrawMode==0) {
+			if (ManipulationMode == Mode.Select && ShowSelectionBox && ViewDrawMode == GLDrawMode.Select) {
 				GL.PushMatrix();
 				GL.LineWidth(LineWidthAuxLine);
 				GL.Color3(Color.White);
@@ -3322,14 +3322,14 @@ namespace CommonClasses
 			}
 			DrawApproach(index);
 			for (int i = 0; i < Contours[index].Elements.Count; i++) {
-				switch ((int)Contours[index].Elements[i].Movement)
+				switch (Contours[index].Elements[i].Movement)
 				{
-					case (int)cContourElement.LIN_RAPID: 
-					case (int)cContourElement.LIN_MACH: 
+					case cContourElement.LIN_RAPID: 
+					case cContourElement.LIN_MACH: 
 						DrawLineElement(index, i);
 						break;
-					case (int)cContourElement.CW:
-					case (int)cContourElement.CCW:
+					case cContourElement.CW:
+					case cContourElement.CCW:
 						DrawArcElement(index, i);
 						break;
 				}
@@ -3505,7 +3505,7 @@ namespace CommonClasses
 			GL.LineWidth(LineWidthNotSelected);
 			GL.Color3(Color_TempLine);
 			
-			if ((int)Elem.Movement < (int)cContourElement.CW) {
+			if (Elem.Movement < cContourElement.CW) {
 				GL.Begin(BeginMode.Lines);
 				GL.Vertex3(Elem.StartPoint.X, Elem.StartPoint.Y, Elem.StartPoint.Z);
 				GL.Vertex3(Elem.EndPoint.X, Elem.EndPoint.Y, Elem.EndPoint.Z);
@@ -3932,12 +3932,12 @@ namespace CommonClasses
 						break;
 				}
 				
-				if ((int)ViewDrawMode==0) 
+				if (ViewDrawMode == GLDrawMode.Select) 
 					SelectElement(System.Windows.Forms.Control.ModifierKeys);
 
 				// The selection box starts on a left click in Select manipulation mode outside
 				// point and background picking; MouseUp applies it.
-				if ((int)ManipulationMode==0 && ViewDrawMode != GLDrawMode.PickPoint && ViewDrawMode!=GLDrawMode.PickBackgroundElement) {
+				if (ManipulationMode == Mode.Select && ViewDrawMode != GLDrawMode.PickPoint && ViewDrawMode!=GLDrawMode.PickBackgroundElement) {
 					SelectionBoxP1 = GetRealCoordsFrom(e.Location);
 					SelectionBoxP2 = new PointF(SelectionBoxP1.X, SelectionBoxP1.Y);
 					ShowSelectionBox = true;

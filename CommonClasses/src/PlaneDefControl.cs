@@ -58,9 +58,9 @@ namespace CommonClasses
 			lblAngle.Visible = (cboPlaneType.SelectedIndex > 5 && cboPlaneType.SelectedIndex < 9);
 			numAngle.Visible = (cboPlaneType.SelectedIndex > 5 && cboPlaneType.SelectedIndex < 9);
 			
-			lblVector.Visible = (cboPlaneType.SelectedIndex == 9);
-			txtVector.Visible = (cboPlaneType.SelectedIndex == 9);
-			picVector.Visible = (cboPlaneType.SelectedIndex == 9);
+			lblVector.Visible = (cboPlaneType.SelectedIndex == (int)PlaneType.Custom);
+			txtVector.Visible = (cboPlaneType.SelectedIndex == (int)PlaneType.Custom);
+			picVector.Visible = (cboPlaneType.SelectedIndex == (int)PlaneType.Custom);
 			if (!ControlsLocked)
 			{
 				mPlane.Type = (PlaneType)cboPlaneType.SelectedIndex;

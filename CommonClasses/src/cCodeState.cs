@@ -25,7 +25,7 @@ namespace CommonClasses
         {
             // A value of -1 means no motion mode has been read yet.
             Movement = -1;
-            ToolRadiusComp = 40;
+            ToolRadiusComp = cContourElement.TRC_NONE;
             Spindle = 3;
             X_defined = false;
             Y_defined = false;

@@ -644,7 +644,7 @@ namespace CommonClasses
             {
                 if (!Elements[e].CorrectArcCenter(Elements[e].TotalAngleInDegrees() > 180))
                 {
-                    Elements[e].ConvertToLinear(1);
+                    Elements[e].ConvertToLinear(cContourElement.LIN_MACH);
                 }
             }
             return false;
@@ -889,19 +889,19 @@ namespace CommonClasses
         private void SpojiOvisnoOKutevima(double RazlikaKuteva, double UdaljenostTocaka, int e, int Side, double OffsetValue, ref int BrojUbacenih)
         {
             Boolean DirektnoSpajanje = true;
-            double DistanceAngle = 0.004;
-            double AngleReal = 0.001;
+            double MinUdaljenost = 0.004;
+            double KutTolerancija = 0.001;
 
-            if (UdaljenostTocaka > DistanceAngle)
+            if (UdaljenostTocaka > MinUdaljenost)
             {
-                if (RazlikaKuteva < AngleReal || RazlikaKuteva > (Math.PI + AngleReal))
+                if (RazlikaKuteva < KutTolerancija || RazlikaKuteva > (Math.PI + KutTolerancija))
                 {
                     cContourElement NewElement = DefineTransitionArc(e, Side, OffsetValue);
                     this.Elements.Insert(e + 1, NewElement);
                     BrojUbacenih = BrojUbacenih + 1;
                     DirektnoSpajanje = false;
                 }
-                else if (RazlikaKuteva < (Math.PI - AngleReal))
+                else if (RazlikaKuteva < (Math.PI - KutTolerancija))
                 {
                     // The bridge is copied from element e so it keeps its tool compensation,
                     // spindle and feed data. An arc template is turned into a plain line.
@@ -910,7 +910,7 @@ namespace CommonClasses
                     NewElement.EndPoint = this.Elements[e + 1].StartPoint.Copy();
                     if (NewElement.Movement > 1)
                     {
-                        NewElement.Movement = 1;
+                        NewElement.Movement = cContourElement.LIN_MACH;
                         NewElement.ArcCenter = new Point3d(0, 0, 0);
                         NewElement.ArcRadius = 0;
                     }
@@ -940,11 +940,11 @@ namespace CommonClasses
             {
                 if (Side == 0)
                 {
-                    ret.Movement = 2;
+                    ret.Movement = cContourElement.CW;
                 }
                 else
                 {
-                    ret.Movement = 3;
+                    ret.Movement = cContourElement.CCW;
                 }
                 ret.ArcRadius = OffsetValue;
                 // false asks for the smaller of the two possible centres.
@@ -952,7 +952,7 @@ namespace CommonClasses
             }
             else
             {
-                ret.Movement = 1;
+                ret.Movement = cContourElement.LIN_MACH;
                 ret.ArcCenter = new Point3d(0, 0, 0);
                 ret.ArcRadius = 0;
             }

@@ -40,10 +40,10 @@ namespace CommonClasses
         {
             StartPoint      = new Point3d();
             EndPoint        = new Point3d();
-            Movement        = 0;
+            Movement        = LIN_RAPID;
             ArcRadius       = 0;
             ArcCenter       = new Point3d();
-            ToolComp        = 40;
+            ToolComp        = TRC_NONE;
             SpindleDir      = 3;
             S               = 0;
             F               = 0;
@@ -56,9 +56,9 @@ namespace CommonClasses
         {
             sBoundingBox2D bBox = new sBoundingBox2D();
 
-            if (Movement == 0 || Movement == 1)
+            if (Movement == LIN_RAPID || Movement == LIN_MACH)
                 bBox.Set(StartPoint.X, StartPoint.Y, EndPoint.X, EndPoint.Y);
-            else if(Movement == 2 || Movement == 3)
+            else if(Movement == CW || Movement == CCW)
                 bBox.Set(GetArcBoundingBox(StartPoint, EndPoint, ArcCenter, ArcRadius, Movement));
 
             return bBox;
@@ -109,7 +109,7 @@ namespace CommonClasses
             if (Movement < 2) //G0 ili G1
             {
                 UsmjereniPravac pravac = new UsmjereniPravac(new PointF((float)StartPoint.X, (float)StartPoint.Y), new PointF((float)EndPoint.X, (float)EndPoint.Y));
-                if( Funkcije.DistanceFromPointToLine(new PointF((float)P.X, (float)P.Y), pravac) < precision)
+                if( Funkcije.DistanceFromPointToLine(new PointF(P.X, P.Y), pravac) < precision)
                     return true;
             }
             else
@@ -120,23 +120,23 @@ namespace CommonClasses
                 {
                     double Angle = Funkcije.CalculateAngle(new PointF((float)ArcCenter.X, (float)ArcCenter.Y), P);
 
-                    double a0deg;
-                    double a1deg;
+                    double a0rad;
+                    double a1rad;
 
-                    if (Movement == 2) { a0deg = Angle2; a1deg = Angle1; }
-                    else { a0deg = Angle1; a1deg = Angle2; }
+                    if (Movement == CW) { a0rad = Angle2; a1rad = Angle1; }
+                    else { a0rad = Angle1; a1rad = Angle2; }
 
-                    // Arc angles are swept counter-clockwise from a0deg to a1deg, so for G2 the
+                    // Arc angles are swept counter-clockwise from a0rad to a1rad, so for G2 the
                     // end angle (Angle2) becomes the start of the sweep. If the start is not below
                     // the end, one turn is taken off the start so the sweep stays positive, e.g.
                     // 3π/2 to π/2 becomes -π/2 to π/2.
-                    if (a0deg >= a1deg) { a0deg -= 2 * Math.PI; }
-                    // The point angle is in one turn, but a0deg may now be negative, so an angle
+                    if (a0rad >= a1rad) { a0rad -= 2 * Math.PI; }
+                    // The point angle is in one turn, but a0rad may now be negative, so an angle
                     // more than a full turn past the start is brought back into the same window
                     // before the range test.
-                    if ((Angle - a0deg) > 2 * Math.PI) { Angle -= 2 * Math.PI; }
+                    if ((Angle - a0rad) > 2 * Math.PI) { Angle -= 2 * Math.PI; }
 
-                    if (Angle >= a0deg && Angle <= a1deg)
+                    if (Angle >= a0rad && Angle <= a1rad)
                         return true;
                 }
             }
@@ -154,10 +154,10 @@ namespace CommonClasses
                 // Swapping the angles together with the direction keeps the same arc after its
                 // ends trade places.
                 Funkcije.Swap(ref this.Angle1, ref this.Angle2);
-                if (Movement == 2)
-                    Movement = 3;
+                if (Movement == CW)
+                    Movement = CCW;
                 else
-                    Movement = 2;
+                    Movement = CW;
             }
 
             // Reversing the travel direction moves the material to the other side of the path, so
@@ -165,12 +165,12 @@ namespace CommonClasses
             // are.
             switch (ToolComp)
             {
-                case 41:
-                    ToolComp = 42;
+                case TRC_L:
+                    ToolComp = TRC_R;
                     break;
 
-                case 42:
-                    ToolComp = 41;
+                case TRC_R:
+                    ToolComp = TRC_L;
                     break;
 
             }
@@ -254,15 +254,15 @@ namespace CommonClasses
 
         public double TotalAngleInRadians()
         {
-            double a0deg;
-            double a1deg;
-            if (Movement == 2) { a0deg = this.Angle2; a1deg = this.Angle1; }
-            else { a0deg = this.Angle1; a1deg = this.Angle2; }
+            double a0rad;
+            double a1rad;
+            if (Movement == CW) { a0rad = this.Angle2; a1rad = this.Angle1; }
+            else { a0rad = this.Angle1; a1rad = this.Angle2; }
 
             // Equal angles count as a full circle: the sweep becomes 2π, not 0.
-            if (a0deg >= a1deg) { a0deg -= 2 * Math.PI; }
+            if (a0rad >= a1rad) { a0rad -= 2 * Math.PI; }
 
-            return (a1deg - a0deg);
+            return (a1rad - a0rad);
         }
 
         public void ChangeDirTo(int NewDir)
@@ -332,15 +332,15 @@ namespace CommonClasses
 
         public double MidAngle() //Vraca kut u radijanima u sredini luka
         {
-            double a0deg;
-            double a1deg;
-            if (Movement == 2) { a0deg = this.Angle2; a1deg = this.Angle1; }
-            else { a0deg = this.Angle1; a1deg = this.Angle2; }
+            double a0rad;
+            double a1rad;
+            if (Movement == CW) { a0rad = this.Angle2; a1rad = this.Angle1; }
+            else { a0rad = this.Angle1; a1rad = this.Angle2; }
 
             // The same sweep normalisation as TotalAngleInRadians, so the midpoint lies halfway
             // along the travelled arc. E.g. G3 from 3π/2 to π/2 gives a midpoint angle of 0.
-            if (a0deg >= a1deg) { a0deg -= 2 * Math.PI; }
-            double MidAngle = (a0deg + a1deg) / 2;
+            if (a0rad >= a1rad) { a0rad -= 2 * Math.PI; }
+            double MidAngle = (a0rad + a1rad) / 2;
             return Funkcije.NormirajKutURadijanima(MidAngle);
         }
 
@@ -374,16 +374,16 @@ namespace CommonClasses
 
         private bool IsAngleOnArc(double a) //Vraca da li dati kut o (Alfa u radijanima) pripada luku
         {
-            double a0deg;
-            double a1deg;
-            if (Movement == 2) { a0deg = this.Angle2; a1deg = this.Angle1; }
-            else { a0deg = this.Angle1; a1deg = this.Angle2; }
+            double a0rad;
+            double a1rad;
+            if (Movement == CW) { a0rad = this.Angle2; a1rad = this.Angle1; }
+            else { a0rad = this.Angle1; a1rad = this.Angle2; }
 
-            if (a0deg >= a1deg) { a0deg -= 2 * Math.PI; }
+            if (a0rad >= a1rad) { a0rad -= 2 * Math.PI; }
             // Only one turn is subtracted, so the angle a must already lie in [0, 2π).
-            if ((a - a0deg) > 2 * Math.PI) { a -= 2 * Math.PI; }
+            if ((a - a0rad) > 2 * Math.PI) { a -= 2 * Math.PI; }
 
-            return Funkcije.IsValueBetween(a0deg, a1deg, a);
+            return Funkcije.IsValueBetween(a0rad, a1rad, a);
         }
 
         public void ConvertToLinear(int Mov) //Pretvara cEl u pravac ili luk
@@ -403,10 +403,10 @@ namespace CommonClasses
             {
                 // A G2 offset to side 1, or a G3 offset to side 0, moves toward the center. A
                 // result of 0 or less would collapse or invert the arc.
-                if (Movement == 2 && OffSide == 1 && (this.ArcRadius - OffValue) <= 0) //Ako je zeljeni offset tocno onoliki koliki je radijus to je i 0
+                if (Movement == CW && OffSide == 1 && (this.ArcRadius - OffValue) <= 0) //Ako je zeljeni offset tocno onoliki koliki je radijus to je i 0
                     return false;
 
-                if (Movement == 3 && OffSide == 0 && (this.ArcRadius - OffValue) <= 0) //Ako je zeljeni offset tocno onoliki koliki je radijus to je i 0
+                if (Movement == CCW && OffSide == 0 && (this.ArcRadius - OffValue) <= 0) //Ako je zeljeni offset tocno onoliki koliki je radijus to je i 0
                     return false;
             }
             return true;
@@ -426,7 +426,7 @@ namespace CommonClasses
             {
                 // The sides that shrink the radius are the same ones rejected by CanOffset. Call
                 // CanOffset first, because Offset itself does not check.
-                if ((Movement == 2 && OffSide == 1) || (Movement == 3 && OffSide == 0))
+                if ((Movement == CW && OffSide == 1) || (Movement == CCW && OffSide == 0))
                     this.ArcRadius -= OffValue;
                 else
                     this.ArcRadius += OffValue;
@@ -461,14 +461,14 @@ namespace CommonClasses
 
             // Mirroring swaps left and right, so both cutter compensation and the arc direction
             // must flip. Otherwise the offsets and sweeps would land on the wrong side.
-            if      ( ToolComp == 41 )    ToolComp = 42;
-            else if ( ToolComp == 42 )    ToolComp = 41;
+            if      ( ToolComp == TRC_L )    ToolComp = TRC_R;
+            else if ( ToolComp == TRC_R )    ToolComp = TRC_L;
 
             if (Movement > 1) //G2 ili G3
             {
                 ArcCenter = ArcCenter.Mirror2D(P1, P2);
-                if (Movement == 2) Movement = 3;
-                else if (Movement == 3) Movement = 2;
+                if (Movement == CW) Movement = CCW;
+                else if (Movement == CCW) Movement = CW;
                 CorrectAngles();
             }
         }
@@ -493,9 +493,9 @@ namespace CommonClasses
                 double Dist = Funkcije.PointDistance(ArcCenter2f, P);
                 double PTang = Funkcije.CalculateAngle(ArcCenter2f, P);
 
-                if ((Movement == 3 && Dist < ArcRadius) || (Movement == 2 && Dist > ArcRadius))
+                if ((Movement == CCW && Dist < ArcRadius) || (Movement == CW && Dist > ArcRadius))
                     Side = 0;
-                else if ((Movement == 3 && Dist > ArcRadius) || (Movement == 2 && Dist < ArcRadius)) 
+                else if ((Movement == CCW && Dist > ArcRadius) || (Movement == CW && Dist < ArcRadius)) 
                     Side = 1;
                 else
                     Side = -1;

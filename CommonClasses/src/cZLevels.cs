@@ -34,7 +34,7 @@ namespace CommonClasses
             AxialFeedrate = 0;
             Rapid = false;
             IncrementalRetract = 0;
-            AxialStrategy = 0;
+            AxialStrategy = AXIAL_STRAT_RETSUR;
         }
 
         /// <summary>

@@ -132,7 +132,7 @@ namespace CommonClasses
             {
                 this.txtR.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(this.DrawnElement.R, BrojDecimala));
                 // Dir 3 maps to index 0 (CCW G3); any other value maps to index 1 (CW G2).
-                if (this.DrawnElement.Dir == 3)
+                if (this.DrawnElement.Dir == cContourElement.CCW)
                     this.cboDirection.SelectedIndex = 0;
                 else
                     this.cboDirection.SelectedIndex = 1;
@@ -151,7 +151,7 @@ namespace CommonClasses
             if ((this.DrawnElement.ElemType == TempElementType.Circle_Center_Radius) || (this.DrawnElement.ElemType == TempElementType.Circle_Start_Center))
             {
                 this.txtR.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(this.DrawnElement.R, BrojDecimala));
-                if (this.DrawnElement.Dir == 3)
+                if (this.DrawnElement.Dir == cContourElement.CCW)
                     this.cboDirection.SelectedIndex = 0;
                 else
                     this.cboDirection.SelectedIndex = 1;
@@ -187,9 +187,9 @@ namespace CommonClasses
 
             int dir;
             if (this.cboDirection.SelectedIndex == 0) //CCW G3
-                dir = 3;
+                dir = cContourElement.CCW;
             else    //CW G2
-                dir = 2;
+                dir = cContourElement.CW;
 
             string error = "";
             // dir uses the same mapping as Dir: index 0 gives 3 (CCW), index 1 gives 2 (CW).
@@ -233,10 +233,10 @@ namespace CommonClasses
             {
                 ControlsLocked = true;
                 this.fRadiusError = false;
-                int dir = 3;
+                int dir = cContourElement.CCW;
                 if (this.cboDirection.SelectedIndex == 1)   //clockwise
                 {
-                    dir = 2;
+                    dir = cContourElement.CW;
                 }
                 // The sign of R selects which of the two possible arcs through P1 and P2 is meant.
                 // The signed, rounded value is what UpisiSveUObjektDrawElemAndSend later stores in
@@ -382,9 +382,9 @@ namespace CommonClasses
                 this.DrawnElement.R = CommonClasses.Funkcije.StringToDouble(this.txtR.Text);
 
                 if (this.cboDirection.SelectedIndex == 0)
-                    this.DrawnElement.Dir = 3;
+                    this.DrawnElement.Dir = cContourElement.CCW;
                 else
-                    this.DrawnElement.Dir = 2;
+                    this.DrawnElement.Dir = cContourElement.CW;
 
                 this.SendTempDrawnElementToParent();
             }
