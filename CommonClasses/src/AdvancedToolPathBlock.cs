@@ -119,7 +119,7 @@ namespace CommonClasses
             {
                 //podaci za length i time:
                 double DuzinaSegmenta = 0;
-                double TablePos1 = 0, TablePos2 = 0;
+                double X1 = 0, X2 = 0;
                 double dVrijeme = 0;
 
                 //TC Move
@@ -129,15 +129,15 @@ namespace CommonClasses
                     // VratiPolozajAlataPremaPostotku measures the same way, so both must change
                     // together. X is passed on as the radius for the CSS time.
                     DuzinaSegmenta = ToolPathMoves[LastIndex].ToolpathTCPoint.Distance(TP_Move.ToolpathTCPoint);
-                    TablePos1 = ToolPathMoves[LastIndex].ToolpathTCPoint.X;
-                    TablePos2 = (TP_Move.ToolpathTCPoint.X);
+                    X1 = ToolPathMoves[LastIndex].ToolpathTCPoint.X;
+                    X2 = (TP_Move.ToolpathTCPoint.X);
                 }
                 //General Move
                 else
                 {
                     DuzinaSegmenta = ToolPathMoves[LastIndex].ToolpathPoint.Distance(TP_Move.ToolpathPoint);
-                    TablePos1 = ToolPathMoves[LastIndex].ToolpathPoint.X;
-                    TablePos2 = (TP_Move.ToolpathPoint.X);
+                    X1 = ToolPathMoves[LastIndex].ToolpathPoint.X;
+                    X2 = (TP_Move.ToolpathPoint.X);
                 }
 
                 //Rapid vs. machining move
@@ -148,7 +148,7 @@ namespace CommonClasses
                     if (RacunajVrijeme)
                     {
                         // For a rapid, the rapid feed is both the feed and its own cap.
-                        dVrijeme = IzracunajVrijemePremaTipuPosmaka(DuzinaSegmenta, RapidFeedrate, RapidFeedrate, TablePos1, TablePos2);
+                        dVrijeme = IzracunajVrijemePremaTipuPosmaka(DuzinaSegmenta, RapidFeedrate, RapidFeedrate, X1, X2);
                     }
                 }
                 else
@@ -156,8 +156,8 @@ namespace CommonClasses
                     MachiningMoveLength += DuzinaSegmenta;
                     if (RacunajVrijeme)
                     {
-                        dVrijeme = IzracunajVrijemePremaTipuPosmaka(DuzinaSegmenta, MoveFeedrate, RapidFeedrate, TablePos1, 
-                                                                    TablePos2, FeedrateCorrFactor: FeedrateCorrFactor);
+                        dVrijeme = IzracunajVrijemePremaTipuPosmaka(DuzinaSegmenta, MoveFeedrate, RapidFeedrate, X1, 
+                                                                    X2, FeedrateCorrFactor: FeedrateCorrFactor);
                     }
                 }
 
@@ -277,7 +277,7 @@ namespace CommonClasses
                             Vrijeme = c / TableMove * 60; //sec
 
                         //a - c -> S = Sk'
-                        double Whatever = (X1 - x_ino) / (X1 - X2) * DuzinaSegmenta;
+                        double Ostatak = (X1 - x_ino) / (X1 - X2) * DuzinaSegmenta;
                         double xk = (X1 + x_ino) / 2;
                         double sk = 0;
                         if (xk > 0)
@@ -286,7 +286,7 @@ namespace CommonClasses
                         if (TableMove > MaxRapidFeedrate)
                             TableMove = MaxRapidFeedrate;
                         if (TableMove > 0)
-                            Vrijeme += Whatever / TableMove * 60; //sec
+                            Vrijeme += Ostatak / TableMove * 60; //sec
                     }
                 }
             }

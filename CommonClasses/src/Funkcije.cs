@@ -686,7 +686,7 @@ namespace CommonClasses
 
         public static List<string> VratiPopisDatotekaIzMape(String Mapa, string ext)
         {
-            List<String> pomListBox = new List<String>();
+            List<String> ListaDatoteka = new List<String>();
 
             try
             {
@@ -699,7 +699,7 @@ namespace CommonClasses
                         //allow only strictly matching file types
                         if (miFile.Extension == "." + ext)
                         {
-                            pomListBox.Add(Funkcije.BezEkstenzije(miFile.Name));
+                            ListaDatoteka.Add(Funkcije.BezEkstenzije(miFile.Name));
                         }
                     }
                 }
@@ -709,7 +709,7 @@ namespace CommonClasses
                 MessageBox.Show("Error loading filelist (*." + ext + ") from directory: " + Mapa + "!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            return pomListBox;
+            return ListaDatoteka;
         }
 
         public static String[] VratiPopisMapa(String putanja)

@@ -543,23 +543,23 @@ namespace CommonClasses
                 }
                 else
                 {
-                    double Cof = Path.ToolPathBlock(i).Feedrate;
+                    double BlockFeedrate = Path.ToolPathBlock(i).Feedrate;
 
                     // The four limits must rise; a feedrate equal to a limit falls into the lower
                     // band, for example 500 with a first limit of 500 gives FEED_1.
-                    if (Cof <= CNCControl.FeedrateLimits[0])
+                    if (BlockFeedrate <= CNCControl.FeedrateLimits[0])
                     {
                         Layer_Path = "FEED_1";
                     }
-                    else if (Cof <= CNCControl.FeedrateLimits[1])
+                    else if (BlockFeedrate <= CNCControl.FeedrateLimits[1])
                     {
                         Layer_Path = "FEED_2";
                     }
-                    else if (Cof <= CNCControl.FeedrateLimits[2])
+                    else if (BlockFeedrate <= CNCControl.FeedrateLimits[2])
                     {
                         Layer_Path = "FEED_3";
                     }
-                    else if (Cof <= CNCControl.FeedrateLimits[3])
+                    else if (BlockFeedrate <= CNCControl.FeedrateLimits[3])
                     {
                         Layer_Path = "FEED_4";
                     }

@@ -54,7 +54,7 @@ namespace CommonClasses
 
                 // Blocks holding a G4 word still update modal state and feed, but their
                 // coordinates never move the running position.
-                bool correction = false;
+                bool dwell = false;
 
                 if (cb.Words.Count > 0)
                 {
@@ -63,7 +63,7 @@ namespace CommonClasses
                     // G0 and G1 numbers come from the control settings, so a block containing both
                     // ends up with movement 1.
                     if (cb.Contains("G", Funkcije.StringToInt(Parsano.Control.Simple_G1).ToString())) { movement = 1; }
-                    if (cb.Contains("G", "4")) { correction = true; }
+                    if (cb.Contains("G", "4")) { dwell = true; }
                     // If G90 and G91 share a block, G91 wins because it is tested last.
                     if (cb.Contains("G", Funkcije.StringToInt(Parsano.Control.Simple_G90).ToString())) { incremental = false; } //apsolutno
                     if (cb.Contains("G", Funkcije.StringToInt(Parsano.Control.Simple_G91).ToString())) { incremental = true; } //inkrementalno
@@ -89,7 +89,7 @@ namespace CommonClasses
                     if (cb.Contains(Parsano.Control.Simple_B, ref bb)) { hasB = true; BlockHasMovingCoordinates = true; }
                     if (BlockHasMovingCoordinates)
                     {
-                        if (!correction)
+                        if (!dwell)
                         {
                             // The start angle is normalised only when stored, while start_b keeps
                             // accumulating unnormalised, so incremental turns add up correctly.
