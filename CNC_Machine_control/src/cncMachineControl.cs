@@ -84,12 +84,12 @@ namespace CNC_Machine_control
             {
                 // Types below 5 are built from three numeric parameters, type 14 is loaded with no
                 // parameters, and every other type is read from a file.
-                if (LoadedMachine.Elements[i].Type < 5)
+                if (LoadedMachine.Elements[i].Type < (int)ObjectType.STL_File)
                 {
                     double[] tmp = new double[3]{LoadedMachine.Elements[i].Param1,LoadedMachine.Elements[i].Param2,LoadedMachine.Elements[i].Param3};
                     tkView.LoadObject(LoadedMachine.Elements[i].Type, tmp);
                 }
-                else if (LoadedMachine.Elements[i].Type == 14)
+                else if (LoadedMachine.Elements[i].Type == (int)ObjectType.CoordinateSystem)
                 {
                     double[] tmp = null;
                     tkView.LoadObject(LoadedMachine.Elements[i].Type, tmp);
@@ -149,7 +149,7 @@ namespace CNC_Machine_control
             {
                 // Function type 0 marks static elements, 1 WMP elements and 2 TMP elements; others
                 // appear in no list.
-                if (LoadedMachine.Elements[i].ElementFunctionType == 0)
+                if (LoadedMachine.Elements[i].ElementFunctionType == (int)MachineElementType.Element)
                     elements.Add(LoadedMachine.Elements[i]);
             }
             return elements;
@@ -162,7 +162,7 @@ namespace CNC_Machine_control
 
             for (int i = 0; i < LoadedMachine.NoOfElements; i++)
             {
-                if (LoadedMachine.Elements[i].ElementFunctionType == 1)
+                if (LoadedMachine.Elements[i].ElementFunctionType == (int)MachineElementType.WorkpieceMountPoint)
                     wmpelements.Add(LoadedMachine.Elements[i]);
             }
             return wmpelements;
@@ -173,7 +173,7 @@ namespace CNC_Machine_control
 
             for (int i = 0; i < LoadedMachine.NoOfElements; i++)
             {
-                if (LoadedMachine.Elements[i].ElementFunctionType == 2)
+                if (LoadedMachine.Elements[i].ElementFunctionType == (int)MachineElementType.ToolMountPoint)
                     tmpelements.Add(LoadedMachine.Elements[i]);
             }
             return tmpelements;
@@ -252,11 +252,11 @@ namespace CNC_Machine_control
             // previous type, which is then still passed with the new file.
             switch (Funkcije.SamoEkstenzija(FilePath))		//SAMO ekstenzija fajla, da se može ispisat u kućice
             {
-                case "STL": LoadedMachine.Elements[index].Type = 5;
+                case "STL": LoadedMachine.Elements[index].Type = (int)ObjectType.STL_File;
                     break;
-                case "DXF": LoadedMachine.Elements[index].Type = 6;
+                case "DXF": LoadedMachine.Elements[index].Type = (int)ObjectType.DXF_File;
                     break;
-                case "TOL": LoadedMachine.Elements[index].Type = 7;
+                case "TOL": LoadedMachine.Elements[index].Type = (int)ObjectType.TOL_File;
                     break;
 
                 default:
@@ -274,10 +274,10 @@ namespace CNC_Machine_control
             // Only the elements returned for this axis are repositioned; the list holds element
             // indices.
             LoadedMachine.Axes[AxisIndex].AxisValue = AxisValue;
-            List<int> RoMatrixA = LoadedMachine.CalculateAxisMove(AxisIndex);
-            for (int i = 0; i < RoMatrixA.Count; i++)
+            List<int> IndeksiElemenata = LoadedMachine.CalculateAxisMove(AxisIndex);
+            for (int i = 0; i < IndeksiElemenata.Count; i++)
             {
-                PozicionirajObjekt(RoMatrixA[i]);
+                PozicionirajObjekt(IndeksiElemenata[i]);
             }
             tkView.ReDraw();
         }
@@ -288,10 +288,10 @@ namespace CNC_Machine_control
             // transform of the last axis that lists them.
             for (int i = 0; i < LoadedMachine.NoOfAxes; i++)
             {
-                List<int> RoMatrixA = LoadedMachine.CalculateAxisMove(i);
-                for (int j = 0; j < RoMatrixA.Count; j++)
+                List<int> IndeksiElemenata = LoadedMachine.CalculateAxisMove(i);
+                for (int j = 0; j < IndeksiElemenata.Count; j++)
                 {
-                    PozicionirajObjekt(RoMatrixA[j]);
+                    PozicionirajObjekt(IndeksiElemenata[j]);
                 }
             }
             tkView.ReDraw();

@@ -961,7 +961,7 @@ namespace CommonClasses
             if (Control.Tool_Length_Def == 3)
                 LoadCommand(25, @"H[0-9]+", 1, false, true, false);
 
-            if (Control.SpecificControl == 1)
+            if (Control.SpecificControl == (int)ControlType.Siemens_840D)
             {
                 // G-koda ciklusa
                 LoadCommand(26, @"CYCLE[0-9]{2}\s*\(.+\)", 7, false, true, false);
@@ -976,19 +976,19 @@ namespace CommonClasses
                     LoadCommand(31, mControl.Simple_B + @"=IC\([-+]?[0-9.]+\)", mControl.Simple_B.Length + 3, true, true, false);
                 }
             }
-            if (Control.SpecificControl == 3)
+            if (Control.SpecificControl == (int)ControlType.Siemens_8)
             {
                 // G-koda ciklusa
                 LoadCommand(26, @"R[0-9]{2}\s*[-+]?[0-9.]+", 3, false, true, false);
             }
-            if (Control.SpecificControl == 2)
+            if (Control.SpecificControl == (int)ControlType.Siemens_840C)
             {
                 // G-koda ciklusa
                 LoadCommand(26, @"R[0-9]{2}=[-+]?[0-9.]+", 3, false, true, false);
                 // Selekcija osi u ciklusu
                 LoadCommand(27, "[XYZW]{3,4}", 2, false, true, false);
             }
-            if (Control.SpecificControl == 4)
+            if (Control.SpecificControl == (int)ControlType.Fanuc)
             {
                 //G-koda ciklusa, ali omogućimo prepoznavanje registara u notaciji R=
                 if (Control.Simple_R != "R") LoadCommand(26, @"R[-+]?[0-9.]+", 1, false, true, false);

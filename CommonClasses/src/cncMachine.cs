@@ -395,7 +395,7 @@ namespace CommonClasses
                 int br = 0;
                 for (int i = 0; i < Elements.Count; i++)
                 {
-                    if (Elements[i].ElementFunctionType == 1)
+                    if (Elements[i].ElementFunctionType == (int)MachineElementType.WorkpieceMountPoint)
                     {
                         br++;
                     }
@@ -412,7 +412,7 @@ namespace CommonClasses
                 int br = 0;
                 for (int i = 0; i < Elements.Count; i++)
                 {
-                    if (Elements[i].ElementFunctionType == 2)
+                    if (Elements[i].ElementFunctionType == (int)MachineElementType.ToolMountPoint)
                     {
                         br++;
                     }
@@ -684,7 +684,7 @@ namespace CommonClasses
             UID = ID;
             Name = "Undefined";
             Type = 0;
-            ElementFunctionType = 0;
+            ElementFunctionType = (int)MachineElementType.Element;
             Position = new Point3D(0, 0, 0);
             Rotation = new Rot3D(0.0, 0.0, 0.0);
             AdditionalMoves = new List<AdditionalMove>();

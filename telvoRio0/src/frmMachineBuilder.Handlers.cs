@@ -108,7 +108,7 @@ namespace telvoRio._0
 			// CreateNewElement appends one element. A matching view object of type 0 with zero
 			// parameters is appended here, so view object indices keep lining up with Elements
 			// indices.
-			tkView.LoadObject(0, new double[3] {0, 0, 0});
+			tkView.LoadObject((int)ObjectType.Cuboid, new double[3] {0, 0, 0});
 			
 			OsvjeziPrikazDrveta();
 			OdaberiZadnjiElementStroja();
@@ -965,9 +965,8 @@ namespace telvoRio._0
 				
 			    // Types below 5 and type 14 are built from Param1 to Param3. Every other type is
 			    // loaded from Filename.
-			    if (TempMachine.Elements[i].Type < 5 || TempMachine.Elements[i].Type == 14) {
-			        double[] param2 = new double[3] {TempMachine.Elements[i].Param1, TempMachine.Elements[i].Param2, TempMachine.Elements[i].Param3};
-			        ElementIndex = tkView.LoadObject(TempMachine.Elements[i].Type, param2);
+			    if (TempMachine.Elements[i].Type < (int)ObjectType.STL_File || TempMachine.Elements[i].Type == (int)ObjectType.CoordinateSystem) {
+			        ElementIndex = tkView.LoadObject(TempMachine.Elements[i].Type, new double[3] {TempMachine.Elements[i].Param1, TempMachine.Elements[i].Param2, TempMachine.Elements[i].Param3});
 			        
 			    }
 			    else {
@@ -1024,7 +1023,7 @@ namespace telvoRio._0
 		    bool CoordSystemsLoaded = false;
 		    
 		    if (TempMachine.NoOfElements > 0) {
-		        if (TempMachine.Elements[0].Type == 14) {
+		        if (TempMachine.Elements[0].Type == (int)ObjectType.CoordinateSystem) {
 		            CoordSystemsLoaded = true;
 		        }
 		    }
@@ -1038,22 +1037,22 @@ namespace telvoRio._0
 		        TempMachine.InsertNewElement(0);
 		        
 		        TempMachine.Elements[0].Name = "tkCNC_MKS";
-		        TempMachine.Elements[0].Type = 14;
+		        TempMachine.Elements[0].Type = (int)ObjectType.CoordinateSystem;
 		        TempMachine.Elements[0].Visible = true;
 		        
 
 		        TempMachine.Elements[1].Name = "tkCNC_WKS";
-		        TempMachine.Elements[1].Type = 14;
+		        TempMachine.Elements[1].Type = (int)ObjectType.CoordinateSystem;
 		        TempMachine.Elements[1].Visible = true;
 		        TempMachine.Elements[1].ElementColor = System.Drawing.Color.Yellow.ToArgb();
 		        
 		        TempMachine.Elements[2].Name = "tkCNC_SWKS";
-		        TempMachine.Elements[2].Type = 14;
+		        TempMachine.Elements[2].Type = (int)ObjectType.CoordinateSystem;
 		        TempMachine.Elements[2].Visible = false;
 		        TempMachine.Elements[2].ElementColor = System.Drawing.Color.Yellow.ToArgb();
 		        
 		        TempMachine.Elements[3].Name = "tkCNC_ToolPath";
-		        TempMachine.Elements[3].Type = 14;
+		        TempMachine.Elements[3].Type = (int)ObjectType.CoordinateSystem;
 		        TempMachine.Elements[3].Visible = false;
 		    }
 

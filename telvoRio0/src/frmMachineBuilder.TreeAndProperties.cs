@@ -114,8 +114,7 @@ namespace telvoRio._0
 			int[] indexes = new int[3];
 			
 			TreeNode s = treMachine.SelectedNode;
-			int sL1 = SelLevel;
-			for (int i = sL1; i > 0; i--)
+			for (int i = SelLevel; i > 0; i--)
 			{
 				indexes[i] = s.Index;
 				s = s.Parent;
@@ -190,11 +189,11 @@ namespace telvoRio._0
 			
 			// Popunjavam veličine za pojedine elemente
 			// First Element function type
-			if (TempMachine.Elements[index].ElementFunctionType == 0)
+			if (TempMachine.Elements[index].ElementFunctionType == (int)MachineElementType.Element)
 			{
 				switch (TempMachine.Elements[index].Type)
 				{
-						case 0:
+						case (int)ObjectType.Cuboid:
 							// Cuboid
 							cboType.SelectedIndex = 0;
 							
@@ -203,7 +202,7 @@ namespace telvoRio._0
 							txt2.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param2, 3)); // DimY
 							txt3.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param3, 3)); // DimZ
 							break;
-						case 1:
+						case (int)ObjectType.Cylinder:
 							// Cylinder
 							cboType.SelectedIndex = 1;
 							
@@ -211,7 +210,7 @@ namespace telvoRio._0
 							txt1.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param1, 3)); // Radius
 							txt2.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param2, 3)); // Height
 							break;
-						case 2:
+						case (int)ObjectType.Cone:
 							// Cone
 							cboType.SelectedIndex = 2;
 							
@@ -219,7 +218,7 @@ namespace telvoRio._0
 							txt1.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param1, 3)); // Radius
 							txt2.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param2, 3)); // Height
 							break;
-						case 3:
+						case (int)ObjectType.Truncated_Cone:
 							// Truncated cone
 							cboType.SelectedIndex = 3;
 							
@@ -228,14 +227,14 @@ namespace telvoRio._0
 							txt2.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param2, 3)); // RadiusTop
 							txt3.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param3, 3)); // Height				
 							break;
-						case 4:
+						case (int)ObjectType.Sphere:
 							// Sphere
 							cboType.SelectedIndex = 4;
 							
 							// Statičko rješenje
 							txt1.Text = CommonClasses.Funkcije.DoubleToString(CommonClasses.Funkcije.Zaokruzi(TempMachine.Elements[index].Param1, 3)); // Radius
 							break;
-						case 5:
+						case (int)ObjectType.STL_File:
 							// STL 3D Model
 							cboType.SelectedIndex = 5;
 							txtPath.Text = TempMachine.Elements[index].Filename;
@@ -244,16 +243,16 @@ namespace telvoRio._0
 			}
 			
 			// Second Element function type
-			if (TempMachine.Elements[index].ElementFunctionType == 1)
+			if (TempMachine.Elements[index].ElementFunctionType == (int)MachineElementType.WorkpieceMountPoint)
 			{
 				switch (TempMachine.Elements[index].Type)
 				{
-					case 5:
+					case (int)ObjectType.STL_File:
 						// STL 3D Model
 						cboType.SelectedIndex = 0;
 						txtPath.Text = TempMachine.Elements[index].Filename;
 						break;
-					case 6:
+					case (int)ObjectType.DXF_File:
 						// DXF File
 						cboType.SelectedIndex = 1;
 						txtPath.Text = TempMachine.Elements[index].Filename;
@@ -262,7 +261,7 @@ namespace telvoRio._0
 			}
 			
 			// Third Element function type
-			if (TempMachine.Elements[index].ElementFunctionType == 2)
+			if (TempMachine.Elements[index].ElementFunctionType == (int)MachineElementType.ToolMountPoint)
 			{
 				grpPutanja.Visible = false;
 				grpDimenzije.Visible = false;
@@ -475,7 +474,7 @@ namespace telvoRio._0
 			lblTypeOfElement.Visible = true;
 			switch (Tip)
 			{
-					case 0:
+					case (int)MachineElementType.Element:
 						// First element function type
 						cboType.Items.Add("Cuboid");
 						cboType.Items.Add("Cylinder");
@@ -484,12 +483,12 @@ namespace telvoRio._0
 						cboType.Items.Add("Sphere");
 						cboType.Items.Add("STL 3D Model");
 						break;
-					case 1:
+					case (int)MachineElementType.WorkpieceMountPoint:
 						// Second element function type
 						cboType.Items.Add("STL 3D Model");
 						cboType.Items.Add("DXF File");
 						break;
-					case 2:
+					case (int)MachineElementType.ToolMountPoint:
 						// Third element function type
 						cboType.Visible = false;
 						lblTypeOfElement.Visible = false;
@@ -546,7 +545,7 @@ namespace telvoRio._0
 			{
 				// Only elements of function type 1 are offered, which is the type
 				// DodajWorkpieceMountPoint assigns.
-				if (TempMachine.Elements[i].ElementFunctionType == 1)
+				if (TempMachine.Elements[i].ElementFunctionType == (int)MachineElementType.WorkpieceMountPoint)
 				{
 					ComboboxItem item = new ComboboxItem();
 					item.Text = TempMachine.Elements[i].Name;
@@ -699,12 +698,12 @@ namespace telvoRio._0
 			TempMachine.CreateNewElement();
 			// The index returned by the view is used directly as the element index, so the view
 			// and the element list must stay the same length.
-			int index = tkView.LoadObject(0, new double[] {0, 0, 0});
+			int index = tkView.LoadObject((int)ObjectType.Cuboid, new double[] {0, 0, 0});
 			// For example, with two mount points already counted the name ends in "3".
 			int n = TempMachine.NoOfWMPs + 1;
 			TempMachine.Elements[index].Name = "Workpiece Mount Point " + n.ToString();
-			TempMachine.Elements[index].Type = 5;
-			TempMachine.Elements[index].ElementFunctionType = 1;
+			TempMachine.Elements[index].Type = (int)ObjectType.STL_File;
+			TempMachine.Elements[index].ElementFunctionType = (int)MachineElementType.WorkpieceMountPoint;
 			
 			// Prikaz novog tescta u stablu
 			OsvjeziPrikazDrveta();
@@ -715,11 +714,11 @@ namespace telvoRio._0
 		{
 			// Ubacivanje novog elementa:
 			TempMachine.CreateNewElement();
-			int index = tkView.LoadObject(0, new double[] {0, 0, 0});
+			int index = tkView.LoadObject((int)ObjectType.Cuboid, new double[] {0, 0, 0});
 			int n = TempMachine.NoOfTMPs + 1;
 			TempMachine.Elements[index].Name = "Tool Mount Point " + n.ToString();
-			TempMachine.Elements[index].Type = 16;
-			TempMachine.Elements[index].ElementFunctionType = 2;
+			TempMachine.Elements[index].Type = (int)ObjectType.Tool;
+			TempMachine.Elements[index].ElementFunctionType = (int)MachineElementType.ToolMountPoint;
 			
 			// Prikaz novog tescta u stablu
 			OsvjeziPrikazDrveta();
@@ -819,14 +818,14 @@ namespace telvoRio._0
 		private void PozicionirajObjekt(int index)
 		{
 			// Pomicanje
-			int matrix = index + TempMachine.NoOfElements * TempMachine.NoOfAxes;
-			tkView.ObjectPos(index, TempMachine.Elements[index].Position.X + TempMachine.Matrix.Matrix[matrix].Translation.X, TempMachine.Elements[index].Position.Y + TempMachine.Matrix.Matrix[matrix].Translation.Y, TempMachine.Elements[index].Position.Z + TempMachine.Matrix.Matrix[matrix].Translation.Z);
+			int MatrixIndex = index + TempMachine.NoOfElements * TempMachine.NoOfAxes;
+			tkView.ObjectPos(index, TempMachine.Elements[index].Position.X + TempMachine.Matrix.Matrix[MatrixIndex].Translation.X, TempMachine.Elements[index].Position.Y + TempMachine.Matrix.Matrix[MatrixIndex].Translation.Y, TempMachine.Elements[index].Position.Z + TempMachine.Matrix.Matrix[MatrixIndex].Translation.Z);
 			
 			// Rotacija
 CommonClasses.Rot3D Rot = TempMachine.Elements[index].Rotation.Copy();
 			// Quaternion products do not commute. The axis rotation is on the left, so it is
 			// applied after the element's own rotation.
-			Rot.Q = TempMachine.Matrix.Matrix[matrix].Rotation.Q * Rot.Q;
+			Rot.Q = TempMachine.Matrix.Matrix[MatrixIndex].Rotation.Q * Rot.Q;
 			tkView.ObjectRot(index, Rot);
 		}
 		

@@ -816,8 +816,7 @@ namespace telvoRio._0
                 return false;
             }
 
-            var emptyTable = new cncControl();
-            Kon = emptyTable;
+            Kon = new cncControl();
 
             Kon.ControlName = txtMachineName.Text;
             Kon.ControlDescription = txtMachineDescription.Text;
@@ -893,7 +892,7 @@ namespace telvoRio._0
                 Kon.CommentEnds = new List<string> { ")" };
                 Kon.Simple_R = "R";
                 Kon.Simple_G41_WithD = false;
-                Kon.SpecificControl = 4; //FANUC
+                Kon.SpecificControl = (int)ControlType.Fanuc; //FANUC
 
                 // Machine type indices 0, 1 and 5 count as milling; 2, 3 and 4 as lathes. The same
                 // grouping is repeated below for tools and feed rates.
@@ -920,7 +919,7 @@ namespace telvoRio._0
                 // template for this control.
                 Kon.Simple_R = "CR=";
                 Kon.Simple_G41_WithD = false;
-                Kon.SpecificControl = 1; //Siemens 840D
+                Kon.SpecificControl = (int)ControlType.Siemens_840D; //Siemens 840D
                 if (cboMachineType.SelectedIndex == 0 || cboMachineType.SelectedIndex == 1 ||
                     cboMachineType.SelectedIndex == 5) //V/H MILL or Plasma/Laser
                 {
@@ -946,7 +945,7 @@ namespace telvoRio._0
                 Kon.CommentEnds.Add("");
                 Kon.Simple_R = "U";
                 Kon.Simple_G41_WithD = false;
-                Kon.SpecificControl = 2; //Siemens 840C
+                Kon.SpecificControl = (int)ControlType.Siemens_840C; //Siemens 840C
                 if (cboMachineType.SelectedIndex == 0 || cboMachineType.SelectedIndex == 1 ||
                     cboMachineType.SelectedIndex == 5) //V/H MILL or Plasma/Laser
                 {
@@ -972,7 +971,7 @@ namespace telvoRio._0
                 // Siemens 8 is the only control with this flag set, and its circular template
                 // cancels compensation with G41 D00 instead of G40.
                 Kon.Simple_G41_WithD = true;
-                Kon.SpecificControl = 3; //Siemens 8
+                Kon.SpecificControl = (int)ControlType.Siemens_8; //Siemens 8
                 if (cboMachineType.SelectedIndex == 0 || cboMachineType.SelectedIndex == 1 ||
                     cboMachineType.SelectedIndex == 5) //V/H MILL or Plasma/Laser
                 {
@@ -994,7 +993,7 @@ namespace telvoRio._0
                 Kon.CommentEnds = new List<string> { ")" };
                 Kon.Simple_R = "R";
                 Kon.Simple_G41_WithD = false;
-                Kon.SpecificControl = 0; //Other
+                Kon.SpecificControl = (int)ControlType.None; //Other
 
                 if (cboMachineType.SelectedIndex == 0 || cboMachineType.SelectedIndex == 1 ||
                     cboMachineType.SelectedIndex == 5) //V/H MILL or Plasma/Laser
@@ -1293,7 +1292,7 @@ namespace telvoRio._0
             var Temp2 = new StringBuilder();
             // Exactly one branch matches, since SpecificControl is always 0–4 here. Only the
             // radius address and the compensation cancel differ between branches.
-            if (Kon.SpecificControl == 1)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_840D)
             {
                 Temp2.AppendLine(CommS + "Circular machining - Smart template example 2" + CommE);
                 Temp2.AppendLine("N1 G0 X0 Y0");
@@ -1304,7 +1303,7 @@ namespace telvoRio._0
                 Temp2.AppendLine("N1 G1 G40 X0 Y0");
                 Temp2.AppendLine("N1 G0 Z{Z - retract/20}");
             }
-            if (Kon.SpecificControl == 2)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_840C)
             {
                 Temp2.AppendLine(CommS + "Circular machining - Smart template example 2" + CommE);
                 Temp2.AppendLine("N1 G0 X0 Y0");
@@ -1315,7 +1314,7 @@ namespace telvoRio._0
                 Temp2.AppendLine("N1 G1 G40 X0 Y0");
                 Temp2.AppendLine("N1 G0 Z{Z - retract/20}");
             }
-            if (Kon.SpecificControl == 3)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_8)
             {
                 Temp2.AppendLine(CommS + "Circular machining - Smart template example 2" + CommE);
                 Temp2.AppendLine("N1 G0 X0 Y0");
@@ -1326,7 +1325,7 @@ namespace telvoRio._0
                 Temp2.AppendLine("N1 G1 G41 D00 X0 Y0");
                 Temp2.AppendLine("N1 G0 Z{Z - retract/20}");
             }
-            if (Kon.SpecificControl == 4 || Kon.SpecificControl == 0)
+            if (Kon.SpecificControl == (int)ControlType.Fanuc || Kon.SpecificControl == (int)ControlType.None)
             {
                 Temp2.AppendLine(CommS + "Circular machining - Smart template example 2" + CommE);
                 Temp2.AppendLine("N1 G0 X0 Y0");
@@ -1350,28 +1349,28 @@ namespace telvoRio._0
             ST6_Name = "6-Cycle 83";
             ST7_Name = "7-Cycle 84";
             // The four drilling names are shared; only the cycle text depends on the control.
-            if (Kon.SpecificControl == 1)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_840D)
             {
                 ST4 = "N1 MCALL CYCLE81({Retraction plane/100},{Reference plane/10},0,{Depth/0},,1,0,0,12)\n\nN1 MCALL\n";
                 ST5 = "N1 MCALL CYCLE82({Retraction plane/100},{Reference plane/10},0,{Depth/0},,{Dwell/2},0,0,12)\n\nN1 MCALL\n";
                 ST6 = "N1 MCALL CYCLE83({Retract plane/100},{Reference plane/10},0,{Final depth/0},,,{First drilling depth/20},{Degression/10},{Dwell at the bottom/1},{Dwell at the top/0},1,1)\n\nN1 MCALL\n";
                 ST7 = "N1 MCALL CYCLE84({Retraction plane/100},{Reference plane/10},0,{Depth/0},,{Dwell at the bottom/1},{Spindle dir. after cycle/4/3},,{Pitch/0},0,{Spindle speed},{Spindle speed},,1,,,,,,,,,,{Right (1000) or Left (2000)/1000/2000})\n\nN1 MCALL\n";
             }
-            if (Kon.SpecificControl == 2)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_840C)
             {
                 ST4 = "N1 G81 R02={Reference plane/15} R03={Final depth/-30} R10={Retraction/50}\n\nN1 G80\n";
                 ST5 = "N1 G82 R02={Reference plane/15} R03={Final depth/-30} R04={Dwell/1} R10={Retraction/50}\n\nN1 G80\n";
                 ST6 = "N1 G83 R00={Dwell at the top/0} R01={First drilling depth increment/15} R02={Reference plane/15} R03={Final drilling depth/-30} R04={Dwell at the bottom/0} R05={Degression/5} R10={Retraction/50} R11={Machining type [Chip breaking=0, Swarf removal=1]/1/0}\n\nN1 G80\n";
                 ST7 = "N1 G84 R02={Reference plane/20} R03={Final depth/-30} R04={Dwell at the bottom/0} R06={Reverse spindle dir./04} R07={Spindle dir./03} R08={0-Without encoder, 1-With encoder)/0} R09={Pitch/0} R10={Retraction/50}\n\nN1 G80\n";
             }
-            if (Kon.SpecificControl == 3)
+            if (Kon.SpecificControl == (int)ControlType.Siemens_8)
             {
                 ST4 = "N1 G81 R02 {Reference plane/15} R03 {Final depth/-30} R10 {Retraction/100} R11 {Number of drilling axis [1-X,2-Y,3-W,4-Z]/4/2/1/3}\n\nN1 G80\n";
                 ST5 = "N1 G82 R02 {Reference plane/15} R03 {Final depth/-30} R04 {Dwell/1} R10 {Retraction/100} R11 {Number of drilling axis [1-X,2-Y,3-W,4-Z]/4/2/1/3}\n\nN1 G80\n";
                 ST6 = "N1 G83 R00 {Dwell at the top/0} R01 {First drilling depth increment/25} R02 {Reference plane/15} R03 {Final depth/-30} R04 {Dwell at the bottom/0} R05 {Degression/5} R10 {Retraction/100} R11 {Number of drilling axis [1-X,2-Y,3-W,4-Z]/4/2/1/3}\n\nN1 G80\n";
                 ST7 = "N1 G84 R02 {Reference plane/20} R03 {Final depth/-30} R06 {Reverse spindle dir./04} R07 {Spindle dir./03} R09 {Pitch/0} R10 {Retraction/100} R11 {Number of drilling axis [1-X,2-Y,3-W,4-Z]/4/2/1/3}\n\nN1 G80\n";
             }
-            if (Kon.SpecificControl == 4 || Kon.SpecificControl == 0)
+            if (Kon.SpecificControl == (int)ControlType.Fanuc || Kon.SpecificControl == (int)ControlType.None)
             {
                 ST4 = "N1 G81 X{X value/0} Y{Y value/0} Z{Depth [Z]/0} R{R plane/10} F{Feedrate/0}\n\nN1 G80\n";
                 ST5 = "N1 G82 X{X value/0} Y{Y value/0} Z{Depth [Z]/0} R{R plane/10} P{Dwell/1000} F{Feedrate/0}\n\nN1 G80\n";

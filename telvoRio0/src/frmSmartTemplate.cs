@@ -111,7 +111,7 @@ namespace telvoRio._0
             // Indices 0 to 2 follow the order of the cboType items set in the designer.
             switch (cboType.SelectedIndex)
             {
-                case 0://SMART TEMPLATE
+                case (int)SmartTemplateType.SmartTemplate://SMART TEMPLATE
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Programmer's Name", "programmer_name"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Programmer's Initials", "programmer_initials"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Machine Name", "machine_name"));
@@ -120,14 +120,14 @@ namespace telvoRio._0
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("File Location Path", "file_location_path"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Today's Date", "todays_date"));
                     break;
-                case 1://TOOL CHANGE TEMPLATE
+                case (int)SmartTemplateType.ToolExTemplate://TOOL CHANGE TEMPLATE
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Tool Number", "tool_number"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Tool Name", "tool_name"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Tool Remark", "tool_remark"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Spindle Speed Value", "spindle_speed_value"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Feedrate Value", "feedrate_value"));                    
                     break;
-                case 2://LINE TEMPLATE
+                case (int)SmartTemplateType.LineTemplate://LINE TEMPLATE
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("X Value", "x_value"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Y Value", "y_value"));
                     mnuPredefined.DropDownItems.Add(CreateMenuItem("Mirror X Value", "mirror_x_value"));

@@ -748,7 +748,7 @@ namespace tkOpenGL
                 new double[] { 0, Math.Cos(a), Math.Sin(a) }, new double[] { Math.Sin(a), 0, Math.Cos(a) },
                 new double[] { Math.Cos(a), Math.Sin(a), 0 } };
             double[] n = new double[] { 0, 0, 1 };
-            if ((int)Ravnina.Type < 9) n = Normale[(int)Ravnina.Type];
+            if (Ravnina.Type < PlaneType.Custom) n = Normale[(int)Ravnina.Type];
             else if (Ravnina.Vector != null) n = new double[] { Ravnina.Vector.X, Ravnina.Vector.Y, Ravnina.Vector.Z };
             double d = Math.Sqrt(n[0] * n[0] + n[1] * n[1] + n[2] * n[2]);
             n = new double[] { n[0] / d, n[1] / d, n[2] / d };
