@@ -215,10 +215,7 @@ namespace CommonClasses
         Iskljuceno = 0,
         UkljucujeSe = 1,
         Ukljuceno = 2,
-        IskljucujeSe = 3,
-        None = Iskljuceno,
-        Left = UkljucujeSe,
-        Undef = IskljucujeSe
+        IskljucujeSe = 3
     }
     /// <summary>
     /// Tipovi privremenih elemenata

@@ -156,7 +156,7 @@ namespace telvoRio._0
         /// PopuniPartove sets PartGLStartIndex before UcitajIntersectionPlaneObject passes it to
         /// the view. The work offsets are filled before their markers are placed.
         /// </summary>
-        private void frmMachineViewer_Load(object sender, EventArgs e)
+        private void frm3DSimulationWindow_Load(object sender, EventArgs e)
         {
             PonistiDisplay();
 
@@ -212,7 +212,7 @@ namespace telvoRio._0
             {
                 tkView.Zoom = 0.4;
             }
-            int GLIndex = tkView.LoadObject(14);    //Global origin object
+            int GLIndex = tkView.LoadObject((int)ObjectType.CoordinateSystem);    //Global origin object
             tkView.ShowObject(GLIndex, true);
             tkView.DBPath = Program.GenSettings.FolderPath_ToolDatabase.Replace("%AppFolder%", Application.StartupPath) + "\\ToolDatabase.accdb";
 
@@ -229,10 +229,10 @@ namespace telvoRio._0
 
             // The four markers must be loaded back to back, because marker i is addressed as
             // ZeroPointsGLStartIndex + i, one per work offset.
-            ZeroPointsGLStartIndex = tkView.LoadObject(17);
-            tkView.LoadObject(17);
-            tkView.LoadObject(17);
-            tkView.LoadObject(17);
+            ZeroPointsGLStartIndex = tkView.LoadObject((int)ObjectType.SimpleCoordinateSystem);
+            tkView.LoadObject((int)ObjectType.SimpleCoordinateSystem);
+            tkView.LoadObject((int)ObjectType.SimpleCoordinateSystem);
+            tkView.LoadObject((int)ObjectType.SimpleCoordinateSystem);
             tkView.ObjectColor(ZeroPointsGLStartIndex, Color.Yellow);
             tkView.ObjectColor(ZeroPointsGLStartIndex + 1, Color.Yellow);
             tkView.ObjectColor(ZeroPointsGLStartIndex + 2, Color.Yellow);
@@ -350,10 +350,10 @@ namespace telvoRio._0
             
             // This follows the same layout as the markers: four consecutive empty objects, one per
             // part control, addressed as PartGLStartIndex + i.
-            PartGLStartIndex = tkView.LoadObject(-1);
-            tkView.LoadObject(-1);
-            tkView.LoadObject(-1);
-            tkView.LoadObject(-1);
+            PartGLStartIndex = tkView.LoadObject((int)ObjectType.None);
+            tkView.LoadObject((int)ObjectType.None);
+            tkView.LoadObject((int)ObjectType.None);
+            tkView.LoadObject((int)ObjectType.None);
 
             for (int i = 0; i < ChildForm.CNC_Prog_SimData.AdvSim_Parts.Count; i++)
             {
@@ -419,7 +419,7 @@ namespace telvoRio._0
                         tkView.UpdateSTLDisplayList(PartGLStartIndex + i, porig);
                         break;
                     case "DXF":
-                        tkView.SetObjectType(PartGLStartIndex + i, 6, filename);
+                        tkView.SetObjectType(PartGLStartIndex + i, (int)ObjectType.DXF_File, filename);
                         break;
                 }
             }
@@ -476,12 +476,12 @@ namespace telvoRio._0
                 L1 = ChildForm.CNC_Prog_Control.TableL1;
                 L2 = ChildForm.CNC_Prog_Control.TableL2;
                 L3 = ChildForm.CNC_Prog_Control.TableL3;
-                TableGLIndex = tkView.LoadObject(0, L1, L2, L3);
+                TableGLIndex = tkView.LoadObject((int)ObjectType.Cuboid, L1, L2, L3);
             }
             else if ((ChildForm.CNC_Prog_Control.TableShape == 1))
             {
                 L3 = ChildForm.CNC_Prog_Control.TableL2;
-                TableGLIndex = tkView.LoadObject(1, ChildForm.CNC_Prog_Control.TableL1, ChildForm.CNC_Prog_Control.TableL2);
+                TableGLIndex = tkView.LoadObject((int)ObjectType.Cylinder, ChildForm.CNC_Prog_Control.TableL1, ChildForm.CNC_Prog_Control.TableL2);
             }
 
             if (TableGLIndex > -1)
@@ -519,7 +519,7 @@ namespace telvoRio._0
         {
             // This is a 12000 x 12000 x 0.1 slab drawn as the section plane. It is shown only
             // while the cursor is over the plane control.
-            GLIndex_IntersectionPlane = tkView.LoadObject(0, 12000, 12000, 0.1);
+            GLIndex_IntersectionPlane = tkView.LoadObject((int)ObjectType.Cuboid, 12000, 12000, 0.1);
             tkView.SetIntersectionPlane(ChildForm.CNC_Prog_SimData.AdvSim_IntersectionPlane, PartGLStartIndex, GLIndex_IntersectionPlane,
                 new Point3d(0,0,0));
             tkView.IntersectionPlaneEnabled = ChildForm.CNC_Prog_SimData.AdvSim_EnableIntersection;
@@ -1192,18 +1192,18 @@ namespace telvoRio._0
                     // position.
                     JOG_TCPos = TCEnd.Copy();
                     JOG_TablePos = KutStola;
-                    Rot3D TParst = new Rot3D();
+                    Rot3D SetupRot = new Rot3D();
                     int ToolIndex = OriginalPath.IndexOfTool(OriginalPath.ToolPathBlock(BrojBloka).ToolNo);
                     double ToolSetupAngle = 0;
                     if (ToolIndex > -1)
                     {
                         ToolSetupAngle = OriginalPath.ToolList[ToolIndex].ToolSetupAngle;
-                        TParst = new Rot3D(0, ToolSetupAngle, 0);
+                        SetupRot = new Rot3D(0, ToolSetupAngle, 0);
                     }
                     Rot3D Orient_Busenije = new Rot3D();
                     // The orientation is the configured one combined with the tool's setup angle,
                     // which is passed as Rot3D's second angle.
-                    Orient_Busenije.Q = ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.Q * TParst.Q;
+                    Orient_Busenije.Q = ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.Q * SetupRot.Q;
                     // The correction vector takes L2, L3 and L1 as its X, Y and Z;
                     // numJog_ValueChanged builds it the same way.
                     Point3d Korekcije = new Point3d(PreviousCorrData.L2, PreviousCorrData.L3, PreviousCorrData.L1);
@@ -1216,13 +1216,13 @@ namespace telvoRio._0
                         Point3d KorekcijeP = new Point3d(0, 0, 0);
                         StatusKorekcijeRadijusa StatusKorekcijeRad = OriginalPath.StatusKorekcijeRad(BrojBloka);
                         // For types 2 and 3, active radius compensation adds the offset derived
-                        // from P and R. Left and Undef hand Postotak to
+                        // from P and R. UkljucujeSe and IskljucujeSe hand Postotak to
                         // KorigirajKorekcijuPremaPostotku, but only when P is nonzero. Other
                         // states apply the full offset for the whole block.
-                        if (StatusKorekcijeRad != StatusKorekcijeRadijusa.None)
+                        if (StatusKorekcijeRad != StatusKorekcijeRadijusa.Iskljuceno)
                         {
                             KorekcijeP = Funkcije.DefinirajKorekcijuPremaP(CurrentCorrData.P, CurrentCorrData.R);
-                            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.Left || StatusKorekcijeRad == StatusKorekcijeRadijusa.Undef)
+                            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.UkljucujeSe || StatusKorekcijeRad == StatusKorekcijeRadijusa.IskljucujeSe)
                             {
                                 if (CurrentCorrData.P != 0)
                                 {
@@ -1275,16 +1275,16 @@ namespace telvoRio._0
         }
 
         /// <summary>
-        /// Left passes zero first and the full offset second, and Undef the reverse, so the two
+        /// UkljucujeSe passes zero first and the full offset second, and IskljucujeSe the reverse, so the two
         /// states move the offset in opposite directions over the block.
         /// </summary>
         private Point3d KorigirajKorekcijuPremaPostotku(Point3d KorekcijeP, StatusKorekcijeRadijusa StatusKorekcijeRad, double Postotak)
         {
-            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.Left)
+            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.UkljucujeSe)
             {
                 KorekcijeP = Funkcije.Medjutocka(new Point3d(0, 0, 0), KorekcijeP, Postotak);
             }
-            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.Undef)
+            if (StatusKorekcijeRad == StatusKorekcijeRadijusa.IskljucujeSe)
             {
                 KorekcijeP = Funkcije.Medjutocka(KorekcijeP, new Point3d(0, 0, 0), Postotak);
             }
@@ -1949,16 +1949,16 @@ namespace telvoRio._0
                 int BlockNo = GetSelectedIndex(ltvCode);
                 if (BlockNo > -1)
                 {
-                    Rot3D TParst = new Rot3D();
+                    Rot3D SetupRot = new Rot3D();
                     int ToolIndex = OriginalPath.IndexOfTool(OriginalPath.ToolPathBlock(BlockNo).ToolNo);
                     double ToolSetupAngle = 0;
                     if (ToolIndex > -1)
                     {
                         ToolSetupAngle = OriginalPath.ToolList[ToolIndex].ToolSetupAngle;
-                        TParst = new Rot3D(0, ToolSetupAngle, 0);
+                        SetupRot = new Rot3D(0, ToolSetupAngle, 0);
                     }
                     Rot3D Orient_Busenije = new Rot3D();
-                    Orient_Busenije.Q = ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.Q * TParst.Q;
+                    Orient_Busenije.Q = ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.Q * SetupRot.Q;
                     Quaternion T = Orient_Busenije.Q;
                     T.Rotate(ref NovaKorekcija);
 
@@ -3449,7 +3449,7 @@ namespace telvoRio._0
             this.Text = "quadeBex Editor - Simulation Window";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm3DSimulationWindow_FormClosing);
-            this.Load += new System.EventHandler(this.frmMachineViewer_Load);
+            this.Load += new System.EventHandler(this.frm3DSimulationWindow_Load);
             this.Resize += new System.EventHandler(this.frmSimulationWindow_Resize);
             this.splitContainer1.Panel1.ResumeLayout(false);
             this.splitContainer1.Panel2.ResumeLayout(false);

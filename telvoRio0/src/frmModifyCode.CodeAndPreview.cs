@@ -184,7 +184,7 @@ namespace telvoRio._0
             tkView.Zoom = 10;
             tkView.SwapMouseDirection = telvoRio._0.Program.GenSettings.SwapMouseDirection;
             int index;
-            bool ToolLoaded = false;
+            bool LoadDefaultTool = false;
 
             // The tool path object is loaded before the tool. PomakniAlat moves, shows and hides
             // object 1 as the tool.
@@ -221,14 +221,14 @@ namespace telvoRio._0
 					ControlsLocked = false;
 					UpdateTool();
             	}else{
-            		// Here ToolLoaded being true means the default tool still has to be loaded.
-            		ToolLoaded = true;
+            		// The stored tool could not be loaded, so load the default tool.
+            		LoadDefaultTool = true;
             	}
             	ControlsLocked = false;
             } else {
-            	ToolLoaded = true; 
+            	LoadDefaultTool = true; 
             }
-            if (ToolLoaded) {
+            if (LoadDefaultTool) {
 		        // tool
 		        index = tkView.LoadObject("1");
 		        tkView.ObjectColor(index, Color.Red);
@@ -301,26 +301,24 @@ namespace telvoRio._0
                 if (tkView.NumberOfToolPaths > 0)
                     tkView.SetActiveBlock(0, ltbCode.SelectedIndex);
             }
-            CommonClasses.Point3d ToolTipPoints;
-            ToolTipPoints = OriginalPath.GetLastToolPosition();
-            PomakniAlat(ToolTipPoints);
+            PomakniAlat(OriginalPath.GetLastToolPosition());
         }
         private void PomakniAlat(CommonClasses.Point3d TCEnd)
         {
         	// Visibility follows the stored simulation setting, not the checkbox directly.
         	if (ChildForm.CNC_Prog_SimData.SimpleSim_DisplayTool) {
-	            tkView.ShowObject(1, false);
-	            CommonClasses.Quaternion OculusQ = ChildForm.CNC_Prog_SimData.SimpleSim_ToolOrientation.Q;
+	            tkView.ShowObject(ToolGLIndex, false);
+	            CommonClasses.Quaternion ToolQ = ChildForm.CNC_Prog_SimData.SimpleSim_ToolOrientation.Q;
 	            // The tool object is offset from the tip by L1 of the selected correction along
 	            // the tool axis, rotated by the tool orientation. For example, L1 = 50 with no
 	            // rotation places it at Z + 50.
 	            CommonClasses.Point3d Shift = new CommonClasses.Point3d(0, 0, PodaciZaKorekcije.Length > 0 ? PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].L1 : 0);
-	            OculusQ.Rotate(ref Shift);
-	            tkView.ObjectRot(1, ChildForm.CNC_Prog_SimData.SimpleSim_ToolOrientation);
-	            tkView.ObjectPos(1, TCEnd.X + Shift.X, TCEnd.Y + Shift.Y, TCEnd.Z + Shift.Z);
+	            ToolQ.Rotate(ref Shift);
+	            tkView.ObjectRot(ToolGLIndex, ChildForm.CNC_Prog_SimData.SimpleSim_ToolOrientation);
+	            tkView.ObjectPos(ToolGLIndex, TCEnd.X + Shift.X, TCEnd.Y + Shift.Y, TCEnd.Z + Shift.Z);
 	            tkView.ReDraw();
         	} else {
-				tkView.HideObject(1,true);
+				tkView.HideObject(ToolGLIndex,true);
         	}
             ResetJog();
         }
@@ -438,7 +436,7 @@ namespace telvoRio._0
             int Comp = 40; // OFF state
             // The start state assumes M03, so a first block with spindle direction 3 writes no M
             // word.
-            int Spindle = 3;
+            int Spindle = M.M03;
             // The start state assumes absolute mode, so G91 is written on the first incremental
             // block and G90 only after a switch back.
             bool Incremental = false;
@@ -704,13 +702,13 @@ namespace telvoRio._0
                     {
                         switch (TPBlok.SpindleDir)
                         {
-                            case 3:
+                            case M.M03:
                                 TP.Append(" M" + ChildForm.CNC_Prog_Control.Simple_M03);
                                 break;
-                            case 4:
+                            case M.M04:
                                 TP.Append(" M" + ChildForm.CNC_Prog_Control.Simple_M04);
                                 break;
-                            case 5:
+                            case M.M05:
                                 TP.Append(" M" + ChildForm.CNC_Prog_Control.Simple_M05);
                                 break;
                         }
@@ -877,8 +875,7 @@ namespace telvoRio._0
         {
             // Selektiranje alata iz baze podataka
             frmSelectTool FST = new frmSelectTool(ChildForm.CNC_Prog_Control);
-        	DialogResult ukupno = FST.ShowDialog();
-        	if (ukupno == DialogResult.OK) {        		
+        	if (FST.ShowDialog() == DialogResult.OK) {        		
 				lblToolName.Text = FST.ToolName;
 				txtToolNo.Text = FST.ToolId.ToString();
         	}

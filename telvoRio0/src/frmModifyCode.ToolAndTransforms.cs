@@ -16,13 +16,13 @@ namespace telvoRio._0
         private void UcitajCorrData(int ToolId)
         {
             // %AppFolder% in the setting is replaced by the program's startup folder.
-            string Connection = Program.GenSettings.FolderPath_ToolDatabase.Replace("%AppFolder%", Application.StartupPath) + "\\ToolDatabase.accdb";
+            string DataBasePath = Program.GenSettings.FolderPath_ToolDatabase.Replace("%AppFolder%", Application.StartupPath) + "\\ToolDatabase.accdb";
 
             string Upit = "Select TOOL_ID,D_number,Radius,Length1,Length2,Length3,P from CorrectionData ";
             Upit += "WHERE TOOL_ID=" + ToolId.ToString();
             Upit += " ORDER BY D_number";
 
-            ArrayList Podaci = Funkcije.Upit(Connection, Upit);
+            ArrayList Podaci = Funkcije.Upit(DataBasePath, Upit);
             // The lock keeps Clear and SelectedIndex = 0 from firing
             // cboCorrPoints_SelectedIndexChanged with half-filled data.
             ControlsLocked = true;
@@ -88,7 +88,7 @@ namespace telvoRio._0
             // through the same reference.
             if (ErrorsForm != null) ErrorsForm.Dispose();
 
-            tkView.SetObjectType(1, 16, ChildForm.CNC_Prog_SimData.SimpleSim_ToolID.ToString());
+            tkView.SetObjectType(ToolGLIndex, (int)ObjectType.Tool, ChildForm.CNC_Prog_SimData.SimpleSim_ToolID.ToString());
             if (PodaciZaKorekcije.Count() > 0)
             {
                 OriginalPath.ToolRadius = PodaciZaKorekcije[ChildForm.CNC_Prog_SimData.SimpleSim_ToolSelCorr].R;
@@ -243,25 +243,25 @@ namespace telvoRio._0
             if (!String.IsNullOrEmpty(filename))
             {
 
-                if (tkView.NoOfElements > 2)
+                if (tkView.NoOfElements > PartGLIndex)
                 {
                     string extenzija = Funkcije.SamoEkstenzija(filename);
                     switch (extenzija)
                     {
                         case "STL":
-                            tkView.SetObjectType(2, 5, filename);
+                            tkView.SetObjectType(PartGLIndex, (int)ObjectType.STL_File, filename);
                             break;
                         case "DXF":
-                            tkView.SetObjectType(2, 6, filename);
+                            tkView.SetObjectType(PartGLIndex, (int)ObjectType.DXF_File, filename);
                             break;
                     }
-                    tkView.ShowObject(2, true);
+                    tkView.ShowObject(PartGLIndex, true);
 
                 }
                 else
                 {
                     tkView.LoadObject(filename);
-                    tkView.ShowObject(2, true);
+                    tkView.ShowObject(PartGLIndex, true);
 
                 }
                 UpdatePartPosColorAndVisibility();
@@ -269,7 +269,7 @@ namespace telvoRio._0
             }
             else
             {
-                if (tkView.NoOfElements > 2) tkView.HideObject(2, true);
+                if (tkView.NoOfElements > PartGLIndex) tkView.HideObject(PartGLIndex, true);
             }
         }
 
@@ -284,23 +284,23 @@ namespace telvoRio._0
         private void UpdatePartPosColorAndVisibility()
         {
             // Only the first part in the list is shown. Nothing happens until element 2 exists.
-            if (tkView.NoOfElements > 2 && ChildForm.CNC_Prog_SimData.SimpleSim_Parts.Count > 0)
+            if (tkView.NoOfElements > PartGLIndex && ChildForm.CNC_Prog_SimData.SimpleSim_Parts.Count > 0)
             {
                 if (ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].Visible)
                 {
-                    tkView.ObjectColor(2, Funkcije.ColorFromARGB(ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].PartColor));
-                    tkView.ObjectPos(2, ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].X,
+                    tkView.ObjectColor(PartGLIndex, Funkcije.ColorFromARGB(ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].PartColor));
+                    tkView.ObjectPos(PartGLIndex, ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].X,
                                         ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].Y,
                                         ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].Z);
                     Rot3D rot = new Rot3D(ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].A,
                                           ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].B,
                                           ChildForm.CNC_Prog_SimData.SimpleSim_Parts[0].C);
-                    tkView.ObjectRot(2, rot);
-                    tkView.ShowObject(2, true);
+                    tkView.ObjectRot(PartGLIndex, rot);
+                    tkView.ShowObject(PartGLIndex, true);
                 }
                 else
                 {
-                    tkView.HideObject(2, true);
+                    tkView.HideObject(PartGLIndex, true);
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace telvoRio._0
             JogPos.Y += (double)numJogY.Value;
             JogPos.Z += (double)numJogZ.Value;
 
-            tkView.ObjectPos(1, LastPos.X + JogPos.X, LastPos.Y + JogPos.Y, LastPos.Z + JogPos.Z);
+            tkView.ObjectPos(ToolGLIndex, LastPos.X + JogPos.X, LastPos.Y + JogPos.Y, LastPos.Z + JogPos.Z);
             tkView.ReDraw();
         }
 
@@ -449,7 +449,7 @@ namespace telvoRio._0
         private void IzracunajOffsete()
         {
             int offsPlane = cboOffset_Plane.SelectedIndex;
-            int interno_offs = cboOffset_Side.SelectedIndex;
+            int offsSide = cboOffset_Side.SelectedIndex;
             double offs_dij = (double)numOffset_Value.Value;
 
             if (ErrorsForm != null) ErrorsForm.Dispose();
@@ -470,7 +470,7 @@ namespace telvoRio._0
             {
                 // Copy i is offset by (i + 1) times the value: an offset of 2 with 3 copies gives
                 // 2, 4 and 6.
-                SimpleToolPath CopyOfPath = OriginalPath.CreateOffsetToolPath(offsPlane, interno_offs, (offs_dij) * (i + 1));
+                SimpleToolPath CopyOfPath = OriginalPath.CreateOffsetToolPath(offsPlane, offsSide, (offs_dij) * (i + 1));
                 // The first copy that cannot be offset stops the loop. Copies made before it are
                 // kept, and the message appears only once.
                 if (CopyOfPath.HasErrors)

@@ -18,12 +18,12 @@ namespace torteTec
         bool IgnoreIndexChange;
         int LastActive;
 
-        private tkCNC_Syntax3_control mMainForm;
+        private tkCNC_Syntax3_control mEditor;
 
-        public FindReplace(tkCNC_Syntax3_control MainForm)
+        public FindReplace(tkCNC_Syntax3_control Editor)
         {
             InitializeComponent();
-            mMainForm = MainForm;
+            mEditor = Editor;
             cboSearchWhat.SelectedIndex = 0;
             backgroundWorker1.WorkerReportsProgress = true;
             backgroundWorker1.WorkerSupportsCancellation = true;
@@ -264,17 +264,17 @@ namespace torteTec
             switch (cboSearchWhat.SelectedIndex)
             {
                 case 0: //All
-                    rtbPreview.Text = mMainForm.Text;
+                    rtbPreview.Text = mEditor.Text;
                     break;
                 case 1: //Up
-                    rtbPreview.Text = mMainForm.Text.Substring(0, mMainForm.SelectionStart);
+                    rtbPreview.Text = mEditor.Text.Substring(0, mEditor.SelectionStart);
                     SearchPos = rtbPreview.TextLength;
                     break;
                 case 2: //Down
-                    rtbPreview.Text = mMainForm.Text.Substring(mMainForm.SelectionStart);
+                    rtbPreview.Text = mEditor.Text.Substring(mEditor.SelectionStart);
                     break;  
                 case 3: //Selection
-                    rtbPreview.Text = mMainForm.Text.Substring(mMainForm.SelectionStart, mMainForm.SelectionLength);
+                    rtbPreview.Text = mEditor.Text.Substring(mEditor.SelectionStart, mEditor.SelectionLength);
                     break;
             }
 
@@ -446,23 +446,23 @@ namespace torteTec
             switch (cboSearchWhat.SelectedIndex)
             {
                 case 0: //All
-                    mMainForm.SelectAll();
+                    mEditor.SelectAll();
                     break;
                 case 1: //Up
-                    int OldSelStart = mMainForm.SelectionStart;
-                    mMainForm.SelectionStart = 0;
-                    mMainForm.SelectionLength = OldSelStart;
+                    int OldSelStart = mEditor.SelectionStart;
+                    mEditor.SelectionStart = 0;
+                    mEditor.SelectionLength = OldSelStart;
                     break;
                 case 2: //Down
-                    mMainForm.SelectionLength = mMainForm.TextLength - mMainForm.SelectionStart;
+                    mEditor.SelectionLength = mEditor.TextLength - mEditor.SelectionStart;
                     break;
                 case 3: //Selection
                     //nema se sta praviti jer je selekcija ostala tamo sto je bila
                     break;
             }
 
-            mMainForm.InsertText(rtbPreview.Text, mMainForm.SyntaxColoring);
-            mMainForm.GoToStart();
+            mEditor.InsertText(rtbPreview.Text, mEditor.SyntaxColoring);
+            mEditor.GoToStart();
 
             DisableAllButtons();
         }
@@ -788,13 +788,13 @@ namespace torteTec
 
             if (cboSearchWhat.SelectedIndex == 2 || cboSearchWhat.SelectedIndex == 3)
             {//Down or Selection
-                SelStart = SelStart + mMainForm.SelectionStart;
+                SelStart = SelStart + mEditor.SelectionStart;
             }
 
-            if (SelStart + SelLength <= mMainForm.TextLength)
+            if (SelStart + SelLength <= mEditor.TextLength)
             {
-                mMainForm.SelectionStart = SelStart;
-                mMainForm.SelectionLength = SelLength;
+                mEditor.SelectionStart = SelStart;
+                mEditor.SelectionLength = SelLength;
             }
             this.Hide();
         }
