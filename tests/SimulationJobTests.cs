@@ -211,7 +211,7 @@ namespace Tests
             Directory.CreateDirectory(db);
             File.Copy(Path.Combine(Application.StartupPath, "ToolDatabase", "ToolDatabase.sql"), Path.Combine(db, "ToolDatabase.sql"));
             foreach (string sql in new[] { "INSERT INTO Tools VALUES (2, 'Drill D5', 1, '', 1, 1, 1)", "INSERT INTO RotatingToolParameters (TOOL_ID, SortNo, ToolElementType_ID, D1, D2, Length) VALUES (2, 1, 1, 5, 0, 50)",
-                "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (2, 2, 2.5, 90, 0, 0, 0)",
+                "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (2, 1, 2.5, 90, 0, 0, 0)",
                 "INSERT INTO CorrectionData (TOOL_ID, D_number, Radius, Length1, Length2, Length3, P) VALUES (2, 3, 1.5, 90, 0, 0, 0)" })
                 Funkcije.Upit(db + "\\ToolDatabase.accdb", sql, out err);
             Open(Nc, "Test Lathe");
@@ -235,9 +235,9 @@ namespace Tests
                 AssignedTool a1 = sd.AssignedTools[sd.IndexOfTool(1)], a2 = sd.AssignedTools[sd.IndexOfTool(2)];
                 Assert.Equal(new object[] { 1, Color.Orange.ToArgb(), 90.0, 2 }, new object[] { a1.AssignedToolNo, a1.ToolColor, a1.ToolSetupAngle, a2.AssignedToolNo });
                 Assert.Equal(new object[] { 90.0, 2, 5.0, 2.5 }, new object[] { w.OrigPath.ToolList[0].ToolSetupAngle, w.OrigPath.ToolList[1].AssignedToolNo, w.OrigPath.ToolPathBlock(3).ToolRadius, w.OrigPath.ToolPathBlock(8).ToolRadius });
-                // The tool's registers are D2 and D3: the combo shows the one assigned, and the one picked is stored.
+                // The tool's registers are D1 and D3: the register picked is the one stored, not its position.
                 ComboBox register = Get<Panel>(t2, "panel1").Controls.OfType<ComboBox>().Single();
-                Assert.Equal("D2", register.Text);
+                Assert.Equal("D1", register.Text);
                 register.SelectedIndex = 1;
                 Assert.Equal(new object[] { 3, 1.5 }, new object[] { a2.AssignedToolCorrections.Single().ACor, w.OrigPath.ToolPathBlock(8).ToolRadius });
             });
