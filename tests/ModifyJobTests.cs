@@ -182,6 +182,9 @@ namespace Tests
                 Get<ComboBox>(f, "cboSortType").SelectedIndex = 1;
                 Click(f, "cmdOK");
             })));
+            // X as a diameter: an incremental X word is a diameter too, halved to a radius and doubled back.
+            Child.CNC_Prog_Control.Simple_XasDiameter = true;
+            Assert.Equal("G1 X20 C218\nG91 X10\n", Job("G1 X20 C142\nG91 X10", "mnuMirrorAngles", On("frmMirrorPolarRegisters", f => Click(f, "cmdOK"))));
         }
 
         [Fact]

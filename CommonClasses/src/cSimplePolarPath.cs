@@ -78,9 +78,8 @@ namespace CommonClasses
                     bool hasB = false;
                     if (cb.Contains(Parsano.Control.Simple_X, ref xx)) 
                     {
-                        // A diameter value is halved to a radius only in absolute mode; an
-                        // incremental X word is used as it stands.
-                        if (Parsano.Control.Simple_XasDiameter && !incremental) { xx = xx / 2; }
+                        // A diameter value, absolute or incremental, is halved to a radius.
+                        if (Parsano.Control.Simple_XasDiameter) { xx = xx / 2; }
                         hasX = true;
                         BlockHasMovingCoordinates = true; 
                     }
