@@ -102,6 +102,21 @@ namespace Tests
         }
 
         [Fact]
+        public void CopyAfterAKeptOriginalEndingIncrementalSwitchesBackToAbsolute()
+        {
+            Open("mnuAdvancedMirroring", "G0 X5 Y5\nG91 G1 X10 F100\n", On("frmModifyCode", f =>
+            {
+                Get<CheckBox>(f, "chkLeaveOriginal_Mirror").Checked = true;
+                Get<ComboBox>(f, "cboMirrorLine").SelectedIndex = 3;
+                Get<TextBox>(f, "txtX1").Text = "20";
+                Get<TextBox>(f, "txtX2").Text = "20";
+                Get<TextBox>(f, "txtY2").Text = "1";
+                Click(f, "cmdOK");
+            }));
+            Assert.Equal("G0 X5 Y5\nG91 G1 X10 F100\n\nG0 G90 X35\nG1 G91 X-10\n\n", Child.cncProgram.Text);   // the original, then the mirrored copy
+        }
+
+        [Fact]
         public void OffsetBeyondTheArcRadiusIsRefusedAndKeepsTheCopiesBeforeIt()
         {
             Open("mnuOffsetToolpath", Square, On("frmModifyCode", f =>

@@ -464,6 +464,8 @@ namespace telvoRio._0
                     Feed = OriginalPath.ToolPathBlock(NajnovijiBlok).Feedrate;
                     Mov = OriginalPath.ToolPathBlock(NajnovijiBlok).Movement;
                     Comp = OriginalPath.ToolPathBlock(NajnovijiBlok).ToolRadiusCompensation;
+                    Incremental = OriginalPath.ToolPathBlock(NajnovijiBlok).Incremental;
+                    C = OriginalPath.ToolPathBlock(NajnovijiBlok).Table_EndPos;
                 }
             }
 
