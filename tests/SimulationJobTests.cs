@@ -240,6 +240,9 @@ namespace Tests
                 Assert.Equal("D1", register.Text);
                 register.SelectedIndex = 1;
                 Assert.Equal(new object[] { 3, 1.5 }, new object[] { a2.AssignedToolCorrections.Single().ACor, w.OrigPath.ToolPathBlock(8).ToolRadius });
+                // The lathe's tool lies along X (A180 B270), so the path's tool circles stand square to X as the drawn tool does.
+                Get<CheckBox>(w, "chkAdvDisplayToolCircles").Checked = true;
+                Assert.All(w.OrigPath.ToolPathBlock(3).ToolRepresentationPoints, p => Assert.Equal(20, p.X, 6));
             });
         }
 

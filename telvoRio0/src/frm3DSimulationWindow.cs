@@ -792,6 +792,8 @@ namespace telvoRio._0
                     ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.B = 90;
                     ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.C = 0;
                 }
+                OriginalPath.ToolOrientation = ChildForm.CNC_Prog_SimData.AdvSim_ToolOrientation.Q;
+                OriginalPath.IzracunajPolozajeAlata();
                 grpToolOrientation.Enabled = false;
                 chkRotateCoordSystem.Checked = false;
                 chkRotateCoordSystem.Enabled = false;
