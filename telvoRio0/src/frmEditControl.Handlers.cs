@@ -464,9 +464,9 @@ namespace telvoRio._0
                 Funkcije.CheckAndCreateDirectory(Funkcije.SamoPutanja(machinefilepath));
                 if (tempControl.Save(Program.GenSettings.FolderPath_Machines.Replace("%AppFolder%", Application.StartupPath)))
                 {
+                    this.DialogResult = DialogResult.OK;
                     Close();
                 }
-                this.DialogResult = DialogResult.OK;
                 return;
             }
             // The string comparison is case-sensitive. Any difference triggers the folder move.
@@ -489,9 +489,9 @@ namespace telvoRio._0
             this.ControlName = tempControl.ControlName;
             if (tempControl.Save(Program.GenSettings.FolderPath_Machines.Replace("%AppFolder%", Application.StartupPath)))
             {
+                this.DialogResult = DialogResult.OK;
                 Close();
             }
-            this.DialogResult = DialogResult.OK;
         }
 
         private void txtControlName_TextChanged(object sender, EventArgs e)
